@@ -1,0 +1,92 @@
+namespace SalesforceDLForExcel.SFDCMetadata
+{
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public partial class AssessmentConfiguration : Metadata {
+        
+        private AssessmentConfigurationOption configurationField;
+        
+        private bool isProtectedField;
+        
+        private bool isProtectedFieldSpecified;
+        
+        private string masterLabelField;
+        
+        private string resolutionField;
+        
+        private AssessmentType typeField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public AssessmentConfigurationOption configuration {
+            get {
+                return this.configurationField;
+            }
+            set {
+                this.configurationField = value;
+                this.RaisePropertyChanged("configuration");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool isProtected {
+            get {
+                return this.isProtectedField;
+            }
+            set {
+                this.isProtectedField = value;
+                this.RaisePropertyChanged("isProtected");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isProtectedSpecified {
+            get {
+                return this.isProtectedFieldSpecified;
+            }
+            set {
+                this.isProtectedFieldSpecified = value;
+                this.RaisePropertyChanged("isProtectedSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string masterLabel {
+            get {
+                return this.masterLabelField;
+            }
+            set {
+                this.masterLabelField = value;
+                this.RaisePropertyChanged("masterLabel");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string resolution
+        {
+            get { return this.resolutionField; }
+            set
+            {
+                this.resolutionField = value;
+                this.RaisePropertyChanged("resolution");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public AssessmentType
+            type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+                this.RaisePropertyChanged("type");
+            }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+namespace SalesforceDLForExcel.SFDCMetadata {
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public partial class BotBlockTranslation : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private BotBlockVersionTranslation[] botBlockVersionsField;
+        
+        private string fullNameField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("botBlockVersions", Order=0)]
+        public BotBlockVersionTranslation[] botBlockVersions {
+            get {
+                return this.botBlockVersionsField;
+            }
+            set {
+                this.botBlockVersionsField = value;
+                this.RaisePropertyChanged("botBlockVersions");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string fullName {
+            get {
+                return this.fullNameField;
+            }
+            set {
+                this.fullNameField = value;
+                this.RaisePropertyChanged("fullName");
+            }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,4 @@
+#pragma warning disable 1591
+
+namespace SalesforceDLForExcel.SFDCMetadata {
+}

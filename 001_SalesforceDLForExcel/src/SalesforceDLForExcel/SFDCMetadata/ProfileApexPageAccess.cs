@@ -1,0 +1,44 @@
+namespace SalesforceDLForExcel.SFDCMetadata {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    [System.SerializableAttribute()]
+    public class ProfileApexPageAccess : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string apexPageField;
+
+        private bool enabledField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string apexPage {
+            get {
+                return this.apexPageField;
+            }
+            set {
+                this.apexPageField = value;
+                this.RaisePropertyChanged("apexPage");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool enabled {
+            get {
+                return this.enabledField;
+            }
+            set {
+                this.enabledField = value;
+                this.RaisePropertyChanged("enabled");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace SalesforceDLForExcel.SFDCMetadata
+{
+    using System.Xml.Serialization;
+}

@@ -1,0 +1,59 @@
+namespace VeltaVan {
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:tooling.soap.sforce.com")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SingleRelatedListInfo {
+        
+        private string entityField;
+        
+        private string idField;
+        
+        private string labelField;
+        
+        private string nameField;
+        
+        /// <remarks/>
+        public string entity {
+            get {
+                return this.entityField;
+            }
+            set {
+                this.entityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string label {
+            get {
+                return this.labelField;
+            }
+            set {
+                this.labelField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+}
