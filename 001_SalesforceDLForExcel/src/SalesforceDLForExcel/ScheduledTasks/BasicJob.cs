@@ -8,6 +8,8 @@ namespace SalesforceDLForExcel.ScheduledTasks
     {
         public abstract void Execute(IJobExecutionContext context);
 
+        System.Threading.Tasks.Task IJob.Execute(IJobExecutionContext context) { Execute(context); return System.Threading.Tasks.Task.CompletedTask; }
+
         protected bool IsSessionExpired()
         {
             // Any null result from the user-info call is treated as an expired session.

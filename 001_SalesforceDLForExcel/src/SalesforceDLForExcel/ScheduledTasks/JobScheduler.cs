@@ -51,8 +51,8 @@ namespace SalesforceDLForExcel.ScheduledTasks
         public static void Build(List<string> scheduledTasks, string schedulerName, string workbookKey)
         {
             Logger.WriteLogDebug($"Started setting up Quartz Scheduler");
-            // Quartz logs through Common.Logging, so the adapter is set before any scheduler is
-            // obtained. Only warnings and above reach debug output.
+            // Common.Logging output goes to debug output from warnings up. Quartz 3 no longer logs
+            // through Common.Logging, so this does not affect the scheduler's own log.
             var factory = new Common.Logging.Simple.DebugLoggerFactoryAdapter { Level = Common.Logging.LogLevel.Warn };
             Common.Logging.LogManager.Adapter = factory;
 
@@ -67,10 +67,10 @@ namespace SalesforceDLForExcel.ScheduledTasks
 
             // This looks up the scheduler saved under the stored name. If none exists, the default
             // scheduler is created and its name is stored in settings.
-            scheduler = schedulerFactory.GetScheduler(schedulerName ?? string.Empty);
+            scheduler = schedulerFactory.GetScheduler(schedulerName ?? string.Empty).Result;
             if (scheduler == null)
             {
-                scheduler = schedulerFactory.GetScheduler();
+                scheduler = schedulerFactory.GetScheduler().Result;
                 Properties.Settings.Default.QuartzSchedulerName = scheduler?.SchedulerName ?? string.Empty;
             }
             else
@@ -82,16 +82,16 @@ namespace SalesforceDLForExcel.ScheduledTasks
 
             if (!scheduler.IsStarted)
             {
-                scheduler.Start();
+                scheduler.Start().Wait();
             }
 
-            var jobGroups = new Dictionary<IJobDetail, Quartz.Collection.ISet<ITrigger>>();
+            var jobGroups = new Dictionary<IJobDetail, HashSet<ITrigger>>();
 
             foreach (string scheduledTask in scheduledTasks)
             {
                 // The trigger name is the whole entry string, so an identical entry already
                 // present in this group is skipped.
-                if (!scheduler.CheckExists(new TriggerKey(scheduledTask, workbookKey)))
+                if (!scheduler.CheckExists(new TriggerKey(scheduledTask, workbookKey)).Result)
                 {
                     IJobDetail jobDetail;
                     ITrigger trigger = null;
@@ -99,7 +99,7 @@ namespace SalesforceDLForExcel.ScheduledTasks
                     string jobType = string.Empty;
                     string frequency = string.Empty;
                     TimeOfDay executionTime = null;
-                    Quartz.Collection.ISet<DayOfWeek> daysOfWeek = new Quartz.Collection.HashSet<DayOfWeek>();
+                    var daysOfWeek = new HashSet<DayOfWeek>();
 
                     var triggerValues = scheduledTask.Split(separator, StringSplitOptions.RemoveEmptyEntries);
 
@@ -137,9 +137,9 @@ namespace SalesforceDLForExcel.ScheduledTasks
                         {
                             // All entries of the same job type in one workbook share a single job,
                             // and each entry contributes its own trigger.
-                            if (scheduler.CheckExists(new JobKey(jobType, workbookKey)))
+                            if (scheduler.CheckExists(new JobKey(jobType, workbookKey)).Result)
                             {
-                                jobDetail = scheduler.GetJobDetail(new JobKey(jobType, workbookKey));
+                                jobDetail = scheduler.GetJobDetail(new JobKey(jobType, workbookKey)).Result;
                             }
                             else
                             {
@@ -201,7 +201,7 @@ namespace SalesforceDLForExcel.ScheduledTasks
                                     // is collected under that one entry.
                                     if (!jobGroups.ContainsKey(jobDetail))
                                     {
-                                        jobGroups.Add(jobDetail, new Quartz.Collection.HashSet<ITrigger>() { trigger });
+                                        jobGroups.Add(jobDetail, new HashSet<ITrigger>() { trigger });
                                     }
 
                                     jobGroups[jobDetail].Add(trigger);
@@ -214,9 +214,9 @@ namespace SalesforceDLForExcel.ScheduledTasks
             if (jobGroups.Any())
             {
                 // Passing true replaces any job or trigger already stored under the same key.
-                scheduler.ScheduleJobs(jobGroups as IDictionary<IJobDetail, Quartz.Collection.ISet<ITrigger>>, true);
+                scheduler.ScheduleJobs(jobGroups.ToDictionary(p => p.Key, p => (IReadOnlyCollection<ITrigger>)p.Value), true).Wait();
                 Logger.WriteLogDebug($"Scheduled Tasks:", true);
-                foreach (KeyValuePair<IJobDetail, Quartz.Collection.ISet<ITrigger>> pair in jobGroups)
+                foreach (KeyValuePair<IJobDetail, HashSet<ITrigger>> pair in jobGroups)
                 {
                     if (pair.Value != null)
                     {
@@ -235,7 +235,7 @@ namespace SalesforceDLForExcel.ScheduledTasks
             // Clearing the field makes RemoveWorkbookJobs do nothing until Build runs again.
             if (scheduler != null && scheduler.IsStarted)
             {
-                scheduler.Shutdown();
+                scheduler.Shutdown().Wait();
                 scheduler = null;
                 Logger.WriteLogDebug($"Quartz Scheduler terminated");
             }
@@ -250,13 +250,13 @@ namespace SalesforceDLForExcel.ScheduledTasks
             if (scheduler != null)
             {
                 GroupMatcher<JobKey> matcher = GroupMatcher<JobKey>.GroupEquals(workbookKey);
-                var jobKeys = scheduler.GetJobKeys(matcher).ToList();
+                var jobKeys = scheduler.GetJobKeys(matcher).Result.ToList();
                 if (jobKeys.Count > 0)
                 {
                     // Aggregate is only reached with at least one key, so it never runs on an
                     // empty list.
                     Logger.WriteLogDebug($"Deleting workbook scheduled jobs: " + jobKeys.Select(item => item.Name).ToList().Aggregate((x, y) => $"{x}, {y}"), true);
-                    return scheduler.DeleteJobs(jobKeys);
+                    return scheduler.DeleteJobs(jobKeys).Result;
                 }
             }
 

@@ -19,7 +19,7 @@ namespace SalesforceDLForExcel.ScheduledTasks
 
             Logger.WriteLogInfo($"PullDataJob: fired trigger '{triggerKey.ToString()}'");
             // Check to see if another trigger of the same job with an earlier start time is running.
-            var jobs = context.Scheduler.GetCurrentlyExecutingJobs();
+            var jobs = context.Scheduler.GetCurrentlyExecutingJobs().Result;
             if (jobs != null)
             {
                 foreach (IJobExecutionContext jobExecContext in jobs)

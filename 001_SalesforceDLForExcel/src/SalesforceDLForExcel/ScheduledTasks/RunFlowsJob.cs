@@ -18,7 +18,7 @@ namespace SalesforceDLForExcel.ScheduledTasks
 
             Logger.WriteLogDebug($"RunFlowsJob: fired trigger '{triggerKey.ToString()}'", true);
             // Check to see if another trigger of the same job with an earlier start time is running.
-            var jobs = context.Scheduler.GetCurrentlyExecutingJobs();
+            var jobs = context.Scheduler.GetCurrentlyExecutingJobs().Result;
             if (jobs != null)
             {
                 foreach (IJobExecutionContext jobExecContext in jobs)
