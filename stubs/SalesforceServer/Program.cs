@@ -1,5 +1,6 @@
 // Stand-in for Salesforce: a local HTTP server on 127.0.0.1 (port from the command line) that answers the SOAP
-// partner/tooling calls and the REST paths from an in-memory org seeded from seed.json beside it.
+// partner/tooling/metadata calls, the REST paths, the classic report export page and the add-in's sign-in relay paths
+// from an in-memory org seeded from seed.json beside it.
 using System;
 using System.IO;
 using System.Net;
@@ -22,6 +23,10 @@ namespace SalesforceServer
                 if (args[i] == "--seed") seed = args[i + 1];
             }
             Store.Current.Load(seed);
+            Tooling.Init(Store.Current);
+            Analytics.Init(Store.Current);
+            Wave.Init(Store.Current);
+            Metadata.Init(Store.Current);
             var listener = new HttpListener();
             listener.Prefixes.Add($"http://127.0.0.1:{port}/");
             listener.Prefixes.Add($"http://localhost:{port}/");
@@ -56,6 +61,16 @@ namespace SalesforceServer
                     var res = Rest.Handle(req, body, host);
                     Write(ctx, res.Status, res.ContentType, res.Body, res.Headers);
                 }
+                else if (req.HttpMethod == "POST" && System.Text.RegularExpressions.Regex.IsMatch(path, "^/[0-9A-Za-z]{15}([0-9A-Za-z]{3})?$"))
+                {
+                    var res = Analytics.Export(req, body);
+                    Write(ctx, res.Status, res.ContentType, res.Body, res.Headers);
+                }
+                else if (path.StartsWith("/api/auth/ec/", StringComparison.OrdinalIgnoreCase))
+                {
+                    var res = WebLogin.Handle(req, host);
+                    Write(ctx, res.Status, res.ContentType, res.Body, res.Headers);
+                }
                 else Write(ctx, 404, "application/json", "[{\"errorCode\":\"NOT_FOUND\",\"message\":\"The requested resource does not exist\"}]");
             }
             catch (Exception e)
@@ -70,7 +85,7 @@ namespace SalesforceServer
             var bytes = new UTF8Encoding(false).GetBytes(body ?? "");
             ctx.Response.StatusCode = status;
             ctx.Response.ContentType = contentType;
-            if (headers != null) foreach (var h in headers) ctx.Response.Headers[h.Key] = h.Value;
+            if (headers != null) foreach (var h in headers) { if (h.Key == "Location") ctx.Response.RedirectLocation = h.Value; else ctx.Response.Headers[h.Key] = h.Value; }
             ctx.Response.ContentLength64 = bytes.Length;
             ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
             ctx.Response.Close();

@@ -1,5 +1,6 @@
 // Stand-in for Salesforce: the REST paths under /services/data (versions, resources, query/queryAll, sobjects describe
-// and record basics, limits, the CRM Analytics root, anonymous Apex) and the Tooling SOAP calls, answered from the store.
+// and record basics, limits, anonymous Apex), answered from the store; Bulk 2.0 jobs, list views, reports and CRM
+// Analytics are routed on to Bulk.cs, Analytics.cs and Wave.cs.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -94,7 +95,12 @@ namespace SalesforceServer
                     var q = req.QueryString["q"] ?? throw new SfException("MALFORMED_QUERY", "A query string has to be specified");
                     return Json(QueryJson(root, Soql.Page(s, Soql.Run(s, q, Seg(0) == "queryAll"), batch)));
                 case "sobjects":
+                    if (segs.Length >= 3 && segs[2] == "listviews") return Analytics.ListViews(s, root, segs, userId);
                     return SObjects(s, req, method, root, segs, body, host, userId);
+                case "analytics": case "folders":
+                    return Analytics.Route(s, req, method, root, segs, body, userId);
+                case "jobs":
+                    return Bulk.Handle(s, req, method, ver, segs, body, userId);
                 case "limits":
                     var limits = new JObject();
                     foreach (var l in new[] { ("DailyApiRequests", 15000), ("DailyBulkV2QueryJobs", 10000), ("DailyBulkApiBatches", 15000), ("DataStorageMB", 5), ("FileStorageMB", 20), ("SingleEmail", 15) })
@@ -102,7 +108,7 @@ namespace SalesforceServer
                     return Json(limits);
                 case "wave":
                     if (!CrmAnalytics(s)) return NotFound();
-                    if (Seg(1) != null) return NotFound();
+                    if (Seg(1) != null) return Wave.Handle(s, req, method, root, segs, body);
                     var wave = new JObject();
                     foreach (var r in new[] { "dataConnectors", "dataflowjobs", "dataflows", "datasets", "folders", "lenses", "query", "recipes", "templates" }) wave[r] = $"{root}/wave/{r}";
                     return Json(wave);
@@ -219,37 +225,6 @@ namespace SalesforceServer
             if (!r.Success) return Json(new JArray(r.Errors.Select(e => new JObject { ["message"] = e.Message, ["errorCode"] = e.Code, ["fields"] = new JArray(e.Fields) })), r.Errors.Any(e => e.Code == "ENTITY_IS_DELETED" || e.Code == "INVALID_CROSS_REFERENCE_KEY") && okStatus == 204 ? 404 : 400);
             if (okStatus == 204) return new RestResult { Status = 204, Body = "" };
             return Json(new JObject { ["id"] = r.Id, ["success"] = true, ["errors"] = new JArray(), ["created"] = r.Created }, okStatus);
-        }
-    }
-
-    /// <summary>The Tooling SOAP API (urn:tooling.soap.sforce.com): this server holds no Tooling objects and runs no Apex.</summary>
-    public static class Tooling
-    {
-        public class ApexResult
-        {
-            public int line = -1, column = -1; public bool compiled, success;
-            public string compileProblem = "This Salesforce stand-in runs no Apex.", exceptionStackTrace, exceptionMessage;
-        }
-
-        public static ApexResult NoApex() => new ApexResult();
-
-        public static XElement Dispatch(SoapPartner.Call c)
-        {
-            var _ = c.UserId;
-            switch (c.Op.Name.LocalName)
-            {
-                case "executeAnonymous":
-                    var a = NoApex();
-                    return new XElement(c.T + "result", c.E("column", a.column), c.E("compileProblem", a.compileProblem), c.E("compiled", a.compiled),
-                        c.E("exceptionMessage", a.exceptionMessage), c.E("exceptionStackTrace", a.exceptionStackTrace), c.E("line", a.line), c.E("success", a.success));
-                case "describeGlobal":
-                    return new XElement(c.T + "result", c.E("encoding", "UTF-8"), c.E("maxBatchSize", 200));
-                case "describeSObject": case "query": case "queryAll":
-                    var name = c.Arg("sObjectType") ?? Regex.Match(c.Arg("queryString") ?? "", @"\bfrom\s+(\w+)", RegexOptions.IgnoreCase).Groups[1].Value;
-                    throw new SfException("INVALID_TYPE", $"sObject type '{name}' is not supported.", "InvalidSObjectFault");
-                default:
-                    throw new SfException("UNKNOWN_EXCEPTION", $"The Tooling operation {c.Op.Name.LocalName} is not supported by this server");
-            }
         }
     }
 }

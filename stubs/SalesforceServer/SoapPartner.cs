@@ -20,7 +20,8 @@ namespace SalesforceServer
         public class Api
         {
             public XNamespace Tns, Sf, Fault;
-            public static Api For(string opNs) => opNs == ToolingNs
+            public static Api For(string opNs) => opNs == Metadata.Ns ? new Api { Tns = Metadata.Ns, Sf = "urn:sobject.partner.soap.sforce.com", Fault = "urn:fault.partner.soap.sforce.com" }
+                : opNs == ToolingNs
                 ? new Api { Tns = ToolingNs, Sf = "urn:sobject.tooling.soap.sforce.com", Fault = "urn:fault.tooling.soap.sforce.com" }
                 : new Api { Tns = PartnerNs, Sf = "urn:sobject.partner.soap.sforce.com", Fault = "urn:fault.partner.soap.sforce.com" };
         }
@@ -43,7 +44,7 @@ namespace SalesforceServer
                 var ctx = new Call { Api = api, Op = opEl, Header = header, Url = url, Host = host, Store = Store.Current };
                 XElement result;
                 lock (Store.Current.Lock)
-                    result = opEl.Name.NamespaceName == ToolingNs ? Tooling.Dispatch(ctx) : Dispatch(ctx);
+                    result = opEl.Name.NamespaceName == ToolingNs ? Tooling.Dispatch(ctx) : opEl.Name.NamespaceName == Metadata.Ns ? Metadata.Dispatch(ctx) : Dispatch(ctx);
                 Console.WriteLine($"  soap {op} ok");
                 response = Text(Envelope(api, new XElement(api.Tns + (op + "Response"), result?.Name == "multi" ? result.Elements() : (object)result)));
                 return 200;

@@ -464,6 +464,15 @@ namespace SalesforceServer
             return res;
         }
 
+        /// <summary>The select list of a query as canonical field paths ("Account.Name"), in order.</summary>
+        public static List<string> Columns(Store s, string soql)
+        {
+            var q = new Parser(soql ?? "").ParseAll();
+            var o = s.ObjOrFault(q.From);
+            return Expand(o, q.Select).Where(i => i.Kind == "field").Select(i => Resolve(s, o, q, i.Path))
+                .Select(p => string.Join(".", p.Chain.Select(c => c.RelationshipName).Concat(new[] { p.Field.Name }))).ToList();
+        }
+
         static List<SelItem> Expand(ObjectDef o, List<SelItem> items) => items.SelectMany(i => i.Kind != "fields" ? new[] { i } :
             o.Fields.Where(f => i.Func == "ALL" || (i.Func == "CUSTOM") == f.Custom).Select(f => new SelItem { Kind = "field", Path = f.Name }).ToArray()).ToList();
 
