@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Reflection;
 using System.Net.Http;
 using SalesforceDLForExcel.Properties;
-using SalesforceDLForExcel.Extensions;
 using SalesforceDLForExcel.UI.Controls;
 using System.IO;
 using System.Runtime.ExceptionServices;
@@ -64,7 +63,7 @@ namespace SalesforceDLForExcel
             // designer.
             this.labelCopyright.Text = "Copyright 2013 - " + DateTime.Now.Year + " © Solnonia";
             LicenseManager.Edition edition = LicenseManager.GetEdition();
-            if (edition == LicenseManager.Edition.AdminAddIn)
+            if (edition == LicenseManager.Edition.Admin)
             {
                 this.lblEdition.Text = "Enterprise Admin";
             }

@@ -303,7 +303,7 @@ namespace SalesforceDLForExcel
                     return null;
                 }
 
-                Query soqlQuery = new Query(query);
+                Query soqlQuery = new Query(query, false);
                 soqlQuery.UseToolingAPI = toolingAPI;
                 soqlQuery.UseBulkApi = false;
                 error = soqlQuery.LastError;

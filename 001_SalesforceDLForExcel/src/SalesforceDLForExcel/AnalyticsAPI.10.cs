@@ -6,9 +6,7 @@ using System.Net;
 using System.Text;
 using System.Threading;
 using System.Net.Http;
-using SalesforceDLForExcel.Salesforce_Bulk;
 using System.Runtime.Serialization.Json;
-using SalesforceDLForExcel.Controls;
 using SalesforceDLForExcel.Helpers;
 
 namespace SalesforceDLForExcel
@@ -112,15 +110,15 @@ namespace SalesforceDLForExcel
             });
         }
 
-        private static void LogReportRun(string error, bool allData, object result, ref dv reportInfo)
+        private static void LogReportRun(string error, bool allData, object result, string reportName, string reportId)
         {
             if (Properties.Settings.Default.KeepOperationsLog)
             {
                 // An error takes priority as the logged reason, then the partial-data notice, then
                 // the report name.
-                string reason = !string.IsNullOrEmpty(error) ? error : !allData ? MSG_ONLY_FIRST_2K_ROWS : reportInfo.reportName;
+                string reason = !string.IsNullOrEmpty(error) ? error : !allData ? MSG_ONLY_FIRST_2K_ROWS : reportName;
                 var logger = new LogToSpreadsheet(Globals.ThisAddIn.Application.ActiveWorkbook);
-                logger.LogOne(DateTime.Now, string.Empty, reportInfo.reportId, "Run Report",
+                logger.LogOne(DateTime.Now, string.Empty, reportId, "Run Report",
                     false, result != null, reason);
             }
         }

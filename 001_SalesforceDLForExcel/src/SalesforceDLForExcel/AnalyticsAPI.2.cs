@@ -9,7 +9,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using SalesforceDLForExcel;
 using Salesforce = SalesforceDLForExcel.Salesforce;
-using fieldType = Lannevo.wsdl.client.fieldType;
 using System.IO;
 
 namespace SalesforceDLForExcel
@@ -318,15 +317,15 @@ namespace SalesforceDLForExcel
         protected static List<string> GetOrderedKeys(object data)
         {
             List<string> ret = new List<string>();
-            AppendGroupingKeys(data, ret);
+            collectGroupingKeys(data, ret);
             return ret;
         }
 
         protected static List<ReportAnalyticsCell> GetGroupingDataForKey(object data, string searchKey)
         {
-            var visitAction = new ActionState { searchKey = searchKey, result = new List<ReportAnalyticsCell>() };
+            var visitAction = new GroupingSearchState { searchKey = searchKey, result = new List<ReportAnalyticsCell>() };
 
-            VisitGroupings(
+            findGroupingCells(
                 data,
                 visitAction.result,
                 ref visitAction);

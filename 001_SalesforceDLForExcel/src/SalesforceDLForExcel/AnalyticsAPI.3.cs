@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Collections.Specialized;
 using System.Linq.Expressions;
 using static SalesforceDLForExcel.Salesforce;
-using static SalesforceDLForExcel.Utils;
 
 namespace SalesforceDLForExcel
 {
@@ -53,6 +52,13 @@ namespace SalesforceDLForExcel
             // and uses the single "T!T" fact map entry.
             string format = response.reportMetadata?.reportFormat;
             bool maxColumnsExceeded = false;
+            bool ProcessCell(DataRow dr, dynamic cell, ref int colIndex, ref bool exceeded)
+            {
+                var context = new ReportRowContext { reportColumns = reportColumns, dt = dt, multiCurrency = multiCurrency, maxColumnsExceeded = exceeded };
+                bool added = addReportCell(dr, cell, ref colIndex, ref context);
+                exceeded = context.maxColumnsExceeded;
+                return added;
+            }
             Logger.WriteLogDebug($"Processing report \"{reportName}\", format: \"{format}\", multiCurrency: {multiCurrency}");
             if (format == "SUMMARY")
             {

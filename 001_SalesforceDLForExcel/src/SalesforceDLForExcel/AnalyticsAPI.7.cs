@@ -503,7 +503,7 @@ namespace SalesforceDLForExcel
             // reports half done.
             if (totalBytesToReceive > 0 && bytesReceived > 0)
             {
-                LongOperation?.Invoke("Downloading report...", "", bytesReceived, totalBytesToReceive);
+                LongOperation?.Invoke("Downloading report...", "", bytesReceived, totalBytesToReceive, false, false);
             }
             else if (bytesReceived > 0)
             {
@@ -511,25 +511,25 @@ namespace SalesforceDLForExcel
                 // reads as "1.46 MB".
                 if (bytesReceived < 1024)
                 {
-                    LongOperation?.Invoke("Downloaded " + bytesReceived.ToString() + " Bytes...", "", 100, 100, endProgress: true);
+                    LongOperation?.Invoke("Downloaded " + bytesReceived.ToString() + " Bytes...", "", 100, 100, false, true);
                 }
                 else if (bytesReceived < 1024 * 1024)
                 {
-                    LongOperation?.Invoke("Downloaded " + string.Format("{0:0.##}", (bytesReceived / 1024d)) + " KB...", "", 100, 100, endProgress: true);
+                    LongOperation?.Invoke("Downloaded " + string.Format("{0:0.##}", (bytesReceived / 1024d)) + " KB...", "", 100, 100, false, true);
                 }
                 else if (bytesReceived < 1024 * 1024 * 1024)
                 {
-                    LongOperation?.Invoke("Downloaded " + string.Format("{0:0.##}", (bytesReceived / (1024d * 1024))) + " MB...", "", 100, 100, endProgress: true);
+                    LongOperation?.Invoke("Downloaded " + string.Format("{0:0.##}", (bytesReceived / (1024d * 1024))) + " MB...", "", 100, 100, false, true);
                 }
                 else
                 {
-                    LongOperation?.Invoke("Downloaded " + string.Format("{0:0.##}", (bytesReceived / (1024d * 1024 * 1024))) + " GB...", "", 100, 100, endProgress: true);
+                    LongOperation?.Invoke("Downloaded " + string.Format("{0:0.##}", (bytesReceived / (1024d * 1024 * 1024))) + " GB...", "", 100, 100, false, true);
                 }
             }
             else
             {
                 // Nothing received yet and no total gives a full bar with a generic message.
-                LongOperation?.Invoke("Downloading report...", "", 100, 100, endProgress: true);
+                LongOperation?.Invoke("Downloading report...", "", 100, 100, false, true);
             }
         }
 

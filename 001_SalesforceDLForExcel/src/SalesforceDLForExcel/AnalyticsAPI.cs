@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using SalesforceDLForExcel.Helpers;
 using SalesforceDLForExcel.Reports;
-using SalesforceEnablerForExcel.Utilities;
 
 namespace SalesforceDLForExcel
 {
@@ -20,7 +19,6 @@ namespace SalesforceDLForExcel
         static UploadValuesCompletedEventArgs asyncPostResult = null;
         public static SolnoniaReportClient SolnoniaReportClient;
 
-        public const string HTML_VERIFICATION_START = "Please set Session Security Level Policy to \"None\" for \"Reports and Dashboards\" at Identity Verification setup page in Salesforce.";
         public const string HTML_RESPONSE_DETECTED = "Failed to download report CSV file, server returned HTML.";
         public const string MSG_ONLY_FIRST_2K_ROWS = "Only first 2000 report rows were retrieved.";
         public const string MSG_JOINED_REPORT = "Joined reports can only be exported in Printable View.";
@@ -73,7 +71,7 @@ namespace SalesforceDLForExcel
             };
             dynamic instanceResult = GetJsonResponse(
                 SendPostRequest(
-                    $"{HttpClass.ServerURL}/services/data/v{SoapApi.ApiVersion}/analytics/reports/{repId}/instances",
+                    $"{HttpClass.ServerURL}/services/data/v{ThisAddIn.APIVersion}/analytics/reports/{repId}/instances",
                     nvc),
                 out error);
             if (instanceResult != null) // object received -> parse id of instance and ask for the report result
@@ -178,7 +176,7 @@ namespace SalesforceDLForExcel
                 // null?.Contains yields null, which is not false.
                 if (error?.Contains(HTML_RESPONSE_DETECTED) == false || SolnoniaReportClient == null)
                 {
-                    UpdateFeedbackGrid(error, allData, res, reportName, reportId);
+                    LogReportRun(error, allData, res, reportName, reportId);
                     return res;
                 }
             }
@@ -186,7 +184,7 @@ namespace SalesforceDLForExcel
             // its own.
             error = string.Empty;
             var dt = SolnoniaReportDataTableFactory.CreateDataTableFromJsonl(SolnoniaReportClient.RunReportJsonl(reportId, map.ReportSettings, true, out allData), reportName, reportId, map, out error, treatAllReportValuesAsText);
-            UpdateFeedbackGrid(error, allData, dt, reportName, reportId);
+            LogReportRun(error, allData, dt, reportName, reportId);
             return dt;
         }
 

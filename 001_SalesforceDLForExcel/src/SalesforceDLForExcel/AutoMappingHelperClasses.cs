@@ -81,6 +81,17 @@ namespace SalesforceDLForExcel
     }
     #endregion
 
+    /// <summary>
+    /// Source of a mapped field: a sheet column or a constant. Column is the same as ExcelColumn
+    /// (the grids use both names).
+    /// </summary>
+    public enum MappingType
+    {
+        ExcelColumn,
+        ConstantValue,
+        Column = ExcelColumn
+    }
+
     [Serializable]
     public class FieldMapping
     {

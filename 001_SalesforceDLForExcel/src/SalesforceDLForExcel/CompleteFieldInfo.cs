@@ -62,6 +62,9 @@ namespace SalesforceDLForExcel {
 
         public int Index { get; set; }
 
+        [System.Web.Script.Serialization.ScriptIgnore, Newtonsoft.Json.JsonIgnore]
+        public int ColumnIndex => Index;
+
         public static object CreateObjectCopy(object src, Type t) {
             object dst = Activator.CreateInstance(t);
             CopyObjectProperties(src, dst);

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using SalesforceDLForExcel.UI.Controls;
 using Microsoft.Office.Interop.Excel;
-using SalesforceSoap.SfultraApi;
 using Logger = SalesforceDLForExcel.Logger;
 using Action = System.Action;
 using SalesforceDLForExcel.Properties;
@@ -78,7 +77,7 @@ namespace SalesforceDLForExcel
 
                     if (map.PushModeValue == GetMap.PushMode.SingleRecord)
                     {
-                        rowNumbers = new List<RowSelection> { new RowSelection(-1) };
+                        rowNumbers = new List<RowSelection> { new RowSelection(new[] { -1 }) };
                     }
                     else
                     {

@@ -58,19 +58,6 @@ namespace SalesforceDLForExcel
 		private const string SHEET_OBJECT_STORAGE = "%SHEET_OBJECT_STORAGE%";
 		private const string SHEET_RTA_STORAGE = "%SHEET_RTA_STORAGE%";
 
-		public enum DMLOperation
-		{
-			[Obfuscation]
-			Delete,
-			[Obfuscation]
-			Insert,
-			[Obfuscation]
-			Update,
-			[Obfuscation]
-			Upsert,
-			ConvertLeads,
-			None
-		}
 		[Obfuscation]
 		internal string GetReportIdOrQuery()
 		{

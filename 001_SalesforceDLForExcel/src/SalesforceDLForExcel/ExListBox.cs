@@ -91,4 +91,48 @@ namespace SalesforceDLForExcel
             this.components = new System.ComponentModel.Container();
         }
     }
+
+    /// <summary>
+    /// An ExListBox item: an optional image, a bold title line and a details line below it.
+    /// </summary>
+    public class ExListBoxItem
+    {
+        public int Id { get; set; }
+        public string Title { get; set; }
+        public string Details { get; set; }
+        public Image ItemImage { get; set; }
+        public Brush BrushTitle { get; set; } = SystemBrushes.WindowText;
+
+        public ExListBoxItem(int id, string title, string details, Image image = null)
+        {
+            Id = id;
+            Title = title;
+            Details = details;
+            ItemImage = image;
+        }
+
+        public void DrawItem(DrawItemEventArgs e, Padding margin, Font titleFont, Font detailsFont, StringFormat aligment, Size imageSize)
+        {
+            e.DrawBackground();
+            var bounds = new Rectangle(e.Bounds.X + margin.Left, e.Bounds.Y + margin.Top, e.Bounds.Width - margin.Horizontal, e.Bounds.Height - margin.Vertical);
+            int textLeft = bounds.X;
+            if (ItemImage != null)
+            {
+                e.Graphics.DrawImage(ItemImage, bounds.X, bounds.Y, imageSize.Width, imageSize.Height);
+                textLeft += imageSize.Width + margin.Left;
+            }
+            bool selected = (e.State & DrawItemState.Selected) != 0;
+            float titleHeight = titleFont.GetHeight(e.Graphics);
+            var titleRect = new RectangleF(textLeft, bounds.Y, bounds.Right - textLeft, titleHeight);
+            var detailsRect = new RectangleF(textLeft, bounds.Y + titleHeight, bounds.Right - textLeft, bounds.Height - titleHeight);
+            e.Graphics.DrawString(Title, titleFont, selected ? SystemBrushes.HighlightText : BrushTitle, titleRect, aligment);
+            e.Graphics.DrawString(Details, detailsFont, selected ? SystemBrushes.HighlightText : SystemBrushes.GrayText, detailsRect, aligment);
+            e.DrawFocusRectangle();
+        }
+
+        public override string ToString()
+        {
+            return Title;
+        }
+    }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SalesforceDLForExcel.Metadata;
 using Microsoft.Office.Interop.Excel;
 using Microsoft.Web.WebView2.WinForms;
 using Microsoft.Web.WebView2.Core;

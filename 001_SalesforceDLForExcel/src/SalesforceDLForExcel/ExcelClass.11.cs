@@ -110,7 +110,10 @@ namespace SalesforceDLForExcel
                 throw new System.ArgumentNullException("excelApp");
 
             // The cell editor is found as the EXCEL6 child of the XLDESK child of the main window;
-            // if either is missing, no handle is assigned and no events are raised.
+            // if either is missing, no handle is assigned and no events are raised. Only Windows
+            // has these windows (user32), so elsewhere no events are raised either.
+            if (System.Environment.OSVersion.Platform != System.PlatformID.Win32NT)
+                return;
             System.IntPtr editorParent = Win32.FindWindowEx(new System.IntPtr(excelApp.Hwnd), System.IntPtr.Zero, "XLDESK", string.Empty);
             if (editorParent != System.IntPtr.Zero)
             {

@@ -1,7 +1,5 @@
 using Newtonsoft.Json.Linq;
-using SalesforceDLForExcel.Controls;
 using SalesforceDLForExcel.UI;
-using soql_parser;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -217,7 +215,7 @@ namespace SalesforceDLForExcel
 					string colNum = (selectedCol - startA1.Column + 1).ToString();
 					if (map.PushModeValue == GetMap.PushMode.ChangedRows
 						&& map.Enabled
-						&& selectedCol >= startA1.Column && selectedCol < startA1.Column + map.NoOfColumns
+						&& selectedCol >= (int)startA1.Column && selectedCol < (int)startA1.Column + map.NoOfColumns
 						&& selectedRow >= startRow
 						&& map.ColumnSelections.TryGetValue(colNum, out bool sel) && sel
 						&& map.ColumnMappings.TryGetValue(colNum, out var col)

@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using SalesforceDLForExcel;
-using SalesforceDLForExcel.AuxilliaryForms;
 using SalesforceDLForExcel.Helpers;
-using SalesforceSoap;
 using System.Diagnostics;
 
 namespace SalesforceDLForExcel
@@ -371,7 +369,7 @@ namespace SalesforceDLForExcel
                     {
                         // The chunk range is released in every case, including when reading Value2
                         // throws.
-                        if (checkRange != null)
+                        if (checkRange != null && Marshal.IsComObject(checkRange))
                             Marshal.ReleaseComObject(checkRange);
                     }
 

@@ -2,7 +2,6 @@ using log4net.Repository.Hierarchy;
 using Microsoft.Office.Interop.Excel;
 using SalesforceDLForExcel.Helpers;
 using SalesforceDLForExcel.UI;
-using SalesforceSOAPAPI;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

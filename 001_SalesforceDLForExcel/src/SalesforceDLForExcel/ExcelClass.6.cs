@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using CursorHelper = SalesforceDLForExcel.Helpers.CursorHelper;
 using DataTable = System.Data.DataTable;
 using Font = System.Drawing.Font;
 using Settings = SalesforceDLForExcel.Properties.Settings;

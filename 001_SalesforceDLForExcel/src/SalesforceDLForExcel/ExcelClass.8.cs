@@ -217,7 +217,7 @@ namespace SalesforceDLForExcel
         }
 
         #region Excel cell A1 notation manipulations and check methods
-        public static string AdjustCellAddress(Worksheet sheet, string cellAddress, int rowOffset, int colOffset)
+        public static string AdjustCellAddress(this Worksheet sheet, string cellAddress, int rowOffset, int colOffset)
         {
             var source = sheet.Range[cellAddress];
             // Keeps the caller's notation: A1 input returns A1 output, anything else R1C1, with

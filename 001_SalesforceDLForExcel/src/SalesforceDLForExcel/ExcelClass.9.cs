@@ -2,15 +2,12 @@ using SalesforceDLForExcel.Properties;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using SF_Enabler_Ctrls;
 using Microsoft.Office.Tools.Excel;
 using Microsoft.Office.Core;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Linq;
-using SalesforceDLForExcel.CodeBase.dynFunctions;
 using Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
-using static SalesforceDLForExcel.App_Log;
 using static SalesforceDLForExcel.ExcelClass;
 
 namespace SalesforceDLForExcel

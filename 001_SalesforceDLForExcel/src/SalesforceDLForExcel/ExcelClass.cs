@@ -129,7 +129,7 @@ namespace SalesforceDLForExcel
 		}
 
 		[System.Reflection.Obfuscation]
-		public static int GetLastAndStartColumns(Worksheet ws, GetMap map, out Microsoft.Office.Interop.Excel.Range startCell)
+		public static int GetLastAndStartColumns(this Worksheet ws, GetMap map, out Microsoft.Office.Interop.Excel.Range startCell)
 		{
 			int
 				lastCol = 0;

@@ -284,6 +284,15 @@ namespace SalesforceDLForExcel
 
 		public string ExtIdFieldName { get; set; }
 
+		/// <summary>The step only reloads its own object: the object list keeps that one object.</summary>
+		public bool LiveLoad { get; set; }
+
+		/// <summary>Clears the Id cell of a row whose lookup name was cleared.</summary>
+		public void UpdateMapTable(Range idCell)
+		{
+			idCell.Value2 = "";
+		}
+
 		private bool isBulkAPI;
 
         public bool IsBulkAPI

@@ -33,6 +33,9 @@ namespace SalesforceDLForExcel
         internal static Edition CurrentEdition = Edition.Admin;
         internal static bool CustomizedEdition = false;
 
+        /// <summary>Designer or run time, as the framework's licence context tells (forms check it).</summary>
+        internal static System.ComponentModel.LicenseUsageMode UsageMode => System.ComponentModel.LicenseManager.UsageMode;
+
         internal enum LicenseStatus : byte
         {
             trial = 0,

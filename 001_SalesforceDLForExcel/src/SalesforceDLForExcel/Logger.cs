@@ -284,6 +284,10 @@ namespace SalesforceDLForExcel {
             return MessageBox(null, message, GetDefaultWindowTitle(), btn, MessageBoxIcon.Exclamation, def);
         }
 
+        internal static DialogResult MessageBoxQuestion(string message, MessageBoxButtons btn) {
+            return MessageBox(null, message, GetDefaultWindowTitle(), btn, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+        }
+
         internal static DialogResult MessageBoxInfo(string message) {
             return MessageBox(null, message, GetDefaultWindowTitle(), MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
         }
@@ -430,5 +434,12 @@ namespace SalesforceDLForExcel {
             Type = obj.GetType().FullName;
             Object = obj;
         }
+    }
+
+    internal delegate DialogResult DelegateMessageBoxLog(string message, MessageBoxIcon icon, MessageBoxButtons btn);
+
+    /// <summary>Values of the LogLevel setting (see Logger.Level).</summary>
+    internal static class LOG_LEVEL {
+        public const int DEBUG = 1;
     }
 }

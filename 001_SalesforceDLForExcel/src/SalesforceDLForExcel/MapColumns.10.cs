@@ -8,7 +8,7 @@ using System.Net.Http;
 using System.Runtime.CompilerServices;
 using SalesforceDLForExcel;
 using SalesforceDLForExcel.Helpers;
-using SalesforceDLForExcel.Salesforce;
+using static SalesforceDLForExcel.Salesforce;
 using ScintillaNET;
 using SalesforceDLForExcel.UI.Controls;
 using SalesforceDLForExcel.Properties;

@@ -80,7 +80,7 @@ namespace SalesforceDLForExcel
                         // Query errors are caught inside the task and shown to the user, so the
                         // continuation always sees a completed task.
                         taskDmlOperation = Task.Factory.StartNew(() =>
-                        { try { dml.ExecuteDML(); } catch (Exception ex) { new DelegateMessageBoxLog(Logger.WriteLogWithMessageBox).Invoke(ex.Message, MessageBoxIcon.Error, MessageBoxButtons.OK); } ; }).ContinueWith(t => OnTaskFinished($"{CurrentGetMap.DmlOperation} {CurrentGetMap.SObjectName}"));
+                        { try { dml.RunDMLOperation(out error); } catch (Exception ex) { new DelegateMessageBoxLog(Logger.WriteLogWithMessageBox).Invoke(ex.Message, MessageBoxIcon.Error, MessageBoxButtons.OK); } ; }).ContinueWith(t => OnTaskFinished($"{CurrentGetMap.DmlOperation} {CurrentGetMap.MainObjectName}"));
                         break;
 
                     case Salesforce.DMLOperation.Create:
@@ -93,11 +93,11 @@ namespace SalesforceDLForExcel
 
                         dml.CurrentSelection = ThisAddIn.GetCurrentSelection(CurrentGetMap);
                         dml.FromVBA = dml.BypassUI = false;
-                        dml.LongOperation += LongOperationMethod;
+                        dml.LongOperation += new Action<string, string, double, double, bool, bool>(LongOperationMethod);
                         // Only OutOfMemoryException is rethrown, as a plain exception. Other
                         // exceptions fault the task, and the continuation ignores the task's
                         // result.
-                        taskDmlOperation = Task.Factory.StartNew(() => { try { dml.ExecuteDML(); } catch (OutOfMemoryException) { throw new Exception("OutOfMemory"); } }).ContinueWith(t => OnTaskFinished($"{CurrentGetMap.DmlOperation}"));
+                        taskDmlOperation = Task.Factory.StartNew(() => { try { dml.RunDMLOperation(out error); } catch (OutOfMemoryException) { throw new Exception("OutOfMemory"); } }).ContinueWith(t => OnTaskFinished($"{CurrentGetMap.DmlOperation}"));
                         break;
 
                     default:
@@ -192,7 +192,7 @@ namespace SalesforceDLForExcel
                         // path.
                         if (mappedTo_Object == "") { mappedTo_Object = CurrentGetMap.MainObjectName; }
                         var realFieldName = GetRealFielAndObjectdName(mappedTo, ref mappedTo_Object);
-                        cfi = new CompleteFieldInfo(mappedTo_Object, Salesforce.GetField(mappedTo_Object, realFieldName, CurrentGetMap.UseToolingAPI), ReferenceTo: false);
+                        cfi = new CompleteFieldInfo(mappedTo_Object, Salesforce.GetField(mappedTo_Object, realFieldName, CurrentGetMap.UseToolingAPI));
                         cfi.Index = Convert.ToInt32(mappedIndex);
                         cfi.MatchBy = matchBy;
 
@@ -298,7 +298,7 @@ namespace SalesforceDLForExcel
                     gmi.Insert(0, CurrentGetMap);
                     while (gmi.Count > 5) gmi.RemoveAt(gmi.Count - 1);
                     CurrentGetMap.CreatedTime = DateTime.Now;
-                    dp.SaveGetMapping(CurrentGetMap, alsoSetHistory: true);
+                    dp.SaveGetMapping(CurrentGetMap, false);
                     dp.SetMappingsHistory(gmi);
                     ThisAddIn.SaveSettings();
                 }
@@ -507,6 +507,27 @@ Please keep in mind, that you can map Id fields (Id, AccountId, ContactId, etc) 
         {
             LongOperationMethod("Cancelling, please wait...", "", 0, 100, false, true);
             GlobalOperationCancel.Cancel();
+        }
+
+        /// <summary>
+        /// Continuation of a DML task: stops the operation timer (its label keeps the time taken)
+        /// and ends the operation state.
+        /// </summary>
+        private void OnTaskFinished(string operation)
+        {
+            if (closing || IsDisposed)
+                return;
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action(() => OnTaskFinished(operation)));
+                return;
+            }
+            timerOperation.Stop();
+            timerOperation_Tick(null, null);
+            operationStart = DateTime.MinValue;
+            taskDmlOperation = null;
+            SetOperationGoing(false);
+            Logger.WriteLogInfo($"{operation} finished in {toolStripStatusLabelTimer.Text}");
         }
 
         void CloseForm(DialogResult result)

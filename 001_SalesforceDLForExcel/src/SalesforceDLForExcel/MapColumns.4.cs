@@ -27,7 +27,7 @@ namespace SalesforceDLForExcel
                 {
                     SetOperationGoing(true);
 
-                    string obj = cmbObject.SelectedItem?.name as string;
+                    string obj = cmbObject.SelectedValue as string;
                     SetProgressBar(@"Getting all " + obj + " fields...", 1, true);
 
                     dynamic fields;
@@ -267,7 +267,7 @@ namespace SalesforceDLForExcel
                     // An error that arrives after the form began closing is dropped instead of
                     // showing a box over a disposed form.
                     if (closing) return;
-                    Invoke((MethodInvoker)(() => { this.MessageBoxShow(this, ex.Message, MessageBoxIcon.Error); }));
+                    Invoke((MethodInvoker)(() => { Logger.WriteLogWithMessageBox(this, ex.Message, MessageBoxIcon.Error); }));
                 }
             }).BeginInvoke(null, null);
         }

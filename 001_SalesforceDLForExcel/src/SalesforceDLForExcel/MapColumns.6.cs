@@ -1,8 +1,5 @@
-using Salesforce.Common.Models.Json;
-using SalesforceDLForExcel.Extensions;
 using SalesforceDLForExcel.Helpers;
 using SalesforceDLForExcel.UI.Controls;
-using SalesforceDLForExcel.Utils;
 using System;
 using System.Collections;
 using System.Collections.Concurrent;

@@ -1,4 +1,3 @@
-using Salesforce;
 using SalesforceDLForExcel.Helpers;
 using SalesforceDLForExcel.UI;
 using System;

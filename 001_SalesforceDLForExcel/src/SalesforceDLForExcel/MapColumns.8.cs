@@ -5,17 +5,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SalesforceSoap.SforceService;
 using SalesforceDLForExcel.UI.Controls;
 using System.Data.OleDb;
 using Excel = Microsoft.Office.Interop.Excel;
 using MappingsType = System.Collections.Generic.SortedDictionary<string, string>;
-using InboundFieldMappingsType = System.Collections.Generic.Dictionary<Salesforce.InboundFieldDefinition, string>;
-using InboundMappingType = System.Collections.Generic.KeyValuePair<Salesforce.InboundFieldDefinition, string>;
-using OutboundFieldMappingsType = System.Collections.Generic.Dictionary<Salesforce.OutboundFieldDefinition, string>;
-using OutboundMappingType = System.Collections.Generic.KeyValuePair<Salesforce.OutboundFieldDefinition, string>;
-using Salesforce;
-using VariableCatalog = System.Collections.Generic.IEnumerable<SalesforceDLForExcel.BodyVariableCatalogItem>;
 using DataGridViewTextButton.DataGridViewElements;
 using SalesforceDLForExcel.UI;
 
@@ -233,154 +226,13 @@ namespace SalesforceDLForExcel
         }
 
         /// <summary>
-        /// A rowIndex of 0 or more refreshes only that row. A negative value refreshes every row.
-        /// The local function reads the captured rowIndex, so the loop variable selects the row it
-        /// works on.
+        /// Refills the MatchBy choices of the mapped id and reference fields (FillComboMatchByInit
+        /// and FillComboMatchByRows); every row is refilled, whatever rowIndex.
         /// </summary>
-        void FillComboMatchBy(int rowIndex)
+        void FillComboMatchBy(int rowIndex = -1)
         {
-            List<Tuple<DataGridViewRow, string, string, string>> rows = new List<Tuple<DataGridViewRow, string, string, string>>();
-            if (rowIndex >= 0)
-            {
-                this.SetProgressBar($"Reset MatchBy cell #{rowIndex}", 0, true);
-                FillComboMatchByRow();
-            }
-            else
-            {
-                this.SetProgressBar($"Reset MatchBy cell in {dataMappedColumnsDataSource.Rows.Count} rows...", 0, true);
-                for (rowIndex = 0; rowIndex < dataMappedColumnsDataSource.Rows.Count; rowIndex++)
-                {
-                    FillComboMatchByRow();
-                }
-            }
-            // Rows whose MatchBy value was not among the already-loaded values are collected here.
-            // Their values are then read from the server, except for Tooling API maps.
-            if (rows.Count > 0 && !CurrentGetMap.UseToolingAPI)
-            {
-                this.btnOK.Enabled = true;
-                this.prgProgress.Visible = this.lblProgress.Visible = true;
-                this.SetProgressBar("Reading objects...", 0, true);
-                rows.ForEach(tuple =>
-                {
-                    DataGridViewRow row = tuple.Item1;
-                    string dataType = tuple.Item2;
-                    string referenceTo = tuple.Item3;
-                    string selectedItem = tuple.Item4;
-                    DataGridViewComboBoxCell cell = row.Cells["MatchBy"] as DataGridViewComboBoxCell;
-                    this.GetRelatedValuesForCell(cell, row.Index, true, dataType, referenceTo);
-                    // The stored choice is restored only if the freshly loaded items contain it.
-                    if (!String.IsNullOrEmpty(selectedItem) && cell.Items.Contains(selectedItem))
-                    {
-                        SetMatchBy(cell.RowIndex, selectedItem);
-                    }
-                });
-            }
-
-            void FillComboMatchByRow()
-            {
-                DataRow row = this.dataMappedColumnsDataSource.Rows[rowIndex];
-                DataGridViewRow dgRow = this.DataMappedColumns.Rows[rowIndex];
-                string refTo = dgRow.Cells["Reference to"].Value as string;
-                string parType = dgRow.Cells["Field Type"].Value as string;
-                string obj = dgRow.Cells["Object"].Value as string;
-                string dataType = row["Data Type"] as string;
-                // Only id and reference fields get a MatchBy choice.
-                if (row["Data Type"] is string dt && (dt == "id" || dt == "reference"))
-                {
-                    // The configured MatchBy value
-                    string by = CurrentGetMap.DmlOperation == DMLOperation.Upsert ? GetMap.LocalIdName : Salesforce.InboundFieldDefinition.id.ToString();
-
-                    // A target list separated by ';' is polymorphic. When the column name carries
-                    // the reference prefix, the field after the prefix becomes the match key and
-                    // the target list is cleared.
-                    if (refTo?.Contains(';') == true &&
-                            (row[CurrentGetMap.HasHeader ? "Salesforce column" : "Excel Column / Constant value"] as string)
-                                ?.StartsWith(referenceToPrefix) == true)
-                    {
-                        // Complex case: polimorph reference without explicitly contained 'typeof(....AccountId)'
-                        // Set Combo MatchBy item to the specified reference column, i.e. 'AccountId'
-                        by = (row[CurrentGetMap.HasHeader ? "Salesforce column" : "Excel Column / Constant value"] as string)?
-                            .Substring(referenceToPrefix.Length);
-                        refTo = "";
-                    }
-
-                    // A reference with a single target is auto-matched. Polymorphic references
-                    // need an explicitly available target.
-                    bool isAutoMatchBy = dt == "reference" && refTo?.Contains(";") != true;
-
-                    // The row is skipped when its object or target is unknown, or when a
-                    // polymorphic row has no target among the available objects.
-                    if (obj == null || refTo == null || (!isAutoMatchBy && !refTo.Split(';').Any(r => CurrentGetMap.AvailableObjects.Contains(r))))
-                    {
-                        return;
-                    }
-
-                    if (dt == "reference")
-                    {
-                        // A bracketed value such as "[Account.Name]" is split on '.', giving
-                        // "Name" as the key. An unbracketed value is kept whole. A value with more
-                        // than one dot matches neither case and is left unchanged.
-                        var complexReference = by[0] == '[' ? by.Substring(1, by.Length - 2).Split('.') : new string[] { by };
-                        switch (complexReference.Length)
-                        {
-                            case 1:
-                                by = complexReference[0];
-
-                                bool found = false;
-                                IEnumerable<string> objects = (from i in dataMappedColumnsDataSource.Rows.Cast<DataRow>()
-                                                               select i[CurrentGetMap.HasHeader ? "Salesforce column" : "Excel Column / Constant value"] as string into str
-                                                               where str != null && str.StartsWith(referenceToPrefix)
-                                                               select str.Substring(referenceToPrefix.Length));
-                                // If another row maps the prefixed column for this key, the row
-                                // matches by Name instead.
-                                foreach (string obj2 in objects)
-                                {
-                                    if (obj2 == by)
-                                    {
-                                        found = true;
-                                        break;
-                                    }
-                                }
-                                if (found)
-                                {
-                                    by = Salesforce.InboundFieldDefinition.Name.ToString();
-                                }
-                                break;
-
-                            case 2:
-                                by = complexReference[1];
-
-                                break;
-                        }
-                    }
-
-                    this.GetRelatedValuesForCell(dgRow.Cells["MatchBy"] as DataGridViewComboBoxCell, rowIndex, false, null, null);
-                    string prefixedBy = GetReferenceToPrefix(isAutoMatchBy) + by;
-                    // If the already-loaded values contain the key, it is selected now. Otherwise
-                    // the row is queued for the server read above.
-                    if (GetRelatedValuesForCell((existsOnly: true, null, rowIndex, null)))
-                    {
-                        SetMatchBy(rowIndex, prefixedBy);
-                    }
-                    else
-                    {
-                        // The external ID is swapped for id. When success IDs are saved to the
-                        // external-ID field, the Salesforce id is swapped for the external ID.
-                        if (CurrentGetMap.ExternalId == by)
-                        {
-                            by = Salesforce.InboundFieldDefinition.id.ToString();
-                            prefixedBy = GetReferenceToPrefix(isAutoMatchBy) + by;
-                        }
-                        else if (CurrentGetMap.SalesforceId == by && grpSaveSuccessIdsTo.Contains(rdoSalesforceIdSaveToExtId))
-                        {
-                            by = CurrentGetMap.ExternalId;
-                            prefixedBy = GetReferenceToPrefix(isAutoMatchBy) + by;
-                        }
-
-                        rows.Add(new Tuple<DataGridViewRow, string, string, string>(dgRow, dataType, refTo, prefixedBy));
-                    }
-                }
-            }
+            FillComboMatchByInit();
+            FillComboMatchByRows();
         }
 
         #region DataGridView mappedColumns Events

@@ -1,7 +1,6 @@
 using CheckBoxComboBox;
 using DataGridViewTextButton.DataGridViewElements;
 using Microsoft.Office.Interop.Excel;
-using ObjectBrowser;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -126,7 +125,7 @@ namespace SalesforceDLForExcel
                 {
                     string objectName = objects[i];
                     SetProgressBar($"Reading {objectsLeft} objects: \"{objectName}\"", 100, true);
-                    foreach (dynamic fld in ((IEnumerable<dynamic>)CurrentGetMap.GetObjectFields(objectName).fields).Where(fld => (fld.type.ToString() == fieldType.@string.ToString() || fld.type.ToString() == fieldType.email.ToString() || fld.type.ToString() == fieldType.phone.ToString())).OrderBy(fld => fld.name.ToString()))
+                    foreach (dynamic fld in ((IEnumerable<dynamic>)((dynamic)CurrentGetMap.GetObjectFields(objectName)).fields).Where(fld => (fld.type.ToString() == fieldType.@string.ToString() || fld.type.ToString() == fieldType.email.ToString() || fld.type.ToString() == fieldType.phone.ToString())).OrderBy(fld => fld.name.ToString()))
                     {
                         // A single object gives bare field names. Several referenced objects give
                         // "Object.field" names so that equal names can be told apart.
@@ -229,7 +228,7 @@ namespace SalesforceDLForExcel
                 SalesforceDLForExcel.Helpers.GlobalOperationCancel.StartNewOperation();
                 if (dml != null)
                 {
-                    _ = dml.RunDMLOperation(out error);
+                    dml.RunDMLOperation(out error);
                 }
                 else
                 {

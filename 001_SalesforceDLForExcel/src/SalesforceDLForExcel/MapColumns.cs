@@ -6,13 +6,11 @@ using System.Drawing;
 using SalesforceDLForExcel.UI;
 using SalesforceDLForExcel.UI.Controls;
 using Worksheet = Microsoft.Office.Interop.Excel.Worksheet;
-using SalesforceDLForExcel.Controls;
 using DataGridViewTextButton.DataGridViewElements;
 using System.ComponentModel;
 using System.Threading.Tasks;
 using System.Collections.Concurrent;
 using RelatedObject = System.Collections.Generic.Dictionary<string, System.Data.DataTable>;
-using ExtensionMethods;
 
 namespace SalesforceDLForExcel
 {
@@ -96,7 +94,6 @@ namespace SalesforceDLForExcel
         /// </summary>
         volatile int objectsLeft = 0;
 
-        private IContainer components;
         private Panel panelTop;
         private DataGridViewControlWithDoubleBufferring dataAvailableColumns;
         private ToolStrip toolStrip1;

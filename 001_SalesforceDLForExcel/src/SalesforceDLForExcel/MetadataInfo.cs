@@ -43,7 +43,7 @@ namespace SalesforceDLForExcel
         {
             // Scans every type in the assembly on each call and matches by simple class name; the
             // first match wins.
-            return Assembly.GetExecutingAssembly().GetTypes()
+            return typeof(Metadata).Assembly.GetTypes()
                 .Where(t => t.IsClass && t.Namespace == typeof(Flow).Namespace
                     && typeof(Metadata).IsAssignableFrom(t)
                     && t.Name == typeName).ToList().FirstOrDefault();

@@ -10,7 +10,6 @@ namespace SalesforceDLForExcel {
     using System.Net.Security;
     using System.Security.Cryptography.X509Certificates;
     using System.Diagnostics.CodeAnalysis;
-    using SalesforceDLForExcel.Helpers;
     
     
     /// <remarks/>

@@ -24,7 +24,7 @@ namespace SalesforceDLForExcel
 
         private void btnLookupRecords_Click(object sender, RibbonControlEventArgs e)
         {
-            Array.ForEach(GetSelectedIds(), id =>
+            Array.ForEach(GetSelectedIds().ToArray(), id =>
             {
                 // The base URL is the service URL cut just after the first ".com", so the path and
                 // query are dropped; if ".com" is absent IndexOf gives -1 and the cut keeps only
@@ -38,7 +38,7 @@ namespace SalesforceDLForExcel
 
         private void btnEditRecords_Click(object sender, RibbonControlEventArgs e)
         {
-            Array.ForEach(GetSelectedIds(), id =>
+            Array.ForEach(GetSelectedIds().ToArray(), id =>
             {
                 // Same host cut as the lookup button; appending "/e" to a record id opens that
                 // record's edit page, one tab per selected id.
@@ -146,7 +146,7 @@ namespace SalesforceDLForExcel
                 allMaps.Insert(0, currentMap);
             }
 
-            using (prg = new ProgressDialog(Work))
+            using (prg = new ProgressDialog(() => Work(ws, allMaps, visibleRanges)))
             {
                 // UpdatingSheet stays true for the whole modal run of Work so sheet writes made
                 // during the lookup are treated as the add-in's own; it is reset only after
@@ -175,7 +175,7 @@ namespace SalesforceDLForExcel
             else
             {
                 TrackChangesManuallyOff = true;
-                TrackChangesOff();
+                TrackChangesOff(true);
             }
         }
 

@@ -8,6 +8,7 @@ using Microsoft.Web.WebView2.Core;
 using Microsoft.Web.WebView2.WinForms;
 using Library = SalesforceDLForExcel.ExcelClass;
 using SalesforceDLForExcel.Properties;
+using SalesforceDLForExcel.Helpers;
 
 namespace SalesforceDLForExcel
 {
@@ -60,7 +61,7 @@ namespace SalesforceDLForExcel
             using (prg = new ProgressDialog(() =>
                         {
                             FireLongOperation2("Refreshing current sheet");
-                            StartRefresh();
+                            StartRefresh(null, false);
                         }))
             {
                 Salesforce.LongOperation += prg.LongOperation;

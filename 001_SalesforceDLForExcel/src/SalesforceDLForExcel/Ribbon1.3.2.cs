@@ -28,7 +28,7 @@ namespace SalesforceDLForExcel
 
                 object[,] fileData = r.Value[Excel.XlRangeValueDataType.xlRangeValueDefault];
 
-                RowSelection selectedRows = new RowSelection(r, preferVisibleCells: false);
+                RowSelection selectedRows = new RowSelection(r, visibleOnly: false);
 
                 // Copy full path into column 7, so that col BACKUP_LINK is not required. In API 54 BACKUP_LINK will not be included in the data we need to upload files
                 for (int i = 1; i <= fileData.GetLength(0); i++)

@@ -1,9 +1,6 @@
 using Microsoft.Office.Interop.Excel;
 using Microsoft.Office.Tools.Ribbon;
 using Newtonsoft.Json;
-using Salesforce;
-using Salesforce.Force;
-using Salesforce.Forms;
 using SalesforceDLForExcel.Helpers;
 using SalesforceDLForExcel.Properties;
 using SalesforceDLForExcel.UI;
@@ -13,8 +10,6 @@ using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using SalesforceDLForExcel.ForceDotCom;
-using SalesforceDLForExcel.Config;
 
 namespace SalesforceDLForExcel
 {
@@ -550,167 +545,18 @@ namespace SalesforceDLForExcel
                 {
                     try
                     {
-                        // Once Excel is quitting, ribbon controls and the service may already be
-                        // torn down, so nothing here may touch them.
-                        if (ThisAddIn.WithinQuit) { return; } // If Excel is exiting, return without doing anything else.
+                        // Once the add-in is shutting down, ribbon controls may already be torn
+                        // down, so nothing here may touch them.
+                        if (ThisAddIn.Terminating) { return; }
 
-                        var user = ThisAddIn.salesforceService?.User.Result;
+                        // Who is logged in, for the log-out question of the login button.
+                        labelUserFullName.Label = ThisAddIn.LoginResult?.userInfo?.userFullName;
+                        labelUserName.Label = ThisAddIn.LoggedInUserName;
+                        labelUserName.Tag = ThisAddIn.LoggedInUserName;
 
-                        // Turn off if operation in progress. except in the case of a file being opened.
-                        bool enabled;
-                        // Opening a file takes precedence over login state, so every operation
-                        // stays disabled until the workbook has been initialized, even while
-                        // logged in.
-                        if (ThisAddIn.IsOpeningFile)
-                        {
-                            enabled = false; // If a file is being opened, disable UI until the file is opened and things are initted.
-                        }
-                        else
-                        {
-                            enabled = loggedIn && !ThisAddIn.IsInternallyExecutingMacro && !ThisAddIn.generatingTemplate;
-                            // A DateTime.MinValue timestamp means no login was ever attempted, so
-                            // a startup without a login does not raise the reauthorization warning
-                            // or write the diagnostic log.
-                            if (lastAttemptToLogin > DateTime.MinValue)
-                            { // If a login attempt was made, warn if login fails.
-                                if (!loggedIn)
-                                {
-                                    SetReauthorizationNeeded();
-                                    // Safe because user is null if not logged in.
-                                    using (LogScope.Enter("{0} {1} {2} {3} {4}", user?.OrganizationName ?? string.Empty,
-                                        loggedIn ? 0 : 1,
-                                        Settings.Default.AutoLogin ? 0 : 1,
-                                        string.Compare(Settings.Default.LoginStateAutoLogin ?? string.Empty, Settings.Default.MyInfo.Alias, true),
-                                        Settings.Default.UnattendedLogin ? 0 : 1
-                                        ))
-                                    {
-                                        if (Settings.Default.VerboseLogging && logger.IsInfoEnabled)
-                                        {
-                                            logger.Info($"Last Login Attempt: {lastAttemptToLogin}, ForceShutdown: {ThisAddIn.ForceShutdown}");
-                                            logger.Info($"Monitor: {S(Settings.Default.Monitor)}");
-                                        }
-                                    }
-                                    // Without verbose logging the same scope is written from a
-                                    // background task after the user task completes. Its failures
-                                    // are caught and logged there, because nothing awaits the
-                                    // task.
-                                    if (!Settings.Default.VerboseLogging && logger.IsInfoEnabled)
-                                    {
-                                        Task.Run(async () =>
-                                        {
-                                            try
-                                            {
-                                                User user2 = await ThisAddIn.salesforceService.User;
-
-                                                using (LogScope.Enter("{0} {1} {2} {3} {4}", user?.OrganizationName ?? string.Empty,
-                                                    loggedIn ? 0 : 1,
-                                                    Settings.Default.AutoLogin ? 0 : 1,
-                                                    string.Compare(Settings.Default.LoginStateAutoLogin ?? string.Empty, Settings.Default.MyInfo.Alias, true),
-                                                    Settings.Default.UnattendedLogin ? 0 : 1
-                                                    ))
-                                                {
-                                                    logger.Info($"Last Login Attempt: {lastAttemptToLogin}, ForceShutdown: {ThisAddIn.ForceShutdown}");
-                                                    logger.Info($"Monitor: {S(Settings.Default.Monitor)}");
-                                                }
-                                            }
-                                            catch (Exception ex)
-                                            {
-                                                logger.Error(ex.Message, ex);
-                                            }
-                                        });
-                                    }
-                                    // This is fire-and-forget; ConfigureAwait(false) keeps the
-                                    // continuation off the UI context the surrounding lambda runs
-                                    // on.
-                                    _ = ThisAddIn.WriteLogIfPossible().ConfigureAwait(false);
-                                }
-                            }
-
-                            // The cache manager is set only in this branch, so while a file is
-                            // opening it keeps its previous state.
-                            btnCacheManager.Enabled = loggedIn && !ThisAddIn.IsOpeningFile && !ThisAddIn.generatingTemplate;
-                        }
-
-                        // Any ribbon refresh while logged in counts as activity and restarts the
-                        // idle timeout.
-                        if (loggedIn) { Salesforce.ResetIdleTimeout(); }
-
-                        // The data-sources button stays available without a login, so the user can
-                        // still exit. It is off only while a file opens.
-                        btnDataSources.Enabled = !ThisAddIn.IsOpeningFile; // Offer exit even without login.
-
-                        rbnBtnQueryRows.Enabled = enabled;
-                        btnQueryAsync.Enabled = enabled;
-                        rbnBtnQueryAllRows.Enabled = enabled;
-                        rbnBtnTop5.Enabled = enabled;
-                        rbnBtnUpsert.Enabled = enabled;
-                        btnUpsertAsync.Enabled = enabled;
-                        rbnBtnInsert.Enabled = enabled;
-                        btnInsertAsync.Enabled = enabled;
-                        rbnBtnUpdate.Enabled = enabled;
-                        btnUpdateAsync.Enabled = enabled;
-                        rbnBtnDelete.Enabled = enabled;
-                        btnDeleteAsync.Enabled = enabled;
-                        rbnBtnHardDelete.Enabled = enabled;
-                        btnHardDeleteAsync.Enabled = enabled;
-                        btnQueryDependentObjects.Enabled = enabled;
-                        btnQueryDependentObjectsAsync.Enabled = enabled;
-                        btnRunAllFlows.Enabled = enabled;
-                        btnRunAllFlowsAsync.Enabled = enabled;
-                        btnRunFlows.Enabled = enabled;
-                        btnRunFlowsAsync.Enabled = enabled;
-                        btnEditTemplate.Enabled = enabled;
-                        btnSoqlBuilder.Enabled = enabled;
-                        // File names can still be pulled while a file opens, unlike the other data
-                        // operations that follow "enabled".
-                        btnPullFileNames.Enabled = enabled || ThisAddIn.IsOpeningFile;
-                        btnDownloadFiles.Enabled = enabled;
-                        btnUploadFiles.Enabled = enabled;
-                        btnDeleteFiles.Enabled = enabled;
-                        btnTranslationWorkbenchExport.Enabled = enabled;
-
-                        // This split button also covers the load-settings, load-license and
-                        // translation-workbench entries.
-                        splitButtonLoadMetadata.Enabled = enabled; // This includes splitButtonLoadSettings, splitButtonLoadLicense, and splitButtonLoadTranslationWorkbench
-                        splitButtonLoadValidationRules.Enabled = enabled;
-
-                        splitButtonManageFields.Enabled = enabled;
-                        splitButtonObjectPermissions.Enabled = enabled; // This includes splitButtonManageProfiles and splitButtonManagePermissionSets
-                        splitButtonFieldLevelSecurity.Enabled = enabled;
-                        splitButtonObjectAccess.Enabled = enabled;
-                        splitButtonTabVisibility.Enabled = enabled;
-                        splitButtonManageFieldLevelSecurity.Enabled = enabled;
-                        splitButtonManageObjectAccess.Enabled = enabled;
-                        splitButtonManageTabVisibility.Enabled = enabled;
-                        splitButtonManageListViews.Enabled = enabled;
-
-                        splitButtonManageWorkflowRules.Enabled = enabled;
-                        splitButtonManageRestrictionRules.Enabled = enabled;
-                        splitButtonManageFlows.Enabled = enabled;
-                        splitButtonManagePicklists.Enabled = enabled;
-                        splitButtonManageApexCode.Enabled = enabled;
-
-                        // Layout editing also requires the current-layout setting.
-                        buttonEditLayout.Enabled = enabled && Settings.Default.UseCurrentLayout;
-
-                        btnPackageXmlGenerate.Enabled = enabled;
-
-                        // If a file is in the process of being opened at startup, don't allow logging out or clearing the cache.
-                        btnLogOut.Enabled = loggedIn && !ThisAddIn.IsOpeningFile;
-                        // While a file opens, refresh and cache clearing follow only the login
-                        // state; at other times they also stop during macros and template
-                        // generation.
-                        btnRefreshForceDotCom.Enabled = ThisAddIn.IsOpeningFile ? loggedIn : enabled;
-                        btnQuickClearCache.Enabled = ThisAddIn.IsOpeningFile ? loggedIn : enabled;
-
-
-                        // Check to see if license has expired.
-                        if (loggedIn)
-                        {
-                            // This runs on every ribbon refresh while logged in, so an expired
-                            // license is picked up without a separate trigger.
-                            LicenseManager.GetOrCheckLicenseWeb();
-                        }
+                        UpdateLoginMenu(!loggedIn);
+                        UpdateRibbonGroups(true, false);
+                        SetRibbonAccordingToLicense();
 
                         // Set up the edit template button
                         UpdateFlowsSheetList();
@@ -718,7 +564,7 @@ namespace SalesforceDLForExcel
                     }
                     catch (Exception ex)
                     {
-                        logger.Error(ex.Message, ex);
+                        Logger.WriteExceptionInfo(ex);
                     }
                 }, null);
             }

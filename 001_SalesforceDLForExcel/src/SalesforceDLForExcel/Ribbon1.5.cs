@@ -353,61 +353,61 @@ namespace SalesforceDLForExcel
                                 FormWithMetadataBase base2 = null;
                                 SheetSettingsMetadata sheetSettings = dp.GetSheetSettings() as SheetSettingsMetadata;
                                 string sheetName = ws.Name;
-                                if (this.metadataInfoCMT.CheckSheet(sheetSettings, sheetName))
+                                if (metadataInfoCMT.CheckSheet(sheetSettings, sheetName))
                                 {
-                                    base2 = new DownloadCustomMetadataDialog(this.metadataInfoCMT.ContentType);
+                                    base2 = new DownloadCustomMetadataDialog(metadataInfoCMT.ContentType);
                                 }
-                                else if (this.metadataInfoTW.CheckSheet(sheetSettings, sheetName))
+                                else if (metadataInfoTW.CheckSheet(sheetSettings, sheetName))
                                 {
                                     base2 = new TranslationWorkbenchExport();
                                 }
-                                else if (this.metadataInfoVR.CheckSheet(sheetSettings, sheetName))
+                                else if (metadataInfoVR.CheckSheet(sheetSettings, sheetName))
                                 {
-                                    base2 = new DownloadValidationRulesDialog(this.metadataInfoVR);
+                                    base2 = new DownloadValidationRulesDialog(metadataInfoVR);
                                 }
-                                else if (this.metadataInfoWR.CheckSheet(sheetSettings, sheetName))
+                                else if (metadataInfoWR.CheckSheet(sheetSettings, sheetName))
                                 {
-                                    base2 = new DownloadValidationRulesDialog(this.metadataInfoWR);
+                                    base2 = new DownloadValidationRulesDialog(metadataInfoWR);
                                 }
-                                else if (this.metadataInfoRR.CheckSheet(sheetSettings, sheetName))
+                                else if (metadataInfoRR.CheckSheet(sheetSettings, sheetName))
                                 {
-                                    base2 = new DownloadValidationRulesDialog(this.metadataInfoRR);
+                                    base2 = new DownloadValidationRulesDialog(metadataInfoRR);
                                 }
-                                else if (this.metadataInfoFL.CheckSheet(sheetSettings, sheetName))
+                                else if (metadataInfoFL.CheckSheet(sheetSettings, sheetName))
                                 {
-                                    base2 = new DownloadValidationRulesDialog(this.metadataInfoFL);
+                                    base2 = new DownloadValidationRulesDialog(metadataInfoFL);
                                 }
-                                else if (this.metadataInfoGP.CheckSheet(sheetSettings, sheetName))
+                                else if (metadataInfoGP.CheckSheet(sheetSettings, sheetName))
                                 {
-                                    base2 = new DownloadValidationRulesDialog(this.metadataInfoGP);
+                                    base2 = new DownloadValidationRulesDialog(metadataInfoGP);
                                 }
-                                else if (this.metadataInfoCP.CheckSheet(sheetSettings, sheetName))
+                                else if (metadataInfoCP.CheckSheet(sheetSettings, sheetName))
                                 {
-                                    base2 = new DownloadValidationRulesDialog(this.metadataInfoCP);
+                                    base2 = new DownloadValidationRulesDialog(metadataInfoCP);
                                 }
-                                else if (this.metadataInfoSP.CheckSheet(sheetSettings, sheetName))
+                                else if (metadataInfoSP.CheckSheet(sheetSettings, sheetName))
                                 {
-                                    base2 = new DownloadValidationRulesDialog(this.metadataInfoSP);
+                                    base2 = new DownloadValidationRulesDialog(metadataInfoSP);
                                 }
-                                else if (this.metadataInfoFLD.CheckSheet(sheetSettings, sheetName))
+                                else if (metadataInfoFLD.CheckSheet(sheetSettings, sheetName))
                                 {
-                                    base2 = new DownloadValidationRulesDialog(this.metadataInfoFLD);
+                                    base2 = new DownloadValidationRulesDialog(metadataInfoFLD);
                                 }
-                                else if (this.metadataInfoFLS.CheckSheet(sheetSettings, sheetName))
+                                else if (metadataInfoFLS.CheckSheet(sheetSettings, sheetName))
                                 {
-                                    base2 = new DownloadFieldLevelSecurityDialog(this.metadataInfoFLS);
+                                    base2 = new DownloadFieldLevelSecurityDialog(metadataInfoFLS);
                                 }
-                                else if (this.metadataInfoOAS.CheckSheet(sheetSettings, sheetName))
+                                else if (metadataInfoOAS.CheckSheet(sheetSettings, sheetName))
                                 {
-                                    base2 = new DownloadFieldLevelSecurityDialog(this.metadataInfoOAS);
+                                    base2 = new DownloadFieldLevelSecurityDialog(metadataInfoOAS);
                                 }
-                                else if (this.metadataInfoOTV.CheckSheet(sheetSettings, sheetName))
+                                else if (metadataInfoOTV.CheckSheet(sheetSettings, sheetName))
                                 {
-                                    base2 = new DownloadFieldLevelSecurityDialog(this.metadataInfoOTV);
+                                    base2 = new DownloadFieldLevelSecurityDialog(metadataInfoOTV);
                                 }
-                                else if (this.metadataInfoLV.CheckSheet(sheetSettings, sheetName))
+                                else if (metadataInfoLV.CheckSheet(sheetSettings, sheetName))
                                 {
-                                    base2 = new DownloadValidationRulesDialog(this.metadataInfoLV);
+                                    base2 = new DownloadValidationRulesDialog(metadataInfoLV);
                                 }
                                 if (base2 != null)
                                 {
@@ -488,7 +488,7 @@ namespace SalesforceDLForExcel
             string operation = string.Format("Refreshing pivot tables in \"{0}\"", wb.Name);
             Logger.WriteLogDebug(operation, false);
             this.FireLongOperation2(operation);
-            this.FireLongOperation("", "", 100.0, 100.0, false, true);
+            this.FireLongOperation("", "", 100, 100, false, true);
             List<PivotTable> list = new List<PivotTable>();
             // All pivot tables are gathered first and refreshed afterwards, so refreshing one does
             // not disturb the enumeration of the sheets.
@@ -519,7 +519,7 @@ namespace SalesforceDLForExcel
                     }
                     operation = string.Format("Refreshing pivot table \"{0}\"", table2.Name);
                     Logger.WriteLogDebug(operation, false);
-                    this.FireLongOperation(operation, "", 100.0, 100.0, false, true);
+                    this.FireLongOperation(operation, "", 100, 100, false, true);
                     table2.RefreshTable();
                 }
             }

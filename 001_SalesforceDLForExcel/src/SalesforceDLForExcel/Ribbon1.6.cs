@@ -1,10 +1,6 @@
 using log4net.Repository.Hierarchy;
 using Microsoft.Office.Interop.Excel;
 using Microsoft.Office.Tools.Ribbon;
-using SalesforceSoapPartner;
-using soql_parser;
-using SoqlParser;
-using SoqlParser.SoqlNodes;
 using System;
 using System.Collections;
 using System.Collections.Generic;

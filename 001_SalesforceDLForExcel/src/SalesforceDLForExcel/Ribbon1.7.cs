@@ -15,20 +15,20 @@ namespace SalesforceDLForExcel
         /// Three entries share the "Profile" type and are told apart only by their short codes
         /// (FLS, OAS, OTV).
         /// </summary>
-        private static readonly MetadataInfo metadataInfoCMT = new MetadataInfo("CustomMetadata", "Custom Metadata", "CMT");
-        private static readonly MetadataInfo metadataInfoTW = new MetadataInfo("CustomObjectTranslation", "Translation Workbench", "TW");
-        private static readonly MetadataInfo metadataInfoVR = new MetadataInfo("ValidationRule", "Validation Rules", "VR");
-        private static readonly MetadataInfo metadataInfoWR = new MetadataInfo("WorkflowRule", "Workflow Rules", "WR");
-        private static readonly MetadataInfo metadataInfoRR = new MetadataInfo("RestrictionRule", "Restriction and Scoping Rules", "RR");
-        private static readonly MetadataInfo metadataInfoFL = new MetadataInfo("Flow", "Flows and Processes", "FL");
-        private static readonly MetadataInfo metadataInfoGP = new MetadataInfo("GlobalValueSet", "Global Picklist Value Sets", "GP");
-        private static readonly MetadataInfo metadataInfoCP = new MetadataInfo("CustomField", "Custom Picklist Value Sets", "CP");
-        private static readonly MetadataInfo metadataInfoSP = new MetadataInfo("StandardValueSet", "Standard Picklist Value Set", "SP");
-        private static readonly MetadataInfo metadataInfoFLD = new MetadataInfo("CustomObject", "Object fields", "FLD");
-        private static readonly MetadataInfo metadataInfoFLS = new MetadataInfo("Profile", "Field-Level Security", "FLS");
-        private static readonly MetadataInfo metadataInfoOAS = new MetadataInfo("Profile", "Object Access Security", "OAS");
-        private static readonly MetadataInfo metadataInfoOTV = new MetadataInfo("Profile", "Object Tab Visibility", "OTV");
-        private static readonly MetadataInfo metadataInfoLV = new MetadataInfo("ListView", "List Views", "LV");
+        internal static readonly MetadataInfo metadataInfoCMT = new MetadataInfo("CustomMetadata", "Custom Metadata", "CMT");
+        internal static readonly MetadataInfo metadataInfoTW = new MetadataInfo("CustomObjectTranslation", "Translation Workbench", "TW");
+        internal static readonly MetadataInfo metadataInfoVR = new MetadataInfo("ValidationRule", "Validation Rules", "VR");
+        internal static readonly MetadataInfo metadataInfoWR = new MetadataInfo("WorkflowRule", "Workflow Rules", "WR");
+        internal static readonly MetadataInfo metadataInfoRR = new MetadataInfo("RestrictionRule", "Restriction and Scoping Rules", "RR");
+        internal static readonly MetadataInfo metadataInfoFL = new MetadataInfo("Flow", "Flows and Processes", "FL");
+        internal static readonly MetadataInfo metadataInfoGP = new MetadataInfo("GlobalValueSet", "Global Picklist Value Sets", "GP");
+        internal static readonly MetadataInfo metadataInfoCP = new MetadataInfo("CustomField", "Custom Picklist Value Sets", "CP");
+        internal static readonly MetadataInfo metadataInfoSP = new MetadataInfo("StandardValueSet", "Standard Picklist Value Set", "SP");
+        internal static readonly MetadataInfo metadataInfoFLD = new MetadataInfo("CustomObject", "Object fields", "FLD");
+        internal static readonly MetadataInfo metadataInfoFLS = new MetadataInfo("Profile", "Field-Level Security", "FLS");
+        internal static readonly MetadataInfo metadataInfoOAS = new MetadataInfo("Profile", "Object Access Security", "OAS");
+        internal static readonly MetadataInfo metadataInfoOTV = new MetadataInfo("Profile", "Object Tab Visibility", "OTV");
+        internal static readonly MetadataInfo metadataInfoLV = new MetadataInfo("ListView", "List Views", "LV");
 
         private void RefreshCurrentSheet()
         {

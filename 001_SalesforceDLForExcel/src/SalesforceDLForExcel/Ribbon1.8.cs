@@ -17,6 +17,7 @@ namespace SalesforceDLForExcel
         /// </summary>
         public Ribbon1() : base(Globals.Factory.GetRibbonFactory())
         {
+            InitializeComponent();
         }
     }
 }

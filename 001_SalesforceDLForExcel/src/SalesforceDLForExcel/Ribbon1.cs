@@ -124,7 +124,7 @@ namespace SalesforceDLForExcel
 
         /// <summary>
         /// Maps a license to a column of the availability table. Column 0 holds the option name, so
-        /// the columns start at 1. No license or Edition.None gives 1, a limited Player gives 2, a
+        /// the columns start at 1. No license gives 1, a limited Player gives 2, a
         /// full Player gives 3, and Personal or any other edition gives 4.
         /// </summary>
         internal static int GetLicenseIndex(License lic = null)
@@ -132,7 +132,7 @@ namespace SalesforceDLForExcel
             int index = 4;
 
             var edition = LicenseManager.GetEdition(lic);
-            if (lic == null || edition == LicenseManager.Edition.None)
+            if (lic == null)
                 index = 1;
             else if (edition == LicenseManager.Edition.Player)
                 index = lic.Limited ? 2 : 3;
@@ -414,7 +414,7 @@ namespace SalesforceDLForExcel
                     return;
                 }
 
-                using (UploadToCrmAnalytics d = new UploadToCrmAnalytics(newStep ?? map, ws, data, file))
+                using (UploadToCrmAnalytics d = new UploadToCrmAnalytics(newStep ?? map, ws, data, file, false))
                 {
                     d.ShowDialog(ThisAddIn.GetExcelWindow());
                 }

@@ -4,10 +4,8 @@ using System.Linq;
 using System.Text;
 using System.Globalization;
 
-using SalesforceDLForExcel.SObjects;
 using SalesforceDLForExcel;
 using System.IO;
-using SalesforceDLForExcel.Partner_81;
 
 namespace SalesforceDLForExcel
 {

@@ -266,7 +266,7 @@ namespace SalesforceDLForExcel
                     if (numErrors > 0 && !map.UseLastValidIdForDMLResultColumn)
                     {
                         System.IO.File.AppendAllText(errFile, errSb.ToString());
-                        Helpers.Logger.WriteLogError("There were " + numErrors + " errors during the operation. They were saved to ." + errFile);
+                        Logger.WriteLogError("There were " + numErrors + " errors during the operation. They were saved to ." + errFile);
                     }
                     else if (map.PauseAfterMapExecution)
                     {

@@ -1,6 +1,4 @@
-using SalesforceAPIPartner;
 using SalesforceDLForExcel;
-using SalesforceSOAPPartner;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,7 +8,6 @@ using System.Xml.Schema;
 using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.Office.Interop.Excel;
 using Newtonsoft.Json.Linq;
-using soql_parser;
 using System.Web.Services.Protocols;
 using Common.Logging;
 using Microsoft.Web.WebView2.WinForms;

@@ -77,7 +77,7 @@ namespace SalesforceDLForExcel
                             }
                         }
                         sh.Range[sh.Cells[rowNumbers.FirstRow, col], sh.Cells[rowNumbers.FirstRow + resLength - 1, col + 2]].Value2 = values;
-                        FireLongOperation("Updating results...", "", resLength, (double)resLength, false);
+                        FireLongOperation("Updating results...", "", resLength, (double)resLength, false, false);
                     }
                     else
                     {
@@ -176,15 +176,15 @@ namespace SalesforceDLForExcel
                 ThisAddIn.sForceService.Proxy = HttpClass.GetProxy();
                 if (loginRes == null)
                 {
-                    // The login call goes through the SalesforceDLForExcel64 client. Its result is
-                    // copied into this namespace's LoginResult with userInfo left null, so
-                    // getUserInfo is always called below for this path.
-                    SalesforceDLForExcel64.SforceService sForceService = new SalesforceDLForExcel64.SforceService(loginRes != null ? null : host);
-                    sForceService.CallOptionsValue = new SalesforceDLForExcel64.CallOptions();
+                    // The login call goes through a second partner client. Its result is copied
+                    // into a new LoginResult with userInfo left null, so getUserInfo is always
+                    // called below for this path.
+                    SforceService sForceService = new SforceService(loginRes != null ? null : host);
+                    sForceService.CallOptionsValue = new CallOptions();
                     sForceService.CallOptionsValue.client = userAgent;
                     sForceService.Timeout = SalesforceDLForExcel.Properties.Settings.Default.sForceServiceTimeout;
                     sForceService.Proxy = HttpClass.GetProxy();
-                    SalesforceDLForExcel64.LoginResult lr = sForceService.login(username, password);
+                    LoginResult lr = sForceService.login(username, password);
                     loginRes = new LoginResult()
                     { 
                         sandbox = lr.sandbox, 

@@ -17,8 +17,6 @@ using System.Web.Services.Protocols;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using System.Xml.XPath;
-using salesforce_enabler_for_excel.CSharp.Forms;
-using SalesforceDLForExcel.CSharp.Forms;
 
 namespace SalesforceDLForExcel
 {
@@ -36,7 +34,7 @@ namespace SalesforceDLForExcel
                 {
                     // Only non-null descriptions are cached, so a failed call is retried on the
                     // next request for the same object.
-                    objectFields = TryApiCall(() => ThisAddIn.sForceService.describeSObject(objName), out msg, describe: true);
+                    objectFields = TryApiCall(() => ThisAddIn.sForceService.describeSObject(objName), out msg, showErrorMessage: false, throwException: true);
                     if (objectFields != null)
                         globalFieldsMap[objName] = objectFields; //global variable is saved
                 }
@@ -77,7 +75,7 @@ namespace SalesforceDLForExcel
                 {
                     // Only non-null descriptions are cached, so a failed describe is retried next
                     // time.
-                    objectFields = TryApiCall(() => ThisAddIn.sForceServiceTooling.describeSObject(objName), out msg, describe: true);
+                    objectFields = TryApiCall(() => ThisAddIn.sForceServiceTooling.describeSObject(objName), out msg, showErrorMessage: false, throwException: true);
                     if (objectFields != null)
                         globalFieldsMapTooling[objName] = objectFields; //global variable is saved
                 }
@@ -201,7 +199,7 @@ namespace SalesforceDLForExcel
                         int procRecCount = Convert.ToInt32(GetXmlNodeValue(result.ToString(), "/x:batchInfo/x:numberRecordsProcessed", "http://www.force.com/2009/06/asyncapi/dataload"));
                         // The progress bar is scaled to the current batch, so it restarts for each
                         // file.
-                        FireLongOperation("Processed " + procRecCount + " records of " + allCSVs[i].Length + ", file " + (i + 1), percProg: procRecCount, totalProgress: allCSVs[i].Length);
+                        FireLongOperation("Processed " + procRecCount + " records of " + allCSVs[i].Length + ", file " + (i + 1), procRecCount, allCSVs[i].Length);
                         if (state == "InProgress" || state == "Queued")
                             System.Threading.Thread.Sleep(2000);
                         else if (state == "Failed" || state == "Not Processed")
@@ -346,7 +344,7 @@ namespace SalesforceDLForExcel
                 string err;
                 // Partial success is allowed, so the server returns one result per inserted
                 // record.
-                var insertResults = InsertData(inData, defaultAssignmentRule: Properties.Settings.Default.UseDefaultAssRule, assignmentRuleId: Properties.Settings.Default.AssRuleId, allOrNoneHeader: false, error: out err); //do not use r2r since for unlimited object "allOrNone: true" is not supported
+                var insertResults = InsertData(inData, Properties.Settings.Default.UseDefaultAssRule, Properties.Settings.Default.AssRuleId, false, out err); //do not use r2r since for unlimited object "allOrNone: true" is not supported
 
                 // A null result means the call itself failed, so every row still without a result
                 // gets the returned error text.

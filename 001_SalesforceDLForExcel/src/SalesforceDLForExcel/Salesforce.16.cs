@@ -271,4 +271,11 @@ namespace SalesforceDLForExcel
             return field.referenceTo != null && field.referenceTo.Length == 1 && IsFieldReference(field);
         }
     }
+
+    /// <summary>One Bulk API batch: CSV text (header and rows) and the number of rows it holds.</summary>
+    internal class CSV
+    {
+        public string Body;
+        public int Length;
+    }
 }

@@ -13,10 +13,7 @@ using Ionic.Zip;
 using Office = Microsoft.Office.Core;
 using Excel = Microsoft.Office.Interop.Excel;
 using SalesforceDLForExcel.Helpers;
-using static SalesforceDLForExcel.Main;
 using System.Text.RegularExpressions;
-using SalesforceDLForExcel.toolingSforce;
-using SalesforceDLForExcel.Helpers.FixCrossObjectColumns;
 using SalesforceDLForExcel.Properties;
 using VeltaVan;
 

@@ -1,5 +1,4 @@
 using Microsoft.Office.Core;
-using SalesforceDLForExcel.Utils;
 using System;
 using System.Collections.Generic;
 using System.Data;

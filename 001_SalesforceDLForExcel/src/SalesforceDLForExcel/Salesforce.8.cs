@@ -424,7 +424,7 @@ namespace SalesforceDLForExcel
         /// Runs the query up to three times, waiting one second between attempts. It stops early on
         /// a SoapException or when logged out, and then rethrows the last exception.
         /// </summary>
-        internal static object TrySalesforceQuery(SalesforceQueryDelegate sqd, string queryString)
+        internal static dynamic TrySalesforceQuery(SalesforceQueryDelegate sqd, string queryString)
         {
             var attemptlimit = 3;
             Exception lex = null;

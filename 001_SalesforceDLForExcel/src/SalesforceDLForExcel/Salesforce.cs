@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
 using System.Data;
-using soql_parser;
 using Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
 using Microsoft.Web.WebView2.WinForms;

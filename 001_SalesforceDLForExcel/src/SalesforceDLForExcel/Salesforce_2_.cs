@@ -1,13 +1,11 @@
 using Microsoft.Office.Interop.Excel;
 using SalesforceDLForExcel.Properties;
-using SalesforceDMLv51.SalesforceService;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Error = SalesforceDMLv51.SalesforceService.Error;
 
 namespace SalesforceDLForExcel
 {
@@ -20,7 +18,11 @@ namespace SalesforceDLForExcel
 			bool flag = res == null;
 			if (!flag)
 			{
-				Salesforce.PopulateErrors(map, res, dmlType, ws, rowNumbers, doNotShowErrorDialog);
+				// Results go next to the data (after the step's columns) when the workbook asks for it.
+				int resultColumn = ws != null && new DocumentProperties(ws).GetPutResultsNextToData() ? ws.Range[map.StartCell].Column + map.NoOfColumns + 1 : -1;
+				Salesforce.PopulateErrors(map, res, resultColumn, ws, rowNumbers, out int errorRows);
+				if (errorRows > 0 && !doNotShowErrorDialog)
+					Logger.WriteLogWithMessageBox($"{dmlType}: {errorRows} of {rowNumbers.Count} rows failed.", MessageBoxIcon.Warning);
 				bool keepOperationsLog = Settings.Default.KeepOperationsLog;
 				if (keepOperationsLog)
 				{

@@ -1,11 +1,9 @@
-using DataLoader;
 using Interop.QueryAnalyzer;
 using log4net;
 using Microsoft.CSharp.RuntimeBinder;
 using Microsoft.Office.Interop.Excel;
 using SalesforceDLForExcel.Helpers;
 using SalesforceDLForExcel.Properties;
-using SalesforceSoapClient;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -15,7 +13,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using SalesforceDLForExcel.Helpers.Threading;
 using Task = System.Threading.Tasks.Task;
 
 namespace SalesforceDLForExcel

@@ -353,7 +353,7 @@ namespace SalesforceDLForExcel
                             bool isEmpty = checkValue == null || string.IsNullOrEmpty(checkValue.ToString());
                             if ((isEmpty && map.CheckColumnValueMode == GetMap.CheckValueMode.Empty) ||
                                 (!isEmpty && map.CheckColumnValueMode == GetMap.CheckValueMode.NonEmpty) ||
-                                (map.CheckColumnValueMode == GetMap.CheckValueMode.All)
+                                (map.CheckColumnValueMode == GetMap.CheckValueMode.Any)
                                 )
                             {
                                 object[,] newChunk = (object[,])Array.CreateInstance(typeof(Object), new int[] { 1, chunkColNb }, new int[] { 1, 1 });

@@ -255,7 +255,7 @@ namespace SalesforceDLForExcel
 
             if (lastAutoLoginItm != null)
             {
-                lastAutoLoginItm.SetAutoLoginSettings();
+                lastAutoLoginItm.SetAutoLoginSettings(false);
             }
             else if (newAutoLoginItm != null)
             {
@@ -644,7 +644,7 @@ namespace SalesforceDLForExcel
         {
             try
             {
-                using (var binding = new SalesforceDLForExcel64.SforceService(txtServer.Text))
+                using (var binding = new SforceService(txtServer.Text))
                 {
                     SetProgressBar("Logging in to Salesforce.com", 1, 100, true);
                     binding.Timeout = Properties.Settings.Default.sForceServiceTimeout;

@@ -1,4 +1,3 @@
-using SalesforceDLForExcel.Json;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -9,17 +8,14 @@ using Excel = Microsoft.Office.Interop.Excel;
 using System.Web.Services.Protocols;
 using System.Linq;
 
-using WinFormsAppCulture = SalesforceDLForExcel.UI.WinFormsAppCulture;
 using SalesforceDLForExcel.UI;
 using System.Diagnostics.CodeAnalysis;
 using System.Net.NetworkInformation;
 using System.Text.RegularExpressions;
 using System.ServiceModel.Security;
-using SalesforceDLForExcel.LocalParserLibrary;
 using SalesforceDLForExcel.Properties;
 using System.Security.Policy;
 using System.Security.Principal;
-using SalesforceDLForExcel.SoqlQuery;
 using Newtonsoft.Json.Linq;
 
 namespace SalesforceDLForExcel

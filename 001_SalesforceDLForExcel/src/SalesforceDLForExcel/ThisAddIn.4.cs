@@ -15,14 +15,12 @@ using System.Collections.Concurrent;
 using System.Net.NetworkInformation;
 using System.Net.Http;
 using System.Collections;
-using SalesforceDLForExcel.AddInHelpers;
 using System.Text.RegularExpressions;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.Web.WebView2.Core;
 
 namespace SalesforceDLForExcel
 {
-    [global::Microsoft.VisualStudio.Tools.Applications.Runtime.StartupObjectAttribute(0), global::System.Security.Permissions.PermissionSetAttribute(global::System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
     public sealed partial class ThisAddIn : global::Microsoft.Office.Tools.AddInBase
     {
         //==================================================== Monitoring workbook changes ==============================
@@ -30,7 +28,7 @@ namespace SalesforceDLForExcel
         static int OnChangeTimerTimeout(Object myObject)
         {
             Stopwatch sw = Stopwatch.StartNew();
-            ProgressForm prg = null;
+            ProgressDialog prg = null;
 
             //Get a batch
             do
@@ -57,9 +55,9 @@ namespace SalesforceDLForExcel
                 Microsoft.Office.Interop.Excel.Worksheet ws = null;
                 WorksheetData wsd = null;
                 DocumentProperties dp = null;
-                List<IdLookup> maps = null;
+                Dictionary<string, GetMap> maps = null;
 
-                int edition = LicenseManager.GetEdition(null);
+                var edition = LicenseManager.GetEdition(null);
                 bool trackChangesOn = false;
 
                 // Send blocks this thread until the delegate has run on the UI thread, so Excel
@@ -86,21 +84,16 @@ namespace SalesforceDLForExcel
                                     continue;
                                 }
 
-                                wsd = worksheetsData.ContainsKey(ws) ? (worksheetsData[ws] as WorksheetData) : null;
+                                wsd = Globals.ThisAddIn.worksheetData.TryGetValue(ws, out var data) ? data : null;
                                 dp = new DocumentProperties(ws);
-                                if (wsd != null && !wsd.RefreshOnly && dp.GetReleaseSettings() == null)
-                                    CheckboxHelpers.ApplyCheckboxes(ws, dp, wsd);
+                                maps = dp.GetGetMappings();
+                                // Track changes applies only to the editions UpdateTrackChangesButton
+                                // allows, when the user has not switched it off and a mapping asks for it.
+                                trackChangesOn = (edition == LicenseManager.Edition.Player || edition == default(LicenseManager.Edition)) &&
+                                    !SalesforceEnablerRibbon.TrackChangesManuallyOff && SalesforceEnablerRibbon.GetTrackChangesMode(maps);
 
-                                TryProcessSheetCheckboxes(ws, wsd, dp);
-
-                                Globals.ThisAddIn.ExportCheckboxView(ws);
-                                
-                                Globals.ThisAddIn.ExportLookupToolView(ws);
-                                
-                                if (wsd != null && wsd.IsMonitoredAsChildSheet)
-                                {
-                                    Globals.ThisAddIn.ExportActionButtonView(ws);
-                                }
+                                if (wsd != null)
+                                    TryProcessSheetCheckboxes(ws, wsd, dp);
                             }
 
 
@@ -118,58 +111,15 @@ namespace SalesforceDLForExcel
 
                             Microsoft.Office.Interop.Excel.Range target = keyvalue.Value[rangeIndex];
 
-                            // Edition 0 has a smaller cap on size and position. A range that
-                            // exceeds it skips all of that sheet's remaining ranges, not just this
-                            // range.
-                            int allowedCells = edition == 0 ? 600 : 100000;
-
-                            if (target.Cells.Count > allowedCells || target.Column > allowedCells || target.Row > allowedCells
-                                || target.Left > allowedCells || target.Top > allowedCells)
-                            {
-                                sheetIndex++;
-                                rangeIndex = 0;
-                                ws = null;
-
-                                continue;
-                            }
-
                             rangesCnt += target.Count;
 
-                            // The progress form comes from a lookup tool pane bound to this
-                            // sheet's properties, or else from any such pane, and it is shown once
-                            // per callback.
-                            if (prg == null)
+                            // Only the first range, when a single sheet changed, is checked
+                            // precisely; every other range counts as a multiple-cell change.
+                            if (maps?.Count > 0)
                             {
-                                // Search for an instance of a control configured to provide progress
-
-                                ConfiguredTaskPane prgTaskPane = FindProgressTaskPane(dp);
-
-                                if (prgTaskPane != null)
-                                    prg = ((LookupTool)prgTaskPane.Control)?.Progress;
-
-                                if (prg == null)
-                                {
-                                    prgTaskPane = FindProgressTaskPane(null);
-
-                                    if (prgTaskPane != null)
-                                        prg = ((LookupTool)prgTaskPane.Control)?.Progress;
-                                }
-
-                                prg?.Show(0, totalRanges, "Changed Cells", true, Instrument.Log);
-                            }
-
-                            if (edition == 0)
-                            {
-                                OnSheetChangeParallel(ws, target, totalRanges, ref rangesCnt, prg, sw, wsd, dp);
-                            }
-                            else
-                            {
-                                // In other editions the change handler runs while holding the lock
-                                // on worksheetsData.
-                                lock (worksheetsData)
-                                {
-                                    OnSheetChange(ws, target, totalRanges, ref rangesCnt, prg, sw, wsd, dp);
-                                }
+                                ProcessOnChange(target, ws, wsd, maps, dp, trackChangesOn, ws.Rows.Count,
+                                    sheetsChanged.Count == 1 && rangeIndex == 0 ? CheckWhatChanged(target, ws.UsedRange, wsd) : ChangesMade.MultipleCells,
+                                    prg);
                             }
 
                             // After cancellation this break leaves the sheet loop; the enclosing

@@ -15,7 +15,6 @@ using Newtonsoft.Json.Linq;
 using SalesforceDLForExcel.Properties;
 using System.ServiceModel;
 using System.Web;
-using soql;
 using System.Reflection;
 using Quartz;
 using Microsoft.Web.WebView2.WinForms;
@@ -56,9 +55,9 @@ namespace SalesforceDLForExcel
             {
                 if (trackChangesOn)
                 {
-                    // Track changes receives the value last recorded for this document's
-                    // selection, or null if none was stored.
-                    var v = SelectedRangeValue.Find(t => t.Item1 == dp.DocumentId);
+                    // Track changes receives the value recorded when the changed range was
+                    // selected, or null if none was stored.
+                    var v = FindByAddress(SelectedRangeValue, Target.Address[Type.Missing, Type.Missing, XL.XlReferenceStyle.xlA1, Type.Missing, Type.Missing]);
                     ProcessTrackChanges(wsd, dp, changes, ExcelClass.WhichTrackChangesGetMapsAmIIn(maps, Target), Target,
                         v?.Item2, prg);
                 }
@@ -99,7 +98,7 @@ namespace SalesforceDLForExcel
                 ////lookup batches
                 if (cellColumnsCount == 1 && cellRowsCount <= 100 && LoggedIn)
                 {
-                    var mapsToUpdate = maps.Values.Where(map => map.MapType == SFTableType.tt_list_view).ToList();
+                    var mapsToUpdate = maps.Values.Where(map => map.IdNamePairs?.Any(pair => pair.MappedFields?.Count > 0) == true).ToList();
                     if (mapsToUpdate?.Count > 0)
                     {
                         var cellRow = Target.Row;
@@ -132,7 +131,7 @@ namespace SalesforceDLForExcel
 
                                 foreach (var pair in map.IdNamePairs.Where(pair => pair.MappedFields?.Count > 0))
                                 {
-                                    var colIdx = pair.MappedFields.FindIndex(field => field.ColumnIndex == cellColumn);
+                                    var colIdx = pair.MappedFields.FindIndex(field => field.Index + addToColumnIndex == cellColumn);
                                     if (colIdx >= 0)
                                     {
                                         if (valueToUpdate != null)
@@ -142,6 +141,7 @@ namespace SalesforceDLForExcel
                                                     out var batch))
                                                 idlookupBatches[pair] = batch = new IdLookupBatch
                                                 {
+                                                    Worksheet = worksheet,
                                                     Map = map,
                                                     Pair = pair,
                                                     ObjectName = Salesforce.IsFieldReference(pair.MappedFields[colIdx].Field)
@@ -165,7 +165,7 @@ namespace SalesforceDLForExcel
                                             XL.Range r = worksheet.Cells[cellRow, pair.IdField.Index + addToColumnIndex];
                                             map.UpdateMapTable(r);
                                             pair.MappedFields.ForEach(mapField =>
-                                                worksheet.Cells[cellRow, mapField.ColumnIndex + addToColumnIndex]
+                                                worksheet.Cells[cellRow, mapField.Index + addToColumnIndex]
                                                     .Value = "");
                                             DoNotFireOnChangeEvent = false;
                                         }

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Office.Interop.Excel;
 using SalesforceDLForExcel.Helpers;
-using SalesforceDLForExcel.Salesforce;
+using static SalesforceDLForExcel.Salesforce;
 using Excel = Microsoft.Office.Interop.Excel;
 namespace SalesforceDLForExcel
 {
-    [Microsoft.VisualStudio.Tools.Applications.Runtime.StartupObject(0)]
-    [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
     public sealed partial class ThisAddIn : Microsoft.Office.Tools.AddInBase
     {
         private static void ProcessTrackChanges(
@@ -155,7 +153,7 @@ namespace SalesforceDLForExcel
             }
             // The refresh-date address is validated first, so an address that does not parse is
             // left untouched.
-            if (!string.IsNullOrEmpty(map.LastRefreshDateCellAddress) && ExcelClass.ValidateRangeA1Address(map.LastRefreshDateCellAddress, worksheet, true, (string)null, (string)null) && column2 <= ((Range)((Excel._Worksheet)worksheet).Range[(object)map.LastRefreshDateCellAddress]).Column)
+            if (!string.IsNullOrEmpty(map.LastRefreshDateCellAddress) && ExcelClass.ValidateRangeA1Address(map.LastRefreshDateCellAddress, worksheet, true, (Action<string>)null, (string)null) && column2 <= ((Range)((Excel._Worksheet)worksheet).Range[(object)map.LastRefreshDateCellAddress]).Column)
             {
                 flag1 |= map.AdjustLastRefreshDateCell(worksheet, 0, -count);
             }
@@ -214,7 +212,7 @@ namespace SalesforceDLForExcel
             {
                 flag1 |= map.AdjustConditionCell(worksheet, 0, count);
             }
-            if (!string.IsNullOrEmpty(map.LastRefreshDateCellAddress) && ExcelClass.ValidateRangeA1Address(map.LastRefreshDateCellAddress, worksheet, true, (string)null, (string)null) && column2 <= ((Range)((Excel._Worksheet)worksheet).Range[(object)map.LastRefreshDateCellAddress]).Column)
+            if (!string.IsNullOrEmpty(map.LastRefreshDateCellAddress) && ExcelClass.ValidateRangeA1Address(map.LastRefreshDateCellAddress, worksheet, true, (Action<string>)null, (string)null) && column2 <= ((Range)((Excel._Worksheet)worksheet).Range[(object)map.LastRefreshDateCellAddress]).Column)
             {
                 flag1 |= map.AdjustLastRefreshDateCell(worksheet, 0, count);
             }
@@ -267,7 +265,7 @@ namespace SalesforceDLForExcel
             {
                 flag1 |= map.AdjustConditionCell(worksheet, count, 0);
             }
-            if (!string.IsNullOrEmpty(map.LastRefreshDateCellAddress) && ExcelClass.ValidateRangeA1Address(map.LastRefreshDateCellAddress, worksheet, true, (string)null, (string)null) && row1 <= ((Range)((Excel._Worksheet)worksheet).Range[(object)map.LastRefreshDateCellAddress]).Row)
+            if (!string.IsNullOrEmpty(map.LastRefreshDateCellAddress) && ExcelClass.ValidateRangeA1Address(map.LastRefreshDateCellAddress, worksheet, true, (Action<string>)null, (string)null) && row1 <= ((Range)((Excel._Worksheet)worksheet).Range[(object)map.LastRefreshDateCellAddress]).Row)
             {
                 flag1 |= map.AdjustLastRefreshDateCell(worksheet, count, 0);
             }
@@ -347,7 +345,7 @@ namespace SalesforceDLForExcel
             {
                 flag |= map.AdjustConditionCell(worksheet, -count1, 0);
             }
-            if (!string.IsNullOrEmpty(map.LastRefreshDateCellAddress) && ExcelClass.ValidateRangeA1Address(map.LastRefreshDateCellAddress, worksheet, true, (string)null, (string)null) && row2 <= ((Range)((Excel._Worksheet)worksheet).Range[(object)map.LastRefreshDateCellAddress]).Row)
+            if (!string.IsNullOrEmpty(map.LastRefreshDateCellAddress) && ExcelClass.ValidateRangeA1Address(map.LastRefreshDateCellAddress, worksheet, true, (Action<string>)null, (string)null) && row2 <= ((Range)((Excel._Worksheet)worksheet).Range[(object)map.LastRefreshDateCellAddress]).Row)
             {
                 flag |= map.AdjustLastRefreshDateCell(worksheet, -count1, 0);
             }

@@ -1,8 +1,6 @@
 using Microsoft.Office.Core;
 using Microsoft.Office.Interop.Excel;
 using Newtonsoft.Json;
-using SalesforceDLForExcel.Cache;
-using SalesforceDLForExcel.Forms;
 using SalesforceDLForExcel.Helpers;
 using SalesforceDLForExcel.Properties;
 using SalesforceDLForExcel.SFDCMetadata;
@@ -25,8 +23,6 @@ using static SalesforceDLForExcel.Salesforce;
 
 namespace SalesforceDLForExcel
 {
-    [Microsoft.VisualStudio.Tools.Applications.Runtime.StartupObject(0)]
-    [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
     public sealed partial class ThisAddIn : Microsoft.Office.Tools.AddInBase
     {
         protected static string GetUserObjectValue(string objectName, GetUserInfoResult userInfoResult)

@@ -12,7 +12,7 @@ namespace SalesforceDLForExcel
         /// <param name="res"></param>
         /// <param name="areas"></param>
         /// <param name="sh"></param>
-        public static void PopulateErrors(GetMap map, Partner.LeadConvertResult[] res, List<RowSelection> areas, Worksheet sh)
+        public static void PopulateErrors(GetMap map, LeadConvertResult[] res, List<RowSelection> areas, Worksheet sh)
         {
             // A null result array means nothing to report, so no sheet change and no message box.
             if (res == null) return;

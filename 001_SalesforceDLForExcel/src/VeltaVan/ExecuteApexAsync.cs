@@ -1,5 +1,6 @@
 namespace VeltaVan
 {
+    using SalesforceDLForExcel.SFDCMetadata;
     [System.Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

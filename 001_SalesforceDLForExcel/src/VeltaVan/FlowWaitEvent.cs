@@ -1,4 +1,5 @@
 namespace VeltaVan {
+    using SalesforceDLForExcel.SFDCMetadata;
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]

@@ -1,10 +1,5 @@
 namespace VeltaVan {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="IndustriesSettings", Namespace="urn:sobject.tooling.soap.sforce.com")]
     public partial class IndustriesSettings1 : sObject {
         
         /// <remarks/>

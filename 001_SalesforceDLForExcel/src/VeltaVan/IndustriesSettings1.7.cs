@@ -8,11 +8,6 @@ namespace VeltaVan {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="IndustriesSettings", Namespace="urn:sobject.tooling.soap.sforce.com")]
     public partial class IndustriesSettings1 : sObject {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 
 namespace VeltaVan
 {
+    using SalesforceDLForExcel.SFDCMetadata;
     [Serializable]
     [GeneratedCode("wsdl", "4.7.3081.0")]
     [DebuggerStepThrough]

@@ -8,6 +8,7 @@ using System;
 
 namespace VeltaVan
 {
+    using SalesforceDLForExcel.SFDCMetadata;
 	[GeneratedCode("wsdl", "4.7.3081.0")]
 	[DebuggerStepThrough]
 	[DesignerCategory("code")]

@@ -1,4 +1,5 @@
 namespace VeltaVan {
+    using SalesforceDLForExcel.SFDCMetadata;
     
     
     /// <remarks/>

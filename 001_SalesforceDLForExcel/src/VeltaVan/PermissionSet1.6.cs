@@ -1,9 +1,4 @@
 namespace VeltaVan {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlType(TypeName="PermissionSet", Namespace="urn:sobject.tooling.soap.sforce.com")]
     public partial class PermissionSet1 : sObject {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool PermissionsManageExternalConnectionsSpecified {

@@ -3,11 +3,6 @@
 namespace VeltaVan {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="PermissionSet", Namespace="urn:sobject.tooling.soap.sforce.com")]
     public partial class PermissionSet1 : sObject {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]

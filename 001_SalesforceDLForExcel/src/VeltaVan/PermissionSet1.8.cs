@@ -1,9 +1,4 @@
 namespace VeltaVan {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "PermissionSet", Namespace = "urn:sobject.tooling.soap.sforce.com")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class PermissionSet1 : sObject {
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]

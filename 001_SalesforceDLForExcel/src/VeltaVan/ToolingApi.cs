@@ -1,4 +1,5 @@
 namespace VeltaVan {
+    using SalesforceDLForExcel.SFDCMetadata;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]

@@ -1,4 +1,5 @@
 namespace VeltaVan {
+    using SalesforceDLForExcel.SFDCMetadata;
     using System.Xml.Serialization;
 
     /// <remarks/>

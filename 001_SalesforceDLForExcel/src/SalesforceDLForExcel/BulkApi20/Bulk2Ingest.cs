@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using SalesforceDLForExcel.Helpers;
-using SalesforceDLForExcel.ServiceReference;
 
 namespace SalesforceDLForExcel.BulkApi20
 {

@@ -4,7 +4,7 @@ namespace SalesforceDLForExcel.DTO {
     /// <summary>
     /// Metadata of a compiled Apex class as returned with its symbol table.
     /// </summary>
-    public class Metadata {
+    public class ApexClassMetadata {
         public double apiVersion { get; set; }
         public List<object> packageVersions { get; set; }
         public string status { get; set; }

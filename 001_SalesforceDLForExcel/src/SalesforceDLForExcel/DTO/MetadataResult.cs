@@ -10,7 +10,7 @@ namespace SalesforceDLForExcel.DTO {
     public class MetadataResult {
         #region Field
 
-        public Object SalesforceResult;
+        public dynamic SalesforceResult;
 
         public List<RowInfo> RowInfo = new List<RowInfo>();
 

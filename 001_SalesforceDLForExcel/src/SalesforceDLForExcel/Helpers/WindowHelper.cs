@@ -29,6 +29,9 @@ namespace SalesforceDLForExcel.Helpers
         public static IntPtr Find(string strCaption)
         {
             hWnd = IntPtr.Zero;
+            // Window enumeration is user32's; elsewhere no window is found.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+                return hWnd;
             caption = strCaption.ToUpper();
             EnumWindows(new EnumWindowsProcDelegate(EnumWindowsProc), IntPtr.Zero);
             return hWnd;

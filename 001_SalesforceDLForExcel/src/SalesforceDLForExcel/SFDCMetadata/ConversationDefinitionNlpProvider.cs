@@ -1,4 +1,5 @@
 namespace SalesforceDLForExcel.SFDCMetadata {
+    using VeltaVan;
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]

@@ -1,5 +1,6 @@
 namespace SalesforceDLForExcel.SFDCMetadata
 {
+    using VeltaVan;
     using System.Xml.Serialization;
     using System;
     using System.Diagnostics;

@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace SalesforceDLForExcel.SFDCMetadata
 {
+    using VeltaVan;
 
     [System.Serializable()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

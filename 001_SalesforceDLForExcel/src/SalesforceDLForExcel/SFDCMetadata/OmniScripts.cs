@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 
 
 namespace SalesforceDLForExcel.SFDCMetadata {
+    using VeltaVan;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,4 +1,5 @@
 namespace SalesforceDLForExcel.SFDCMetadata {
+    using VeltaVan;
     using System.Xml.Serialization;
     
     

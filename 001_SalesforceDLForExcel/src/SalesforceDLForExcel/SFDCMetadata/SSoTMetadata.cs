@@ -1,4 +1,5 @@
 namespace SalesforceDLForExcel.SFDCMetadata {
+    using VeltaVan;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]

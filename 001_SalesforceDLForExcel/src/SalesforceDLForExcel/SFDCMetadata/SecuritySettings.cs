@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace SalesforceDLForExcel.SFDCMetadata {
+    using VeltaVan;
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,5 +1,6 @@
 namespace SalesforceDLForExcel.SFDCMetadata
 {
+    using VeltaVan;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
 
     [System.SerializableAttribute()]

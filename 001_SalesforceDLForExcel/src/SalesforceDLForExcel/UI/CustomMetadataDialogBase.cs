@@ -42,7 +42,7 @@ namespace SalesforceDLForExcel.UI
                 if (result == null)
                 {
                     ReflectLongOperation("Data did not update due to an unknown problem",
-                        maxValue: 100, currentValue: 100, persistCurrentValue: false, clearText: false);
+                        100, 100, false, false);
                 }
                 else if (result.IsSuccess)
                 {

@@ -1,5 +1,4 @@
 using SalesforceDLForExcel.SFDCMetadata;
-using SalesforceDLForExcel.SFDCPartner;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -7,9 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
 using SalesforceDLForExcel.Helpers;
-using SalesforceDLForExcel.SFDCAPI;
 using SalesforceDLForExcel.SFDCMetadata;
-using SalesforceDLForExcel.SFDCMetadataMapping;
 using Metadata = SalesforceDLForExcel.SFDCMetadata.Metadata;
 using ListView = SalesforceDLForExcel.SFDCMetadata.ListView;
 using DataTable = System.Data.DataTable;
@@ -116,7 +114,7 @@ namespace SalesforceDLForExcel.UI
 			}
 			else
 			{
-				ReflectLongOperation(noMetadataFoundMessage, 100, 100, recordsOnly: false, watchEvents: false, forceShowItems: true);
+				ReflectLongOperation(noMetadataFoundMessage, 100, 100, false, false, true);
 			}
 		}
 
@@ -151,7 +149,7 @@ namespace SalesforceDLForExcel.UI
 				mdInfo = new Metadata[0];
 
 			var dt = new DataTableMetadata();
-			ReflectLongOperation("Parsing records...", 100, 100, recordsOnly: true, watchEvents: true, forceShowItems: false);
+			ReflectLongOperation("Parsing records...", 100, 100, true, true, false);
 			
 			// Only items matching the selected type's metadata class are passed on.
 			var metadata = MetadataInfo.FilterMetadata(mdInfo, metadataInfo[metadataIndex].MetadataType);
@@ -231,7 +229,7 @@ namespace SalesforceDLForExcel.UI
 				}
 			}
 
-			ReflectLongOperation("Download records finished.", 100, 100, recordsOnly: false, watchEvents: false, forceShowItems: true);
+			ReflectLongOperation("Download records finished.", 100, 100, false, false, true);
 			CheckMetadataErrors();
 			CloseForm();
 		}

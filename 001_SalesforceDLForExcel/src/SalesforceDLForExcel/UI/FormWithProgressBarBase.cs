@@ -53,7 +53,7 @@ namespace SalesforceDLForExcel.UI
             throw new NotImplementedException();
         }
 
-        protected virtual void ReflectLongOperation(string message, double done, double total, bool isOperationGoing, bool indefinite,
+        protected virtual void ReflectLongOperation(string message, double done, double total, bool isOperationGoing = true, bool indefinite = true,
             bool showProgressWhenDone = false)
         {
             // Before the handle exists, nothing is drawn, but LongOperation still reaches

@@ -23,7 +23,7 @@ namespace SalesforceDLForExcel.UI
 			return reports;
 		}
 
-		private void AddReportsToListBox(List<dynamic> items, bool sort)
+		private void AddReportsToListBox(List<dynamic> items, bool sort = false)
 		{
 			if(!IsDisposed)
 			{

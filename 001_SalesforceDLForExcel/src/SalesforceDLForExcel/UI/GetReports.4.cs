@@ -1,7 +1,5 @@
 using SalesforceDLForExcel.DTO.StandardObject;
 using SalesforceDLForExcel.Helpers;
-using SalesforceDLForExcel.Helpers.Private;
-using SalesforceDLForExcel.ServiceEntry;
 using SalesforceDLForExcel.UI.Controls;
 using System;
 using System.Collections.Generic;

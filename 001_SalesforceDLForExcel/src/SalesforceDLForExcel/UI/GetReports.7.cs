@@ -131,7 +131,7 @@ namespace SalesforceDLForExcel.UI
 					}
 					else
 					{
-						var query = new Query(result.Soql);
+						var query = new Query(result.Soql, true);
 
 						if (!string.IsNullOrEmpty(query.LastError))
 						{

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using Newtonsoft.Json.Converters;
-using Salesforce;
 using Newtonsoft.Json.Linq;
 using SalesforceDLForExcel.DTO.StandardObject;
 using SalesforceDLForExcel.Helpers;
@@ -220,39 +219,6 @@ namespace SalesforceDLForExcel.UI {
 				return;
 			}
 			Run();
-		}
-
-		private async void ConvertToSOQL_Click(object sender, EventArgs e) {			
-			if (listReportTableLayoutPanel.Controls.ContainsKey(REPORT_EDITING_UC_NAME) ) {
-				if (!(listReportTableLayoutPanel.Controls[REPORT_EDITING_UC_NAME] is ReportEditingUserControl ruc)) return;
-				// Check if SOQL is not empty, prompt on overwriting it
-				if (!string.IsNullOrEmpty(textBox1.Text)) {
-					// Declining the prompt leaves the existing query unchanged and stays on the
-					// current tab.
-					if (!(Logger.MessageBoxQuestion("Text editor already contains a SOQL query. Do you want to overwrite it?",MessageBoxButtons.YesNo) == DialogResult.Yes)) return;
-				} 
-				textBox1.Text = ruc.GetSOQLQuery();
-			}
-			// Otherwise prompt if SOQL is not empty, and then get the selected report via API and parse to SOQL
-			else {
-				if (!string.IsNullOrEmpty(textBox1.Text) && !(Logger.MessageBoxQuestion("Text editor already contains a SOQL query. Do you want to overwrite it?", MessageBoxButtons.YesNo) == DialogResult.Yes)) return;
-				if (lstReports.SelectedItem == null) return;
-				var task = GetReportApi();
-				// task.Wait() blocks the UI thread until the report metadata arrives, even though
-				// this handler is async.
-				task.Wait();
-				ReportDetails reportDetails = task.Result;
-
-				// The report's detail columns become the SELECT list and its report type becomes
-				// the FROM object. Each filter becomes one WHERE line joined with AND. A filter on
-				// Name with value Acme becomes "Name like '%Acme%'", and other filters keep their
-				// own operator.
-				textBox1.Text = "SELECT " + string.Join(", ", reportDetails.ReportMetadata.DetailColumns.ToArray()) 
-					+ $" FROM {reportDetails.ReportMetadata.ReportType.Type}{System.Environment.NewLine}" 
-					+ "WHERE " + string.Join(System.Environment.NewLine + "AND ", reportDetails.ReportMetadata.ReportFilters.Select(f =>
-						f.Column == "Name" ? $"{f.Column} like '%{EscapeSoqlValue(f.Value)}%'" : $"{f.Column} {f.Operator} '{EscapeSoqlValue(f.Value)}'"));
-			}
-			tabControl1.SelectedTab = tabPage2;
 		}
 
 		static string EscapeSoqlValue(object value) {

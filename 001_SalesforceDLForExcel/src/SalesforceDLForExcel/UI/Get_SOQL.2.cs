@@ -7,8 +7,6 @@ using System.Linq; // necessary to use ToList<>
 
 using DataTable = System.Data.DataTable;
 using CommandType = System.Data.CommandType;
-using SalesforceDLForExcel.UI.Autocomplete;
-using SalesforceDLForExcel.RTE;
 
 namespace SalesforceDLForExcel.UI
 {

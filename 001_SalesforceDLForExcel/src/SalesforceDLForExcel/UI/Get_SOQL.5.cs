@@ -6,8 +6,6 @@ using SalesforceDLForExcel;
 using SalesforceDLForExcel.Properties;
 using SalesforceDLForExcel.UI;
 using Microsoft.VisualStudio.Tools.Applications.Runtime;
-using SalesforceDLForExcel.InfoFunctions;
-using SalesforceDLForExcel.GlobalFunctions;
 using SalesforceDLForExcel.Helpers;
 using org.zalvaria.tools.soql.exception;
 using org.zalvaria.tools.soql.query;

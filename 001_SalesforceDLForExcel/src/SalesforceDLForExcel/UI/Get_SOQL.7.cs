@@ -9,7 +9,6 @@ using SalesforceDLForExcel.UI;
 using ScintillaNET;
 
 using Application = Microsoft.Office.Interop.Excel.Application;
-using Clipboard = System.Windows.Clipboard;
 using Font = System.Drawing.Font;
 using SaveFileDialog = System.Windows.Forms.SaveFileDialog;
 

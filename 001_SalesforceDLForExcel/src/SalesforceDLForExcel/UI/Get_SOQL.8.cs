@@ -1,14 +1,8 @@
 using Newtonsoft.Json;
 using SalesforceDLForExcel.UI.Controls;
-using SalesforceDLForExcel.Forms;
-using SalesforceEnablerForExcel;
-using SalesforceEnablerForExcel.Metadata;
-using SalesforceEnablerForExcel.UI;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using SalesforceDLForExcel.Licensing;
-using SalesforceEnablerForExcel.Enums;
 using DialogResult = System.Windows.Forms.DialogResult;
 
 namespace SalesforceDLForExcel.UI

@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using SalesforceDLForExcel.Helpers;
 using SalesforceDLForExcel.UI.Controls;
-using Soql;
 
 #pragma warning disable CS8600
 

@@ -181,7 +181,7 @@ namespace SalesforceDLForExcel.UI
                     Range range = mergeSheet.Range[mergeSheet.Cells[area.Row, firstCell.Column], mergeSheet.Cells[area.Row + area.Rows.Count - 1, lastColumn]];
                     object[,] data = (object[,])range.Value[XlRangeValueDataType.xlRangeValueDefault];
                     // process all selected data for this area
-                    RowSelection rowSelection = new RowSelection(range);
+                    RowSelection rowSelection = new RowSelection(range, false);
                     int j = 0;
                     List<object[,]> rowsArray = ExcelClass.SplitData1Based(data, Convert.ToInt16(Properties.Settings.Default.BatchSize));
                     List<MergeResult> concatResult = new List<MergeResult>(); // results for all rows of all arrays

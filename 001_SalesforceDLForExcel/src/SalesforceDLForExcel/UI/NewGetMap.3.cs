@@ -13,7 +13,6 @@ using SalesforceDLForExcel.Properties;
 using SalesforceDLForExcel.UI;
 using SalesforceDLForExcel.UI.Controls;
 using static SalesforceDLForExcel.Globals;
-using SalesforceDLForExcel.Tools;
 
 namespace SalesforceDLForExcel.UI
 {

@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using DataGridViewTextButton.DataGridViewElements;
 using Range = Microsoft.Office.Interop.Excel.Range;
-using SalesforceDLForExcel.Config.DataAccess;
-using SalesforceDLForExcel.SalesforceAPI;
 using SalesforceDLForExcel.UI.Controls;
 
 namespace SalesforceDLForExcel.UI

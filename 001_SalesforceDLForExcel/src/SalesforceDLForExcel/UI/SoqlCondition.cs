@@ -9,7 +9,7 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using static SalesforceDLForExcel.Get_SOQL;
+using static SalesforceDLForExcel.UI.Get_SOQL;
 using SalesforceDLForExcel.UI.Controls;
 using static SalesforceDLForExcel.Query;
 

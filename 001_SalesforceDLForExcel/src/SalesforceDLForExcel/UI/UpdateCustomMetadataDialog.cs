@@ -177,7 +177,7 @@ namespace SalesforceDLForExcel.UI
                 }
                 // UpdateAll walks every used row; otherwise only the visible rows of the current
                 // selection are read, so filtered-out rows are skipped.
-                var updateRows = UpdateAll ? new RowSelection(worksheet.UsedRange) : RowSelection.CreateVisibleRows(ThisAddIn.GetCurrentSelection());
+                var updateRows = UpdateAll ? new RowSelection(worksheet.UsedRange, false) : RowSelection.CreateVisibleRows(ThisAddIn.GetCurrentSelection());
                 RowSelection rowSelection = new RowSelection();
                 foreach (int rowNo in updateRows)
                 {
@@ -238,11 +238,11 @@ namespace SalesforceDLForExcel.UI
             }
             catch (Exception ex)
             {
-                this.Logger.WriteExceptionInfo(ex);
+                Logger.WriteExceptionInfo(ex);
                 this.ReflectLongOperation("Parsing worksheet failed. Please try again.", 100, 100, false, false, true);
                 return;
             }
-            this.Logger.WriteLogInfo("Starting to read metadata from Salesforce");
+            Logger.WriteLogInfo("Starting to read metadata from Salesforce");
             this.readMetadataBackgroundWorker.RunWorkerAsync();
         }
 
@@ -269,7 +269,7 @@ namespace SalesforceDLForExcel.UI
                 else if (t == typeof(CustomObject))
                     cusMetadataType = md as CustomObject;
             }
-            this.Logger.WriteLogInfo("Getting edited data...");
+            Logger.WriteLogInfo("Getting edited data...");
             this.ReflectLongOperation("Getting edited data...", 100, 100);
             try
             {
@@ -379,7 +379,7 @@ namespace SalesforceDLForExcel.UI
                         _needDeleteData.Add(recordDel.fullName, null);
                     }
                 }
-                this.Logger.WriteLogInfo($"Starting to update custom metadata");
+                Logger.WriteLogInfo($"Starting to update custom metadata");
                 // The first step that has work starts the chain; with nothing to update, delete or
                 // create the run ends at once as a success.
                 if (this._needUpdateData.Any())
@@ -402,9 +402,9 @@ namespace SalesforceDLForExcel.UI
             }
             catch (Exception ex)
             {
-                this.Logger.WriteExceptionInfo(ex);
+                Logger.WriteExceptionInfo(ex);
                 this.ReflectLongOperation("Getting metadata failed. Please try again.", 100, 100, false, false, true);
-                this.Logger.WriteLogWithMessageBox(ex.ToString(), MessageBoxIcon.Exclamation, MessageBoxButtons.OK);
+                Logger.WriteLogWithMessageBox(ex.ToString(), MessageBoxIcon.Exclamation, MessageBoxButtons.OK);
             }
         }
         /// <summary>

@@ -6,8 +6,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 using SalesforceDLForExcel.DTO.StandardObject;
-using SalesforceDLForExcel.UI.Controls.Wrappers;
-using SalesforceDLForExcel.UI.Utils;
 
 using log4net;
 

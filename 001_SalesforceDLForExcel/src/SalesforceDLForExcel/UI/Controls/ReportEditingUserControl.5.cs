@@ -5,9 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using SalesforceDLForExcel.Helpers;
-using SalesforceDLForExcel.UI.Forms;
 using SalesforceDLForExcel.DTO;
-using SalesforceDLForExcel.DataAccess.StandardObject;
 using SalesforceDLForExcel.DTO.StandardObject;
 
 namespace SalesforceDLForExcel.UI.Controls

@@ -49,16 +49,5 @@ namespace SalesforceDLForExcel.UI.Controls
 
             return null;
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            // Runs whether or not disposing is true, so the base control always releases its own
-            // handle.
-            base.Dispose(disposing);
-        }
     }
 }

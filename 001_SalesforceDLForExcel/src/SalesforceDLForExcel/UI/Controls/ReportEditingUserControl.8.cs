@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualStudio.Tools.Applications.Runtime;
-using SalesforceDLForExcel.DataAccess;
 using SalesforceDLForExcel.DTO.StandardObject;
 using System.ServiceModel.Configuration;
 using System.Web.Configuration;
-using SalesforceDLForExcel.Enums;
 using SalesforceDLForExcel.DTO;
 using Common.Logging;
-using SalesforceDLForExcel.ExcelUtils;
 
 namespace SalesforceDLForExcel.UI.Controls
 {

@@ -1,6 +1,5 @@
 using SalesforceDLForExcel.DTO;
 using SalesforceDLForExcel.DTO.StandardObject;
-using SalesforceDLForExcel.UI.Util;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -58,7 +57,6 @@ namespace SalesforceDLForExcel.UI.Controls
         private String _shortDateFormatString;
         private String _shortDateFormatUrl;
 
-        private IContainer components;
         private TableLayoutPanel mainTableLayoutPanel;
         private Label showLabel;
         private Label dateFieldLabel;

@@ -1,0 +1,4474 @@
+#pragma warning disable 1591
+
+// The same Metadata API types as in SalesforceDLForExcel/SFDCMetadata, copied here because their XML namespace must be urn:metadata.tooling.soap.sforce.com
+// (a type serialises its child elements in its own XmlType namespace).
+
+namespace VeltaVan {
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    
+    using SalesforceDLForExcel.SFDCMetadata;
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:metadata.tooling.soap.sforce.com")]
+public class CustomField : Metadata {
+    
+    private string businessOwnerGroupField;
+    
+    private string businessOwnerUserField;
+    
+    private string businessStatusField;
+    
+    private bool caseSensitiveField;
+    
+    private bool caseSensitiveFieldSpecified;
+    
+    private string complianceGroupField;
+    
+    private string customDataTypeField;
+    
+    private string defaultValueField;
+    
+    private DeleteConstraint deleteConstraintField;
+    
+    private bool deleteConstraintFieldSpecified;
+    
+    private bool deprecatedField;
+    
+    private bool deprecatedFieldSpecified;
+    
+    private string descriptionField;
+    
+    private string displayFormatField;
+    
+    private ElementType elementTypeField;
+    
+    private bool elementTypeFieldSpecified;
+    
+    private EncryptionScheme encryptionSchemeField;
+    
+    private bool encryptionSchemeFieldSpecified;
+    
+    private bool escapeMarkupField;
+    
+    private bool escapeMarkupFieldSpecified;
+    
+    private string externalDeveloperNameField;
+    
+    private bool externalIdField;
+    
+    private bool externalIdFieldSpecified;
+    
+    private FieldManageability fieldManageabilityField;
+    
+    private bool fieldManageabilityFieldSpecified;
+    
+    private string formulaField;
+    
+    private TreatBlanksAs formulaTreatBlanksAsField;
+    
+    private bool formulaTreatBlanksAsFieldSpecified;
+    
+    private string inlineHelpTextField;
+    
+    private bool isAIPredictionFieldField;
+    
+    private bool isAIPredictionFieldFieldSpecified;
+    
+    private bool isConvertLeadDisabledField;
+    
+    private bool isConvertLeadDisabledFieldSpecified;
+    
+    private bool isFilteringDisabledField;
+    
+    private bool isFilteringDisabledFieldSpecified;
+    
+    private bool isNameFieldField;
+    
+    private bool isNameFieldFieldSpecified;
+    
+    private bool isSortingDisabledField;
+    
+    private bool isSortingDisabledFieldSpecified;
+    
+    private string labelField;
+    
+    private int lengthField;
+    
+    private bool lengthFieldSpecified;
+    
+    private LookupFilter lookupFilterField;
+    
+    private EncryptedFieldMaskChar maskCharField;
+    
+    private bool maskCharFieldSpecified;
+    
+    private EncryptedFieldMaskType maskTypeField;
+    
+    private bool maskTypeFieldSpecified;
+    
+    private string metadataRelationshipControllingFieldField;
+    
+    private MktDataLakeFieldAttributes mktDataLakeFieldAttributesField;
+    
+    private MktDataModelFieldAttributes mktDataModelFieldAttributesField;
+    
+    private bool populateExistingRowsField;
+    
+    private bool populateExistingRowsFieldSpecified;
+    
+    private int precisionField;
+    
+    private bool precisionFieldSpecified;
+    
+    private string referenceTargetFieldField;
+    
+    private string referenceToField;
+    
+    private string relationshipLabelField;
+    
+    private string relationshipNameField;
+    
+    private int relationshipOrderField;
+    
+    private bool relationshipOrderFieldSpecified;
+    
+    private bool reparentableMasterDetailField;
+    
+    private bool reparentableMasterDetailFieldSpecified;
+    
+    private bool requiredField;
+    
+    private bool requiredFieldSpecified;
+    
+    private bool restrictedAdminFieldField;
+    
+    private bool restrictedAdminFieldFieldSpecified;
+    
+    private int scaleField;
+    
+    private bool scaleFieldSpecified;
+    
+    private string securityClassificationField;
+    
+    private int startingNumberField;
+    
+    private bool startingNumberFieldSpecified;
+    
+    private bool stripMarkupField;
+    
+    private bool stripMarkupFieldSpecified;
+    
+    private string summarizedFieldField;
+    
+    private FilterItem[] summaryFilterItemsField;
+    
+    private string summaryForeignKeyField;
+    
+    private SummaryOperations summaryOperationField;
+    
+    private bool summaryOperationFieldSpecified;
+    
+    private bool trackFeedHistoryField;
+    
+    private bool trackFeedHistoryFieldSpecified;
+    
+    private bool trackHistoryField;
+    
+    private bool trackHistoryFieldSpecified;
+    
+    private bool trackTrendingField;
+    
+    private bool trackTrendingFieldSpecified;
+    
+    private bool translateDataField;
+    
+    private bool translateDataFieldSpecified;
+    
+    private FieldType typeField;
+    
+    private bool typeFieldSpecified;
+    
+    private bool uniqueField;
+    
+    private bool uniqueFieldSpecified;
+    
+    private ValueSet valueSetField;
+    
+    private int visibleLinesField;
+    
+    private bool visibleLinesFieldSpecified;
+    
+    private bool writeRequiresMasterReadField;
+    
+    private bool writeRequiresMasterReadFieldSpecified;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+    public string businessOwnerGroup {
+        get {
+            return this.businessOwnerGroupField;
+        }
+        set {
+            this.businessOwnerGroupField = value;
+            this.RaisePropertyChanged("businessOwnerGroup");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+    public string businessOwnerUser {
+        get {
+            return this.businessOwnerUserField;
+        }
+        set {
+            this.businessOwnerUserField = value;
+            this.RaisePropertyChanged("businessOwnerUser");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+    public string businessStatus {
+        get {
+            return this.businessStatusField;
+        }
+        set {
+            this.businessStatusField = value;
+            this.RaisePropertyChanged("businessStatus");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
+    public bool caseSensitive {
+        get {
+            return this.caseSensitiveField;
+        }
+        set {
+            this.caseSensitiveField = value;
+            this.RaisePropertyChanged("caseSensitive");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool caseSensitiveSpecified {
+        get {
+            return this.caseSensitiveFieldSpecified;
+        }
+        set {
+            this.caseSensitiveFieldSpecified = value;
+            this.RaisePropertyChanged("caseSensitiveSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
+    public string complianceGroup {
+        get {
+            return this.complianceGroupField;
+        }
+        set {
+            this.complianceGroupField = value;
+            this.RaisePropertyChanged("complianceGroup");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
+    public string customDataType {
+        get {
+            return this.customDataTypeField;
+        }
+        set {
+            this.customDataTypeField = value;
+            this.RaisePropertyChanged("customDataType");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
+    public string defaultValue {
+        get {
+            return this.defaultValueField;
+        }
+        set {
+            this.defaultValueField = value;
+            this.RaisePropertyChanged("defaultValue");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 7)]
+    public DeleteConstraint deleteConstraint {
+        get {
+            return this.deleteConstraintField;
+        }
+        set {
+            this.deleteConstraintField = value;
+            this.RaisePropertyChanged("deleteConstraint");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool deleteConstraintSpecified {
+        get {
+            return this.deleteConstraintFieldSpecified;
+        }
+        set {
+            this.deleteConstraintFieldSpecified = value;
+            this.RaisePropertyChanged("deleteConstraintSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
+    public bool deprecated {
+        get {
+            return this.deprecatedField;
+        }
+        set {
+            this.deprecatedField = value;
+            this.RaisePropertyChanged("deprecated");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool deprecatedSpecified {
+        get {
+            return this.deprecatedFieldSpecified;
+        }
+        set {
+            this.deprecatedFieldSpecified = value;
+            this.RaisePropertyChanged("deprecatedSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
+    public string description {
+        get {
+            return this.descriptionField;
+        }
+        set {
+            this.descriptionField = value;
+            this.RaisePropertyChanged("description");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 10)]
+    public string displayFormat {
+        get {
+            return this.displayFormatField;
+        }
+        set {
+            this.displayFormatField = value;
+            this.RaisePropertyChanged("displayFormat");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 11)]
+    public ElementType elementType {
+        get {
+            return this.elementTypeField;
+        }
+        set {
+            this.elementTypeField = value;
+            this.RaisePropertyChanged("elementType");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool elementTypeSpecified {
+        get {
+            return this.elementTypeFieldSpecified;
+        }
+        set {
+            this.elementTypeFieldSpecified = value;
+            this.RaisePropertyChanged("elementTypeSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 12)]
+    public EncryptionScheme encryptionScheme {
+        get {
+            return this.encryptionSchemeField;
+        }
+        set {
+            this.encryptionSchemeField = value;
+            this.RaisePropertyChanged("encryptionScheme");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool encryptionSchemeSpecified {
+        get {
+            return this.encryptionSchemeFieldSpecified;
+        }
+        set {
+            this.encryptionSchemeFieldSpecified = value;
+            this.RaisePropertyChanged("encryptionSchemeSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 13)]
+    public bool escapeMarkup {
+        get {
+            return this.escapeMarkupField;
+        }
+        set {
+            this.escapeMarkupField = value;
+            this.RaisePropertyChanged("escapeMarkup");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool escapeMarkupSpecified {
+        get {
+            return this.escapeMarkupFieldSpecified;
+        }
+        set {
+            this.escapeMarkupFieldSpecified = value;
+            this.RaisePropertyChanged("escapeMarkupSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 14)]
+    public string externalDeveloperName {
+        get {
+            return this.externalDeveloperNameField;
+        }
+        set {
+            this.externalDeveloperNameField = value;
+            this.RaisePropertyChanged("externalDeveloperName");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 15)]
+    public bool externalId {
+        get {
+            return this.externalIdField;
+        }
+        set {
+            this.externalIdField = value;
+            this.RaisePropertyChanged("externalId");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool externalIdSpecified {
+        get {
+            return this.externalIdFieldSpecified;
+        }
+        set {
+            this.externalIdFieldSpecified = value;
+            this.RaisePropertyChanged("externalIdSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 16)]
+    public FieldManageability fieldManageability {
+        get {
+            return this.fieldManageabilityField;
+        }
+        set {
+            this.fieldManageabilityField = value;
+            this.RaisePropertyChanged("fieldManageability");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool fieldManageabilitySpecified {
+        get {
+            return this.fieldManageabilityFieldSpecified;
+        }
+        set {
+            this.fieldManageabilityFieldSpecified = value;
+            this.RaisePropertyChanged("fieldManageabilitySpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 17)]
+    public string formula {
+        get {
+            return this.formulaField;
+        }
+        set {
+            this.formulaField = value;
+            this.RaisePropertyChanged("formula");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 18)]
+    public TreatBlanksAs formulaTreatBlanksAs {
+        get {
+            return this.formulaTreatBlanksAsField;
+        }
+        set {
+            this.formulaTreatBlanksAsField = value;
+            this.RaisePropertyChanged("formulaTreatBlanksAs");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool formulaTreatBlanksAsSpecified {
+        get {
+            return this.formulaTreatBlanksAsFieldSpecified;
+        }
+        set {
+            this.formulaTreatBlanksAsFieldSpecified = value;
+            this.RaisePropertyChanged("formulaTreatBlanksAsSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 19)]
+    public string inlineHelpText {
+        get {
+            return this.inlineHelpTextField;
+        }
+        set {
+            this.inlineHelpTextField = value;
+            this.RaisePropertyChanged("inlineHelpText");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 20)]
+    public bool isAIPredictionField {
+        get {
+            return this.isAIPredictionFieldField;
+        }
+        set {
+            this.isAIPredictionFieldField = value;
+            this.RaisePropertyChanged("isAIPredictionField");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool isAIPredictionFieldSpecified {
+        get {
+            return this.isAIPredictionFieldFieldSpecified;
+        }
+        set {
+            this.isAIPredictionFieldFieldSpecified = value;
+            this.RaisePropertyChanged("isAIPredictionFieldSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 21)]
+    public bool isConvertLeadDisabled {
+        get {
+            return this.isConvertLeadDisabledField;
+        }
+        set {
+            this.isConvertLeadDisabledField = value;
+            this.RaisePropertyChanged("isConvertLeadDisabled");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool isConvertLeadDisabledSpecified {
+        get {
+            return this.isConvertLeadDisabledFieldSpecified;
+        }
+        set {
+            this.isConvertLeadDisabledFieldSpecified = value;
+            this.RaisePropertyChanged("isConvertLeadDisabledSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 22)]
+    public bool isFilteringDisabled {
+        get {
+            return this.isFilteringDisabledField;
+        }
+        set {
+            this.isFilteringDisabledField = value;
+            this.RaisePropertyChanged("isFilteringDisabled");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool isFilteringDisabledSpecified {
+        get {
+            return this.isFilteringDisabledFieldSpecified;
+        }
+        set {
+            this.isFilteringDisabledFieldSpecified = value;
+            this.RaisePropertyChanged("isFilteringDisabledSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 23)]
+    public bool isNameField {
+        get {
+            return this.isNameFieldField;
+        }
+        set {
+            this.isNameFieldField = value;
+            this.RaisePropertyChanged("isNameField");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool isNameFieldSpecified {
+        get {
+            return this.isNameFieldFieldSpecified;
+        }
+        set {
+            this.isNameFieldFieldSpecified = value;
+            this.RaisePropertyChanged("isNameFieldSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 24)]
+    public bool isSortingDisabled {
+        get {
+            return this.isSortingDisabledField;
+        }
+        set {
+            this.isSortingDisabledField = value;
+            this.RaisePropertyChanged("isSortingDisabled");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool isSortingDisabledSpecified {
+        get {
+            return this.isSortingDisabledFieldSpecified;
+        }
+        set {
+            this.isSortingDisabledFieldSpecified = value;
+            this.RaisePropertyChanged("isSortingDisabledSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 25)]
+    public string label {
+        get {
+            return this.labelField;
+        }
+        set {
+            this.labelField = value;
+            this.RaisePropertyChanged("label");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 26)]
+    public int length {
+        get {
+            return this.lengthField;
+        }
+        set {
+            this.lengthField = value;
+            this.RaisePropertyChanged("length");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool lengthSpecified {
+        get {
+            return this.lengthFieldSpecified;
+        }
+        set {
+            this.lengthFieldSpecified = value;
+            this.RaisePropertyChanged("lengthSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 27)]
+    public LookupFilter lookupFilter {
+        get {
+            return this.lookupFilterField;
+        }
+        set {
+            this.lookupFilterField = value;
+            this.RaisePropertyChanged("lookupFilter");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 28)]
+    public EncryptedFieldMaskChar maskChar {
+        get {
+            return this.maskCharField;
+        }
+        set {
+            this.maskCharField = value;
+            this.RaisePropertyChanged("maskChar");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool maskCharSpecified {
+        get {
+            return this.maskCharFieldSpecified;
+        }
+        set {
+            this.maskCharFieldSpecified = value;
+            this.RaisePropertyChanged("maskCharSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 29)]
+    public EncryptedFieldMaskType maskType {
+        get {
+            return this.maskTypeField;
+        }
+        set {
+            this.maskTypeField = value;
+            this.RaisePropertyChanged("maskType");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool maskTypeSpecified {
+        get {
+            return this.maskTypeFieldSpecified;
+        }
+        set {
+            this.maskTypeFieldSpecified = value;
+            this.RaisePropertyChanged("maskTypeSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 30)]
+    public string metadataRelationshipControllingField {
+        get {
+            return this.metadataRelationshipControllingFieldField;
+        }
+        set {
+            this.metadataRelationshipControllingFieldField = value;
+            this.RaisePropertyChanged("metadataRelationshipControllingField");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 31)]
+    public MktDataLakeFieldAttributes mktDataLakeFieldAttributes {
+        get {
+            return this.mktDataLakeFieldAttributesField;
+        }
+        set {
+            this.mktDataLakeFieldAttributesField = value;
+            this.RaisePropertyChanged("mktDataLakeFieldAttributes");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 32)]
+    public MktDataModelFieldAttributes mktDataModelFieldAttributes {
+        get {
+            return this.mktDataModelFieldAttributesField;
+        }
+        set {
+            this.mktDataModelFieldAttributesField = value;
+            this.RaisePropertyChanged("mktDataModelFieldAttributes");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 33)]
+    public bool populateExistingRows {
+        get {
+            return this.populateExistingRowsField;
+        }
+        set {
+            this.populateExistingRowsField = value;
+            this.RaisePropertyChanged("populateExistingRows");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool populateExistingRowsSpecified {
+        get {
+            return this.populateExistingRowsFieldSpecified;
+        }
+        set {
+            this.populateExistingRowsFieldSpecified = value;
+            this.RaisePropertyChanged("populateExistingRowsSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 34)]
+    public int precision {
+        get {
+            return this.precisionField;
+        }
+        set {
+            this.precisionField = value;
+            this.RaisePropertyChanged("precision");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool precisionSpecified {
+        get {
+            return this.precisionFieldSpecified;
+        }
+        set {
+            this.precisionFieldSpecified = value;
+            this.RaisePropertyChanged("precisionSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 35)]
+    public string referenceTargetField {
+        get {
+            return this.referenceTargetFieldField;
+        }
+        set {
+            this.referenceTargetFieldField = value;
+            this.RaisePropertyChanged("referenceTargetField");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 36)]
+    public string referenceTo {
+        get {
+            return this.referenceToField;
+        }
+        set {
+            this.referenceToField = value;
+            this.RaisePropertyChanged("referenceTo");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 37)]
+    public string relationshipLabel {
+        get {
+            return this.relationshipLabelField;
+        }
+        set {
+            this.relationshipLabelField = value;
+            this.RaisePropertyChanged("relationshipLabel");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 38)]
+    public string relationshipName {
+        get {
+            return this.relationshipNameField;
+        }
+        set {
+            this.relationshipNameField = value;
+            this.RaisePropertyChanged("relationshipName");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 39)]
+    public int relationshipOrder {
+        get {
+            return this.relationshipOrderField;
+        }
+        set {
+            this.relationshipOrderField = value;
+            this.RaisePropertyChanged("relationshipOrder");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool relationshipOrderSpecified {
+        get {
+            return this.relationshipOrderFieldSpecified;
+        }
+        set {
+            this.relationshipOrderFieldSpecified = value;
+            this.RaisePropertyChanged("relationshipOrderSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 40)]
+    public bool reparentableMasterDetail {
+        get {
+            return this.reparentableMasterDetailField;
+        }
+        set {
+            this.reparentableMasterDetailField = value;
+            this.RaisePropertyChanged("reparentableMasterDetail");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool reparentableMasterDetailSpecified {
+        get {
+            return this.reparentableMasterDetailFieldSpecified;
+        }
+        set {
+            this.reparentableMasterDetailFieldSpecified = value;
+            this.RaisePropertyChanged("reparentableMasterDetailSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 41)]
+    public bool @required {
+        get {
+            return this.requiredField;
+        }
+        set {
+            this.requiredField = value;
+            this.RaisePropertyChanged("required");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool requiredSpecified {
+        get {
+            return this.requiredFieldSpecified;
+        }
+        set {
+            this.requiredFieldSpecified = value;
+            this.RaisePropertyChanged("requiredSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 42)]
+    public bool restrictedAdminField {
+        get {
+            return this.restrictedAdminFieldField;
+        }
+        set {
+            this.restrictedAdminFieldField = value;
+            this.RaisePropertyChanged("restrictedAdminField");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool restrictedAdminFieldSpecified {
+        get {
+            return this.restrictedAdminFieldFieldSpecified;
+        }
+        set {
+            this.restrictedAdminFieldFieldSpecified = value;
+            this.RaisePropertyChanged("restrictedAdminFieldSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 43)]
+    public int scale {
+        get {
+            return this.scaleField;
+        }
+        set {
+            this.scaleField = value;
+            this.RaisePropertyChanged("scale");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool scaleSpecified {
+        get {
+            return this.scaleFieldSpecified;
+        }
+        set {
+            this.scaleFieldSpecified = value;
+            this.RaisePropertyChanged("scaleSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 44)]
+    public string securityClassification {
+        get {
+            return this.securityClassificationField;
+        }
+        set {
+            this.securityClassificationField = value;
+            this.RaisePropertyChanged("securityClassification");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 45)]
+    public int startingNumber {
+        get {
+            return this.startingNumberField;
+        }
+        set {
+            this.startingNumberField = value;
+            this.RaisePropertyChanged("startingNumber");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool startingNumberSpecified {
+        get {
+            return this.startingNumberFieldSpecified;
+        }
+        set {
+            this.startingNumberFieldSpecified = value;
+            this.RaisePropertyChanged("startingNumberSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 46)]
+    public bool stripMarkup {
+        get {
+            return this.stripMarkupField;
+        }
+        set {
+            this.stripMarkupField = value;
+            this.RaisePropertyChanged("stripMarkup");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool stripMarkupSpecified {
+        get {
+            return this.stripMarkupFieldSpecified;
+        }
+        set {
+            this.stripMarkupFieldSpecified = value;
+            this.RaisePropertyChanged("stripMarkupSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 47)]
+    public string summarizedField {
+        get {
+            return this.summarizedFieldField;
+        }
+        set {
+            this.summarizedFieldField = value;
+            this.RaisePropertyChanged("summarizedField");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("summaryFilterItems", Order = 48)]
+    public FilterItem[] summaryFilterItems {
+        get {
+            return this.summaryFilterItemsField;
+        }
+        set {
+            this.summaryFilterItemsField = value;
+            this.RaisePropertyChanged("summaryFilterItems");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 49)]
+    public string summaryForeignKey {
+        get {
+            return this.summaryForeignKeyField;
+        }
+        set {
+            this.summaryForeignKeyField = value;
+            this.RaisePropertyChanged("summaryForeignKey");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 50)]
+    public SummaryOperations summaryOperation {
+        get {
+            return this.summaryOperationField;
+        }
+        set {
+            this.summaryOperationField = value;
+            this.RaisePropertyChanged("summaryOperation");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool summaryOperationSpecified {
+        get {
+            return this.summaryOperationFieldSpecified;
+        }
+        set {
+            this.summaryOperationFieldSpecified = value;
+            this.RaisePropertyChanged("summaryOperationSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 51)]
+    public bool trackFeedHistory {
+        get {
+            return this.trackFeedHistoryField;
+        }
+        set {
+            this.trackFeedHistoryField = value;
+            this.RaisePropertyChanged("trackFeedHistory");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool trackFeedHistorySpecified {
+        get {
+            return this.trackFeedHistoryFieldSpecified;
+        }
+        set {
+            this.trackFeedHistoryFieldSpecified = value;
+            this.RaisePropertyChanged("trackFeedHistorySpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 52)]
+    public bool trackHistory {
+        get {
+            return this.trackHistoryField;
+        }
+        set {
+            this.trackHistoryField = value;
+            this.RaisePropertyChanged("trackHistory");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool trackHistorySpecified {
+        get {
+            return this.trackHistoryFieldSpecified;
+        }
+        set {
+            this.trackHistoryFieldSpecified = value;
+            this.RaisePropertyChanged("trackHistorySpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 53)]
+    public bool trackTrending {
+        get {
+            return this.trackTrendingField;
+        }
+        set {
+            this.trackTrendingField = value;
+            this.RaisePropertyChanged("trackTrending");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool trackTrendingSpecified {
+        get {
+            return this.trackTrendingFieldSpecified;
+        }
+        set {
+            this.trackTrendingFieldSpecified = value;
+            this.RaisePropertyChanged("trackTrendingSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 54)]
+    public bool translateData {
+        get {
+            return this.translateDataField;
+        }
+        set {
+            this.translateDataField = value;
+            this.RaisePropertyChanged("translateData");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool translateDataSpecified {
+        get {
+            return this.translateDataFieldSpecified;
+        }
+        set {
+            this.translateDataFieldSpecified = value;
+            this.RaisePropertyChanged("translateDataSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 55)]
+    public FieldType type {
+        get {
+            return this.typeField;
+        }
+        set {
+            this.typeField = value;
+            this.RaisePropertyChanged("type");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool typeSpecified {
+        get {
+            return this.typeFieldSpecified;
+        }
+        set {
+            this.typeFieldSpecified = value;
+            this.RaisePropertyChanged("typeSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 56)]
+    public bool unique {
+        get {
+            return this.uniqueField;
+        }
+        set {
+            this.uniqueField = value;
+            this.RaisePropertyChanged("unique");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool uniqueSpecified {
+        get {
+            return this.uniqueFieldSpecified;
+        }
+        set {
+            this.uniqueFieldSpecified = value;
+            this.RaisePropertyChanged("uniqueSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 57)]
+    public ValueSet valueSet {
+        get {
+            return this.valueSetField;
+        }
+        set {
+            this.valueSetField = value;
+            this.RaisePropertyChanged("valueSet");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 58)]
+    public int visibleLines {
+        get {
+            return this.visibleLinesField;
+        }
+        set {
+            this.visibleLinesField = value;
+            this.RaisePropertyChanged("visibleLines");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool visibleLinesSpecified {
+        get {
+            return this.visibleLinesFieldSpecified;
+        }
+        set {
+            this.visibleLinesFieldSpecified = value;
+            this.RaisePropertyChanged("visibleLinesSpecified");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order = 59)]
+    public bool writeRequiresMasterRead {
+        get {
+            return this.writeRequiresMasterReadField;
+        }
+        set {
+            this.writeRequiresMasterReadField = value;
+            this.RaisePropertyChanged("writeRequiresMasterRead");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool writeRequiresMasterReadSpecified {
+        get {
+            return this.writeRequiresMasterReadFieldSpecified;
+        }
+        set {
+            this.writeRequiresMasterReadFieldSpecified = value;
+            this.RaisePropertyChanged("writeRequiresMasterReadSpecified");
+        }
+    }
+}
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class ProfileSearchLayouts : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string[] fieldsField;
+        
+        private string profileNameField;
+
+        [System.Xml.Serialization.XmlElementAttribute("fields", Order=0)]
+        public string[] fields {
+            get {
+                return this.fieldsField;
+            }
+            set {
+                this.fieldsField = value;
+                this.RaisePropertyChanged("fields");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string profileName {
+            get {
+                return this.profileNameField;
+            }
+            set {
+                this.profileNameField = value;
+                this.RaisePropertyChanged("profileName");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowChoiceUserInput : FlowBaseElement {
+        
+        private bool isRequiredField;
+        
+        private bool isRequiredFieldSpecified;
+        
+        private string promptTextField;
+        
+        private FlowInputValidationRule validationRuleField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool isRequired {
+            get {
+                return this.isRequiredField;
+            }
+            set {
+                this.isRequiredField = value;
+                this.RaisePropertyChanged("isRequired");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isRequiredSpecified {
+            get {
+                return this.isRequiredFieldSpecified;
+            }
+            set {
+                this.isRequiredFieldSpecified = value;
+                this.RaisePropertyChanged("isRequiredSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string promptText {
+            get {
+                return this.promptTextField;
+            }
+            set {
+                this.promptTextField = value;
+                this.RaisePropertyChanged("promptText");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public FlowInputValidationRule validationRule {
+            get {
+                return this.validationRuleField;
+            }
+            set {
+                this.validationRuleField = value;
+                this.RaisePropertyChanged("validationRule");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowCollectionFilterCondition : FlowBaseElement {
+        
+        private string leftValueReferenceField;
+        
+        private string objectFieldNameField;
+        
+        private string objectReferencePathField;
+        
+        private FlowComparisonOperator operatorField;
+        
+        private bool operatorFieldSpecified;
+        
+        private FlowElementReferenceOrValue rightValueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string leftValueReference {
+            get {
+                return this.leftValueReferenceField;
+            }
+            set {
+                this.leftValueReferenceField = value;
+                this.RaisePropertyChanged("leftValueReference");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string objectFieldName {
+            get {
+                return this.objectFieldNameField;
+            }
+            set {
+                this.objectFieldNameField = value;
+                this.RaisePropertyChanged("objectFieldName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string objectReferencePath {
+            get {
+                return this.objectReferencePathField;
+            }
+            set {
+                this.objectReferencePathField = value;
+                this.RaisePropertyChanged("objectReferencePath");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public FlowComparisonOperator @operator {
+            get {
+                return this.operatorField;
+            }
+            set {
+                this.operatorField = value;
+                this.RaisePropertyChanged("operator");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool operatorSpecified {
+            get {
+                return this.operatorFieldSpecified;
+            }
+            set {
+                this.operatorFieldSpecified = value;
+                this.RaisePropertyChanged("operatorSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public FlowElementReferenceOrValue rightValue {
+            get {
+                return this.rightValueField;
+            }
+            set {
+                this.rightValueField = value;
+                this.RaisePropertyChanged("rightValue");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowCollectionFilterSortOption : FlowBaseElement {
+        
+        private bool nullsFirstField;
+        
+        private bool nullsFirstFieldSpecified;
+        
+        private string objectReferencePathField;
+        
+        private string sortFieldField;
+        
+        private SortOrder sortOrderField;
+        
+        private bool sortOrderFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool nullsFirst {
+            get {
+                return this.nullsFirstField;
+            }
+            set {
+                this.nullsFirstField = value;
+                this.RaisePropertyChanged("nullsFirst");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool nullsFirstSpecified {
+            get {
+                return this.nullsFirstFieldSpecified;
+            }
+            set {
+                this.nullsFirstFieldSpecified = value;
+                this.RaisePropertyChanged("nullsFirstSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string objectReferencePath {
+            get {
+                return this.objectReferencePathField;
+            }
+            set {
+                this.objectReferencePathField = value;
+                this.RaisePropertyChanged("objectReferencePath");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string sortField {
+            get {
+                return this.sortFieldField;
+            }
+            set {
+                this.sortFieldField = value;
+                this.RaisePropertyChanged("sortField");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public SortOrder sortOrder {
+            get {
+                return this.sortOrderField;
+            }
+            set {
+                this.sortOrderField = value;
+                this.RaisePropertyChanged("sortOrder");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sortOrderSpecified {
+            get {
+                return this.sortOrderFieldSpecified;
+            }
+            set {
+                this.sortOrderFieldSpecified = value;
+                this.RaisePropertyChanged("sortOrderSpecified");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowRecordFilter : FlowBaseElement {
+        
+        private string fieldField;
+        
+        private FlowRecordFilterOperator operatorField;
+        
+        private bool operatorFieldSpecified;
+        
+        private FlowElementReferenceOrValue valueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string field {
+            get {
+                return this.fieldField;
+            }
+            set {
+                this.fieldField = value;
+                this.RaisePropertyChanged("field");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public FlowRecordFilterOperator @operator {
+            get {
+                return this.operatorField;
+            }
+            set {
+                this.operatorField = value;
+                this.RaisePropertyChanged("operator");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool operatorSpecified {
+            get {
+                return this.operatorFieldSpecified;
+            }
+            set {
+                this.operatorFieldSpecified = value;
+                this.RaisePropertyChanged("operatorSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public FlowElementReferenceOrValue value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("value");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowOutputFieldAssignment : FlowBaseElement {
+        
+        private string assignToReferenceField;
+        
+        private string fieldField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string assignToReference {
+            get {
+                return this.assignToReferenceField;
+            }
+            set {
+                this.assignToReferenceField = value;
+                this.RaisePropertyChanged("assignToReference");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string field {
+            get {
+                return this.fieldField;
+            }
+            set {
+                this.fieldField = value;
+                this.RaisePropertyChanged("field");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowSubflowOutputAssignment : FlowBaseElement {
+        
+        private string assignToReferenceField;
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string assignToReference {
+            get {
+                return this.assignToReferenceField;
+            }
+            set {
+                this.assignToReferenceField = value;
+                this.RaisePropertyChanged("assignToReference");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("name");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowCondition : FlowBaseElement {
+        
+        private string aggregationFieldField;
+        
+        private string aggregationOperatorField;
+        
+        private string conditionLogicField;
+        
+        private string conditionTypeField;
+        
+        private FlowCondition[] conditionsField;
+        
+        private string leftValueReferenceField;
+        
+        private FlowComparisonOperator operatorField;
+        
+        private FlowElementReferenceOrValue rightValueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string aggregationField {
+            get {
+                return this.aggregationFieldField;
+            }
+            set {
+                this.aggregationFieldField = value;
+                this.RaisePropertyChanged("aggregationField");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string aggregationOperator {
+            get {
+                return this.aggregationOperatorField;
+            }
+            set {
+                this.aggregationOperatorField = value;
+                this.RaisePropertyChanged("aggregationOperator");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string conditionLogic {
+            get {
+                return this.conditionLogicField;
+            }
+            set {
+                this.conditionLogicField = value;
+                this.RaisePropertyChanged("conditionLogic");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string conditionType {
+            get {
+                return this.conditionTypeField;
+            }
+            set {
+                this.conditionTypeField = value;
+                this.RaisePropertyChanged("conditionType");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("conditions", Order=4)]
+        public FlowCondition[] conditions {
+            get {
+                return this.conditionsField;
+            }
+            set {
+                this.conditionsField = value;
+                this.RaisePropertyChanged("conditions");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string leftValueReference {
+            get {
+                return this.leftValueReferenceField;
+            }
+            set {
+                this.leftValueReferenceField = value;
+                this.RaisePropertyChanged("leftValueReference");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public FlowComparisonOperator @operator {
+            get {
+                return this.operatorField;
+            }
+            set {
+                this.operatorField = value;
+                this.RaisePropertyChanged("operator");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public FlowElementReferenceOrValue rightValue {
+            get {
+                return this.rightValueField;
+            }
+            set {
+                this.rightValueField = value;
+                this.RaisePropertyChanged("rightValue");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowExitEventOutputParameter : FlowBaseElement {
+        
+        private string assignToReferenceField;
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string assignToReference {
+            get {
+                return this.assignToReferenceField;
+            }
+            set {
+                this.assignToReferenceField = value;
+                this.RaisePropertyChanged("assignToReference");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("name");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowScreenRule : FlowBaseElement {
+        
+        private string conditionLogicField;
+        
+        private FlowCondition[] conditionsField;
+        
+        private string labelField;
+
+        private FlowScreenRuleAction[] ruleActionsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string conditionLogic {
+            get {
+                return this.conditionLogicField;
+            }
+            set {
+                this.conditionLogicField = value;
+                this.RaisePropertyChanged("conditionLogic");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("conditions", Order=1)]
+        public FlowCondition[] conditions {
+            get {
+                return this.conditionsField;
+            }
+            set {
+                this.conditionsField = value;
+                this.RaisePropertyChanged("conditions");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string label {
+            get {
+                return this.labelField;
+            }
+            set {
+                this.labelField = value;
+                this.RaisePropertyChanged("label");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ruleActions", Order=3)]
+        public FlowScreenRuleAction[] ruleActions {
+            get {
+                return this.ruleActionsField;
+            }
+            set {
+                this.ruleActionsField = value;
+                this.RaisePropertyChanged("ruleActions");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowScreenStyleSetting : FlowBaseElement {
+        
+        private string propertyNameField;
+        
+        private FlowElementReferenceOrValue propertyValueField;
+        
+        private string scopeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string propertyName {
+            get {
+                return this.propertyNameField;
+            }
+            set {
+                this.propertyNameField = value;
+                this.RaisePropertyChanged("propertyName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public FlowElementReferenceOrValue propertyValue {
+            get {
+                return this.propertyValueField;
+            }
+            set {
+                this.propertyValueField = value;
+                this.RaisePropertyChanged("propertyValue");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string scope {
+            get {
+                return this.scopeField;
+            }
+            set {
+                this.scopeField = value;
+                this.RaisePropertyChanged("scope");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowScreenTrigger : FlowBaseElement {
+        
+        private string eventNameField;
+        
+        private string eventSourceField;
+        
+        private FlowScreenTriggerHandler[] handlersField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string eventName {
+            get {
+                return this.eventNameField;
+            }
+            set {
+                this.eventNameField = value;
+                this.RaisePropertyChanged("eventName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string eventSource {
+            get {
+                return this.eventSourceField;
+            }
+            set {
+                this.eventSourceField = value;
+                this.RaisePropertyChanged("eventSource");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("handlers", Order=2)]
+        public FlowScreenTriggerHandler[] handlers {
+            get {
+                return this.handlersField;
+            }
+            set {
+                this.handlersField = value;
+                this.RaisePropertyChanged("handlers");
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class GenAiPlannerRuleExprCondition : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string leftOperandField;
+        
+        private GenAiAgentVariableType leftOperandTypeField;
+        
+        private string operatorField;
+        
+        private string rightOperandValueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string leftOperand {
+            get {
+                return this.leftOperandField;
+            }
+            set {
+                this.leftOperandField = value;
+                this.RaisePropertyChanged("leftOperand");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public GenAiAgentVariableType leftOperandType {
+            get {
+                return this.leftOperandTypeField;
+            }
+            set {
+                this.leftOperandTypeField = value;
+                this.RaisePropertyChanged("leftOperandType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string @operator {
+            get {
+                return this.operatorField;
+            }
+            set {
+                this.operatorField = value;
+                this.RaisePropertyChanged("operator");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string rightOperandValue {
+            get {
+                return this.rightOperandValueField;
+            }
+            set {
+                this.rightOperandValueField = value;
+                this.RaisePropertyChanged("rightOperandValue");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowWaitEventOutputParameter : FlowBaseElement {
+        
+        private string assignToReferenceField;
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string assignToReference {
+            get {
+                return this.assignToReferenceField;
+            }
+            set {
+                this.assignToReferenceField = value;
+                this.RaisePropertyChanged("assignToReference");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("name");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public partial class FlowStage : FlowElement {
+        
+        private bool isActiveField;
+        
+        private string labelField;
+        
+        private int stageOrderField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool isActive {
+            get {
+                return this.isActiveField;
+            }
+            set {
+                this.isActiveField = value;
+                this.RaisePropertyChanged("isActive");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string label {
+            get {
+                return this.labelField;
+            }
+            set {
+                this.labelField = value;
+                this.RaisePropertyChanged("label");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public int stageOrder {
+            get {
+                return this.stageOrderField;
+            }
+            set {
+                this.stageOrderField = value;
+                this.RaisePropertyChanged("stageOrder");
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(StandardValue))]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class CustomValue : Metadata {
+        private string colorField;
+        
+        private bool defaultField;
+        
+        private string descriptionField;
+        
+        private bool isActiveField;
+
+        private bool isActiveFieldSpecified;
+        
+        private string labelField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string color {
+            get {
+                return this.colorField;
+            }
+            set {
+                this.colorField = value;
+                this.RaisePropertyChanged("color");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool @default {
+            get {
+                return this.defaultField;
+            }
+            set {
+                this.defaultField = value;
+                this.RaisePropertyChanged("default");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+                this.RaisePropertyChanged("description");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public bool isActive {
+            get {
+                return this.isActiveField;
+            }
+            set {
+                this.isActiveField = value;
+                this.RaisePropertyChanged("isActive");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isActiveSpecified {
+            get {
+                return this.isActiveFieldSpecified;
+            }
+            set {
+                this.isActiveFieldSpecified = value;
+                this.RaisePropertyChanged("isActiveSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string label {
+            get {
+                return this.labelField;
+            }
+            set {
+                this.labelField = value;
+                this.RaisePropertyChanged("label");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowRelatedRecordLookup : FlowBaseElement {
+        
+        private string filterLogicField;
+        
+        private FlowRecordFilter[] filtersField;
+        
+        private bool getFirstRecordOnlyField;
+        
+        private bool getFirstRecordOnlyFieldSpecified;
+        
+        private FlowElementReferenceOrValue limitField;
+        
+        private string[] queriedFieldsField;
+        
+        private string relatedObjectField;
+        
+        private FlowRelatedRecordLookup[] relatedRecordsField;
+        
+        private string relationshipFieldField;
+        
+        private string sortFieldField;
+        
+        private SortOrder sortOrderField;
+        
+        private bool sortOrderFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        public string filterLogic {
+            get {
+                return this.filterLogicField;
+            }
+            set {
+                this.filterLogicField = value;
+                this.RaisePropertyChanged("filterLogic");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("filters", IsNullable=true, Order=1)]
+        public FlowRecordFilter[] filters {
+            get {
+                return this.filtersField;
+            }
+            set {
+                this.filtersField = value;
+                this.RaisePropertyChanged("filters");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool getFirstRecordOnly {
+            get {
+                return this.getFirstRecordOnlyField;
+            }
+            set {
+                this.getFirstRecordOnlyField = value;
+                this.RaisePropertyChanged("getFirstRecordOnly");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool getFirstRecordOnlySpecified {
+            get {
+                return this.getFirstRecordOnlyFieldSpecified;
+            }
+            set {
+                this.getFirstRecordOnlyFieldSpecified = value;
+                this.RaisePropertyChanged("getFirstRecordOnlySpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        public FlowElementReferenceOrValue limit {
+            get {
+                return this.limitField;
+            }
+            set {
+                this.limitField = value;
+                this.RaisePropertyChanged("limit");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("queriedFields", IsNullable=true, Order=4)]
+        public string[] queriedFields {
+            get {
+                return this.queriedFieldsField;
+            }
+            set {
+                this.queriedFieldsField = value;
+                this.RaisePropertyChanged("queriedFields");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
+        public string relatedObject {
+            get {
+                return this.relatedObjectField;
+            }
+            set {
+                this.relatedObjectField = value;
+                this.RaisePropertyChanged("relatedObject");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("relatedRecords", IsNullable=true, Order=6)]
+        public FlowRelatedRecordLookup[] relatedRecords {
+            get {
+                return this.relatedRecordsField;
+            }
+            set {
+                this.relatedRecordsField = value;
+                this.RaisePropertyChanged("relatedRecords");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
+        public string relationshipField {
+            get {
+                return this.relationshipFieldField;
+            }
+            set {
+                this.relationshipFieldField = value;
+                this.RaisePropertyChanged("relationshipField");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
+        public string sortField {
+            get {
+                return this.sortFieldField;
+            }
+            set {
+                this.sortFieldField = value;
+                this.RaisePropertyChanged("sortField");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public SortOrder sortOrder {
+            get {
+                return this.sortOrderField;
+            }
+            set {
+                this.sortOrderField = value;
+                this.RaisePropertyChanged("sortOrder");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sortOrderSpecified {
+            get {
+                return this.sortOrderFieldSpecified;
+            }
+            set {
+                this.sortOrderFieldSpecified = value;
+                this.RaisePropertyChanged("sortOrderSpecified");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowTransformValueAction : FlowBaseElement {
+        
+        private string actionNameField;
+        
+        private InvocableActionType actionTypeField;
+        
+        private bool actionTypeFieldSpecified;
+        
+        private string actionVersionStringField;
+        
+        private string assignToReferenceField;
+        
+        private FlowTransformValueActionInputParameter[] inputParametersField;
+        
+        private string nameField;
+        
+        private string outputFieldApiNameField;
+        
+        private FlowTransformValueActionType transformTypeField;
+        
+        private FlowElementReferenceOrValue valueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string actionName {
+            get {
+                return this.actionNameField;
+            }
+            set {
+                this.actionNameField = value;
+                this.RaisePropertyChanged("actionName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public InvocableActionType actionType {
+            get {
+                return this.actionTypeField;
+            }
+            set {
+                this.actionTypeField = value;
+                this.RaisePropertyChanged("actionType");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool actionTypeSpecified {
+            get {
+                return this.actionTypeFieldSpecified;
+            }
+            set {
+                this.actionTypeFieldSpecified = value;
+                this.RaisePropertyChanged("actionTypeSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string actionVersionString {
+            get {
+                return this.actionVersionStringField;
+            }
+            set {
+                this.actionVersionStringField = value;
+                this.RaisePropertyChanged("actionVersionString");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string assignToReference {
+            get {
+                return this.assignToReferenceField;
+            }
+            set {
+                this.assignToReferenceField = value;
+                this.RaisePropertyChanged("assignToReference");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("inputParameters", Order=4)]
+        public FlowTransformValueActionInputParameter[] inputParameters {
+            get {
+                return this.inputParametersField;
+            }
+            set {
+                this.inputParametersField = value;
+                this.RaisePropertyChanged("inputParameters");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("name");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string outputFieldApiName {
+            get {
+                return this.outputFieldApiNameField;
+            }
+            set {
+                this.outputFieldApiNameField = value;
+                this.RaisePropertyChanged("outputFieldApiName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public FlowTransformValueActionType transformType {
+            get {
+                return this.transformTypeField;
+            }
+            set {
+                this.transformTypeField = value;
+                this.RaisePropertyChanged("transformType");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public FlowElementReferenceOrValue value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("value");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowScreenTriggerHandler : FlowBaseElement {
+        
+        private string conditionLogicField;
+        
+        private FlowCondition[] conditionsField;
+        
+        private string initBehaviorField;
+        
+        private string screenActionNameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string conditionLogic {
+            get {
+                return this.conditionLogicField;
+            }
+            set {
+                this.conditionLogicField = value;
+                this.RaisePropertyChanged("conditionLogic");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("conditions", Order=1)]
+        public FlowCondition[] conditions {
+            get {
+                return this.conditionsField;
+            }
+            set {
+                this.conditionsField = value;
+                this.RaisePropertyChanged("conditions");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string initBehavior {
+            get {
+                return this.initBehaviorField;
+            }
+            set {
+                this.initBehaviorField = value;
+                this.RaisePropertyChanged("initBehavior");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string screenActionName {
+            get {
+                return this.screenActionNameField;
+            }
+            set {
+                this.screenActionNameField = value;
+                this.RaisePropertyChanged("screenActionName");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowScreenRuleAction : FlowBaseElement {
+        
+        private string attributeField;
+        
+        private string fieldReferenceField;
+        
+        private FlowElementReferenceOrValue valueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string attribute {
+            get {
+                return this.attributeField;
+            }
+            set {
+                this.attributeField = value;
+                this.RaisePropertyChanged("attribute");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string fieldReference {
+            get {
+                return this.fieldReferenceField;
+            }
+            set {
+                this.fieldReferenceField = value;
+                this.RaisePropertyChanged("fieldReference");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public FlowElementReferenceOrValue value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("value");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowVisibilityRule : FlowBaseElement {
+        
+        private string conditionLogicField;
+        
+        private FlowCondition[] conditionsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string conditionLogic {
+            get {
+                return this.conditionLogicField;
+            }
+            set {
+                this.conditionLogicField = value;
+                this.RaisePropertyChanged("conditionLogic");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("conditions", Order=1)]
+        public FlowCondition[] conditions {
+            get {
+                return this.conditionsField;
+            }
+            set {
+                this.conditionsField = value;
+                this.RaisePropertyChanged("conditions");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowScreenFieldOutputParameter : FlowBaseElement {
+        
+        private string assignToReferenceField;
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string assignToReference {
+            get {
+                return this.assignToReferenceField;
+            }
+            set {
+                this.assignToReferenceField = value;
+                this.RaisePropertyChanged("assignToReference");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("name");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class PlatformActionList : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private PlatformActionListContext actionListContextField;
+        
+        private PlatformActionListItem[] platformActionListItemsField;
+        
+        private string relatedSourceEntityField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PlatformActionListContext actionListContext {
+            get {
+                return this.actionListContextField;
+            }
+            set {
+                this.actionListContextField = value;
+                this.RaisePropertyChanged("actionListContext");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("platformActionListItems", Order=1)]
+        public PlatformActionListItem[] platformActionListItems {
+            get {
+                return this.platformActionListItemsField;
+            }
+            set {
+                this.platformActionListItemsField = value;
+                this.RaisePropertyChanged("platformActionListItems");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string relatedSourceEntity {
+            get {
+                return this.relatedSourceEntityField;
+            }
+            set {
+                this.relatedSourceEntityField = value;
+                this.RaisePropertyChanged("relatedSourceEntity");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class QuickActionListItem : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string quickActionNameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string quickActionName {
+            get {
+                return this.quickActionNameField;
+            }
+            set {
+                this.quickActionNameField = value;
+                this.RaisePropertyChanged("quickActionName");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class RelatedContentItem : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private LayoutItem layoutItemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public LayoutItem layoutItem {
+            get {
+                return this.layoutItemField;
+            }
+            set {
+                this.layoutItemField = value;
+                this.RaisePropertyChanged("layoutItem");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class RelatedListItem : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string[] customButtonsField;
+        
+        private string[] excludeButtonsField;
+        
+        private string[] fieldsField;
+        
+        private string[] quickActionsField;
+        
+        private string relatedListField;
+        
+        private string sortFieldField;
+        
+        private SortOrder sortOrderField;
+        
+        private bool sortOrderFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute("customButtons", Order=0)]
+        public string[] customButtons {
+            get {
+                return this.customButtonsField;
+            }
+            set {
+                this.customButtonsField = value;
+                this.RaisePropertyChanged("customButtons");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("excludeButtons", Order=1)]
+        public string[] excludeButtons {
+            get {
+                return this.excludeButtonsField;
+            }
+            set {
+                this.excludeButtonsField = value;
+                this.RaisePropertyChanged("excludeButtons");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("fields", Order=2)]
+        public string[] fields {
+            get {
+                return this.fieldsField;
+            }
+            set {
+                this.fieldsField = value;
+                this.RaisePropertyChanged("fields");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("quickActions", Order=3)]
+        public string[] quickActions {
+            get {
+                return this.quickActionsField;
+            }
+            set {
+                this.quickActionsField = value;
+                this.RaisePropertyChanged("quickActions");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string relatedList {
+            get {
+                return this.relatedListField;
+            }
+            set {
+                this.relatedListField = value;
+                this.RaisePropertyChanged("relatedList");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string sortField {
+            get {
+                return this.sortFieldField;
+            }
+            set {
+                this.sortFieldField = value;
+                this.RaisePropertyChanged("sortField");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public SortOrder sortOrder {
+            get {
+                return this.sortOrderField;
+            }
+            set {
+                this.sortOrderField = value;
+                this.RaisePropertyChanged("sortOrder");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sortOrderSpecified {
+            get {
+                return this.sortOrderFieldSpecified;
+            }
+            set {
+                this.sortOrderFieldSpecified = value;
+                this.RaisePropertyChanged("sortOrderSpecified");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class SummaryLayout : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string masterLabelField;
+        
+        private int sizeXField;
+        
+        private int sizeYField;
+        
+        private bool sizeYFieldSpecified;
+        
+        private int sizeZField;
+        
+        private bool sizeZFieldSpecified;
+        
+        private SummaryLayoutItem[] summaryLayoutItemsField;
+        
+        private SummaryLayoutStyle summaryLayoutStyleField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string masterLabel {
+            get {
+                return this.masterLabelField;
+            }
+            set {
+                this.masterLabelField = value;
+                this.RaisePropertyChanged("masterLabel");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public int sizeX {
+            get {
+                return this.sizeXField;
+            }
+            set {
+                this.sizeXField = value;
+                this.RaisePropertyChanged("sizeX");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public int sizeY {
+            get {
+                return this.sizeYField;
+            }
+            set {
+                this.sizeYField = value;
+                this.RaisePropertyChanged("sizeY");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sizeYSpecified {
+            get {
+                return this.sizeYFieldSpecified;
+            }
+            set {
+                this.sizeYFieldSpecified = value;
+                this.RaisePropertyChanged("sizeYSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public int sizeZ {
+            get {
+                return this.sizeZField;
+            }
+            set {
+                this.sizeZField = value;
+                this.RaisePropertyChanged("sizeZ");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sizeZSpecified {
+            get {
+                return this.sizeZFieldSpecified;
+            }
+            set {
+                this.sizeZFieldSpecified = value;
+                this.RaisePropertyChanged("sizeZSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("summaryLayoutItems", Order=4)]
+        public SummaryLayoutItem[] summaryLayoutItems {
+            get {
+                return this.summaryLayoutItemsField;
+            }
+            set {
+                this.summaryLayoutItemsField = value;
+                this.RaisePropertyChanged("summaryLayoutItems");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public SummaryLayoutStyle summaryLayoutStyle {
+            get {
+                return this.summaryLayoutStyleField;
+            }
+            set {
+                this.summaryLayoutStyleField = value;
+                this.RaisePropertyChanged("summaryLayoutStyle");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class FlowInputValidationRule : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string errorMessageField;
+        
+        private string formulaExpressionField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string errorMessage {
+            get {
+                return this.errorMessageField;
+            }
+            set {
+                this.errorMessageField = value;
+                this.RaisePropertyChanged("errorMessage");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string formulaExpression {
+            get {
+                return this.formulaExpressionField;
+            }
+            set {
+                this.formulaExpressionField = value;
+                this.RaisePropertyChanged("formulaExpression");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:metadata.tooling.soap.sforce.com")]
+    public class ConversationDefinitionChannelProvider : object, System.ComponentModel.INotifyPropertyChanged
+    {
+        private bool agentRequiredField;
+
+        private bool agentRequiredFieldSpecified;
+
+        private string chatButtonNameField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public bool agentRequired
+        {
+            get
+            {
+                return this.agentRequiredField;
+            }
+            set
+            {
+                this.agentRequiredField = value;
+                this.RaisePropertyChanged("agentRequired");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool agentRequiredSpecified
+        {
+            get
+            {
+                return this.agentRequiredFieldSpecified;
+            }
+            set
+            {
+                this.agentRequiredFieldSpecified = value;
+                this.RaisePropertyChanged("agentRequiredSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public string chatButtonName
+        {
+            get
+            {
+                return this.chatButtonNameField;
+            }
+            set
+            {
+                this.chatButtonNameField = value;
+                this.RaisePropertyChanged("chatButtonName");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:metadata.tooling.soap.sforce.com")]
+    public class PageContextVariable : object, System.ComponentModel.INotifyPropertyChanged
+    {
+        private string sObjectTypeField;
+
+        private ConversationDataType dataTypeField;
+
+        private string descriptionField;
+
+        private string developerNameField;
+
+        private string labelField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public string SObjectType
+        {
+            get
+            {
+                return this.sObjectTypeField;
+            }
+            set
+            {
+                this.sObjectTypeField = value;
+                this.RaisePropertyChanged("SObjectType");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public ConversationDataType dataType
+        {
+            get
+            {
+                return this.dataTypeField;
+            }
+            set
+            {
+                this.dataTypeField = value;
+                this.RaisePropertyChanged("dataType");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        public string description
+        {
+            get
+            {
+                return this.descriptionField;
+            }
+            set
+            {
+                this.descriptionField = value;
+                this.RaisePropertyChanged("description");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
+        public string developerName
+        {
+            get
+            {
+                return this.developerNameField;
+            }
+            set
+            {
+                this.developerNameField = value;
+                this.RaisePropertyChanged("developerName");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
+        public string label
+        {
+            get
+            {
+                return this.labelField;
+            }
+            set
+            {
+                this.labelField = value;
+                this.RaisePropertyChanged("label");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class PlatformActionListItem : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string actionNameField;
+        
+        private PlatformActionType actionTypeField;
+        
+        private int sortOrderField;
+        
+        private string subtypeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string actionName {
+            get {
+                return this.actionNameField;
+            }
+            set {
+                this.actionNameField = value;
+                this.RaisePropertyChanged("actionName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PlatformActionType actionType {
+            get {
+                return this.actionTypeField;
+            }
+            set {
+                this.actionTypeField = value;
+                this.RaisePropertyChanged("actionType");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public int sortOrder {
+            get {
+                return this.sortOrderField;
+            }
+            set {
+                this.sortOrderField = value;
+                this.RaisePropertyChanged("sortOrder");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string subtype {
+            get {
+                return this.subtypeField;
+            }
+            set {
+                this.subtypeField = value;
+                this.RaisePropertyChanged("subtype");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class SummaryLayoutItem : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string customLinkField;
+        
+        private string fieldField;
+        
+        private int posXField;
+        
+        private int posYField;
+        
+        private bool posYFieldSpecified;
+        
+        private int posZField;
+        
+        private bool posZFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string customLink {
+            get {
+                return this.customLinkField;
+            }
+            set {
+                this.customLinkField = value;
+                this.RaisePropertyChanged("customLink");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string field {
+            get {
+                return this.fieldField;
+            }
+            set {
+                this.fieldField = value;
+                this.RaisePropertyChanged("field");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public int posX {
+            get {
+                return this.posXField;
+            }
+            set {
+                this.posXField = value;
+                this.RaisePropertyChanged("posX");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public int posY {
+            get {
+                return this.posYField;
+            }
+            set {
+                this.posYField = value;
+                this.RaisePropertyChanged("posY");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool posYSpecified {
+            get {
+                return this.posYFieldSpecified;
+            }
+            set {
+                this.posYFieldSpecified = value;
+                this.RaisePropertyChanged("posYSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public int posZ {
+            get {
+                return this.posZField;
+            }
+            set {
+                this.posZField = value;
+                this.RaisePropertyChanged("posZ");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool posZSpecified {
+            get {
+                return this.posZFieldSpecified;
+            }
+            set {
+                this.posZFieldSpecified = value;
+                this.RaisePropertyChanged("posZSpecified");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:metadata.tooling.soap.sforce.com")]
+public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged {
+    
+    private bool activeField;
+    
+    private string booleanFilterField;
+    
+    private string descriptionField;
+    
+    private string errorMessageField;
+    
+    private FilterItem[] filterItemsField;
+    
+    private string infoMessageField;
+    
+    private bool isOptionalField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+    public bool active {
+        get {
+            return this.activeField;
+        }
+        set {
+            this.activeField = value;
+            this.RaisePropertyChanged("active");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+    public string booleanFilter {
+        get {
+            return this.booleanFilterField;
+        }
+        set {
+            this.booleanFilterField = value;
+            this.RaisePropertyChanged("booleanFilter");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+    public string description {
+        get {
+            return this.descriptionField;
+        }
+        set {
+            this.descriptionField = value;
+            this.RaisePropertyChanged("description");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+    public string errorMessage {
+        get {
+            return this.errorMessageField;
+        }
+        set {
+            this.errorMessageField = value;
+            this.RaisePropertyChanged("errorMessage");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("filterItems", Order=4)]
+    public FilterItem[] filterItems {
+        get {
+            return this.filterItemsField;
+        }
+        set {
+            this.filterItemsField = value;
+            this.RaisePropertyChanged("filterItems");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+    public string infoMessage {
+        get {
+            return this.infoMessageField;
+        }
+        set {
+            this.infoMessageField = value;
+            this.RaisePropertyChanged("infoMessage");
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+    public bool isOptional {
+        get {
+            return this.isOptionalField;
+        }
+        set {
+            this.isOptionalField = value;
+            this.RaisePropertyChanged("isOptional");
+        }
+    }
+    
+    public event PropertyChangedEventHandler PropertyChanged;
+    
+    protected void RaisePropertyChanged(string propertyName) {
+        PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+        }
+    }
+}
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class MktDataLakeFieldAttributes : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string dateFormatField;
+        
+        private DefinitionCreationType definitionCreationTypeField;
+        
+        private bool definitionCreationTypeFieldSpecified;
+        
+        private string externalNameField;
+        
+        private bool isEventDateField;
+        
+        private bool isEventDateFieldSpecified;
+        
+        private bool isInternalOrganizationField;
+        
+        private bool isInternalOrganizationFieldSpecified;
+        
+        private bool isRecordModifiedField;
+        
+        private bool isRecordModifiedFieldSpecified;
+        
+        private string keyQualifierNameField;
+        
+        private string mktDatalakeSrcKeyQualifierField;
+        
+        private int primaryIndexOrderField;
+        
+        private bool primaryIndexOrderFieldSpecified;
+        
+        private UsageTag usageTagField;
+        
+        private bool usageTagFieldSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string dateFormat {
+            get {
+                return this.dateFormatField;
+            }
+            set {
+                this.dateFormatField = value;
+                this.RaisePropertyChanged("dateFormat");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public DefinitionCreationType definitionCreationType {
+            get {
+                return this.definitionCreationTypeField;
+            }
+            set {
+                this.definitionCreationTypeField = value;
+                this.RaisePropertyChanged("definitionCreationType");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool definitionCreationTypeSpecified {
+            get {
+                return this.definitionCreationTypeFieldSpecified;
+            }
+            set {
+                this.definitionCreationTypeFieldSpecified = value;
+                this.RaisePropertyChanged("definitionCreationTypeSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string externalName {
+            get {
+                return this.externalNameField;
+            }
+            set {
+                this.externalNameField = value;
+                this.RaisePropertyChanged("externalName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public bool isEventDate {
+            get {
+                return this.isEventDateField;
+            }
+            set {
+                this.isEventDateField = value;
+                this.RaisePropertyChanged("isEventDate");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isEventDateSpecified {
+            get {
+                return this.isEventDateFieldSpecified;
+            }
+            set {
+                this.isEventDateFieldSpecified = value;
+                this.RaisePropertyChanged("isEventDateSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public bool isInternalOrganization {
+            get {
+                return this.isInternalOrganizationField;
+            }
+            set {
+                this.isInternalOrganizationField = value;
+                this.RaisePropertyChanged("isInternalOrganization");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isInternalOrganizationSpecified {
+            get {
+                return this.isInternalOrganizationFieldSpecified;
+            }
+            set {
+                this.isInternalOrganizationFieldSpecified = value;
+                this.RaisePropertyChanged("isInternalOrganizationSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public bool isRecordModified {
+            get {
+                return this.isRecordModifiedField;
+            }
+            set {
+                this.isRecordModifiedField = value;
+                this.RaisePropertyChanged("isRecordModified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isRecordModifiedSpecified {
+            get {
+                return this.isRecordModifiedFieldSpecified;
+            }
+            set {
+                this.isRecordModifiedFieldSpecified = value;
+                this.RaisePropertyChanged("isRecordModifiedSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string keyQualifierName {
+            get {
+                return this.keyQualifierNameField;
+            }
+            set {
+                this.keyQualifierNameField = value;
+                this.RaisePropertyChanged("keyQualifierName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public string mktDatalakeSrcKeyQualifier {
+            get {
+                return this.mktDatalakeSrcKeyQualifierField;
+            }
+            set {
+                this.mktDatalakeSrcKeyQualifierField = value;
+                this.RaisePropertyChanged("mktDatalakeSrcKeyQualifier");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public int primaryIndexOrder {
+            get {
+                return this.primaryIndexOrderField;
+            }
+            set {
+                this.primaryIndexOrderField = value;
+                this.RaisePropertyChanged("primaryIndexOrder");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool primaryIndexOrderSpecified {
+            get {
+                return this.primaryIndexOrderFieldSpecified;
+            }
+            set {
+                this.primaryIndexOrderFieldSpecified = value;
+                this.RaisePropertyChanged("primaryIndexOrderSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public UsageTag usageTag {
+            get {
+                return this.usageTagField;
+            }
+            set {
+                this.usageTagField = value;
+                this.RaisePropertyChanged("usageTag");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool usageTagSpecified {
+            get {
+                return this.usageTagFieldSpecified;
+            }
+            set {
+                this.usageTagFieldSpecified = value;
+                this.RaisePropertyChanged("usageTagSpecified");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class MktDataModelFieldAttributes : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private DefinitionCreationType definitionCreationTypeField;
+        
+        private bool definitionCreationTypeFieldSpecified;
+        
+        private InvalidMergeActionType invalidMergeActionTypeField;
+        
+        private bool invalidMergeActionTypeFieldSpecified;
+        
+        private bool isDynamicLookupField;
+        
+        private bool isDynamicLookupFieldSpecified;
+        
+        private string keyQualifierNameField;
+        
+        private string labelOverrideField;
+        
+        private MappingAlertType mappingAlertTypeField;
+        
+        private bool mappingAlertTypeFieldSpecified;
+        
+        private string masterLabelField;
+        
+        private int primaryIndexOrderField;
+        
+        private bool primaryIndexOrderFieldSpecified;
+        
+        private string refAttrDeveloperNameField;
+        
+        private MktDataModelFieldUsageTag usageTagField;
+        
+        private bool usageTagFieldSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public DefinitionCreationType definitionCreationType {
+            get {
+                return this.definitionCreationTypeField;
+            }
+            set {
+                this.definitionCreationTypeField = value;
+                this.RaisePropertyChanged("definitionCreationType");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool definitionCreationTypeSpecified {
+            get {
+                return this.definitionCreationTypeFieldSpecified;
+            }
+            set {
+                this.definitionCreationTypeFieldSpecified = value;
+                this.RaisePropertyChanged("definitionCreationTypeSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public InvalidMergeActionType invalidMergeActionType {
+            get {
+                return this.invalidMergeActionTypeField;
+            }
+            set {
+                this.invalidMergeActionTypeField = value;
+                this.RaisePropertyChanged("invalidMergeActionType");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool invalidMergeActionTypeSpecified {
+            get {
+                return this.invalidMergeActionTypeFieldSpecified;
+            }
+            set {
+                this.invalidMergeActionTypeFieldSpecified = value;
+                this.RaisePropertyChanged("invalidMergeActionTypeSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool isDynamicLookup {
+            get {
+                return this.isDynamicLookupField;
+            }
+            set {
+                this.isDynamicLookupField = value;
+                this.RaisePropertyChanged("isDynamicLookup");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isDynamicLookupSpecified {
+            get {
+                return this.isDynamicLookupFieldSpecified;
+            }
+            set {
+                this.isDynamicLookupFieldSpecified = value;
+                this.RaisePropertyChanged("isDynamicLookupSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string keyQualifierName {
+            get {
+                return this.keyQualifierNameField;
+            }
+            set {
+                this.keyQualifierNameField = value;
+                this.RaisePropertyChanged("keyQualifierName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string labelOverride {
+            get {
+                return this.labelOverrideField;
+            }
+            set {
+                this.labelOverrideField = value;
+                this.RaisePropertyChanged("labelOverride");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public MappingAlertType mappingAlertType {
+            get {
+                return this.mappingAlertTypeField;
+            }
+            set {
+                this.mappingAlertTypeField = value;
+                this.RaisePropertyChanged("mappingAlertType");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mappingAlertTypeSpecified {
+            get {
+                return this.mappingAlertTypeFieldSpecified;
+            }
+            set {
+                this.mappingAlertTypeFieldSpecified = value;
+                this.RaisePropertyChanged("mappingAlertTypeSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string masterLabel {
+            get {
+                return this.masterLabelField;
+            }
+            set {
+                this.masterLabelField = value;
+                this.RaisePropertyChanged("masterLabel");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public int primaryIndexOrder {
+            get {
+                return this.primaryIndexOrderField;
+            }
+            set {
+                this.primaryIndexOrderField = value;
+                this.RaisePropertyChanged("primaryIndexOrder");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool primaryIndexOrderSpecified {
+            get {
+                return this.primaryIndexOrderFieldSpecified;
+            }
+            set {
+                this.primaryIndexOrderFieldSpecified = value;
+                this.RaisePropertyChanged("primaryIndexOrderSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string refAttrDeveloperName {
+            get {
+                return this.refAttrDeveloperNameField;
+            }
+            set {
+                this.refAttrDeveloperNameField = value;
+                this.RaisePropertyChanged("refAttrDeveloperName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public MktDataModelFieldUsageTag usageTag {
+            get {
+                return this.usageTagField;
+            }
+            set {
+                this.usageTagField = value;
+                this.RaisePropertyChanged("usageTag");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool usageTagSpecified {
+            get {
+                return this.usageTagFieldSpecified;
+            }
+            set {
+                this.usageTagFieldSpecified = value;
+                this.RaisePropertyChanged("usageTagSpecified");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class StandardValue : CustomValue {
+        private bool allowEmailField;
+
+        private bool allowEmailFieldSpecified;
+        
+        private bool closedField;
+
+        private bool closedFieldSpecified;
+        
+        private bool convertedField;
+
+        private bool convertedFieldSpecified;
+        
+        private bool cssExposedField;
+
+        private bool cssExposedFieldSpecified;
+        
+        private ForecastCategories forecastCategoryField;
+
+        private bool forecastCategoryFieldSpecified;
+        
+        private string groupingStringField;
+        
+        private bool highPriorityField;
+
+        private bool highPriorityFieldSpecified;
+        
+        private int probabilityField;
+
+        private bool probabilityFieldSpecified;
+        
+        private string reverseRoleField;
+        
+        private bool reviewedField;
+
+        private bool reviewedFieldSpecified;
+        
+        private bool wonField;
+
+        private bool wonFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool allowEmail {
+            get {
+                return this.allowEmailField;
+            }
+            set {
+                this.allowEmailField = value;
+                this.RaisePropertyChanged("allowEmail");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool allowEmailSpecified {
+            get {
+                return this.allowEmailFieldSpecified;
+            }
+            set {
+                this.allowEmailFieldSpecified = value;
+                this.RaisePropertyChanged("allowEmailSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool closed {
+            get {
+                return this.closedField;
+            }
+            set {
+                this.closedField = value;
+                this.RaisePropertyChanged("closed");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool closedSpecified {
+            get {
+                return this.closedFieldSpecified;
+            }
+            set {
+                this.closedFieldSpecified = value;
+                this.RaisePropertyChanged("closedSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool converted {
+            get {
+                return this.convertedField;
+            }
+            set {
+                this.convertedField = value;
+                this.RaisePropertyChanged("converted");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool convertedSpecified {
+            get {
+                return this.convertedFieldSpecified;
+            }
+            set {
+                this.convertedFieldSpecified = value;
+                this.RaisePropertyChanged("convertedSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public bool cssExposed {
+            get {
+                return this.cssExposedField;
+            }
+            set {
+                this.cssExposedField = value;
+                this.RaisePropertyChanged("cssExposed");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool cssExposedSpecified {
+            get {
+                return this.cssExposedFieldSpecified;
+            }
+            set {
+                this.cssExposedFieldSpecified = value;
+                this.RaisePropertyChanged("cssExposedSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public ForecastCategories forecastCategory {
+            get {
+                return this.forecastCategoryField;
+            }
+            set {
+                this.forecastCategoryField = value;
+                this.RaisePropertyChanged("forecastCategory");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forecastCategorySpecified {
+            get {
+                return this.forecastCategoryFieldSpecified;
+            }
+            set {
+                this.forecastCategoryFieldSpecified = value;
+                this.RaisePropertyChanged("forecastCategorySpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string groupingString {
+            get {
+                return this.groupingStringField;
+            }
+            set {
+                this.groupingStringField = value;
+                this.RaisePropertyChanged("groupingString");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public bool highPriority {
+            get {
+                return this.highPriorityField;
+            }
+            set {
+                this.highPriorityField = value;
+                this.RaisePropertyChanged("highPriority");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool highPrioritySpecified {
+            get {
+                return this.highPriorityFieldSpecified;
+            }
+            set {
+                this.highPriorityFieldSpecified = value;
+                this.RaisePropertyChanged("highPrioritySpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public int probability {
+            get {
+                return this.probabilityField;
+            }
+            set {
+                this.probabilityField = value;
+                this.RaisePropertyChanged("probability");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool probabilitySpecified {
+            get {
+                return this.probabilityFieldSpecified;
+            }
+            set {
+                this.probabilityFieldSpecified = value;
+                this.RaisePropertyChanged("probabilitySpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string reverseRole {
+            get {
+                return this.reverseRoleField;
+            }
+            set {
+                this.reverseRoleField = value;
+                this.RaisePropertyChanged("reverseRole");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public bool reviewed {
+            get {
+                return this.reviewedField;
+            }
+            set {
+                this.reviewedField = value;
+                this.RaisePropertyChanged("reviewed");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool reviewedSpecified {
+            get {
+                return this.reviewedFieldSpecified;
+            }
+            set {
+                this.reviewedFieldSpecified = value;
+                this.RaisePropertyChanged("reviewedSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public bool won {
+            get {
+                return this.wonField;
+            }
+            set {
+                this.wonField = value;
+                this.RaisePropertyChanged("won");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool wonSpecified {
+            get {
+                return this.wonFieldSpecified;
+            }
+            set {
+                this.wonFieldSpecified = value;
+                this.RaisePropertyChanged("wonSpecified");
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class ValueSet : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string controllingFieldField;
+        
+        private bool restrictedField;
+        
+        private bool restrictedFieldSpecified;
+        
+        private ValueSetValuesDefinition valueSetDefinitionField;
+        
+        private string valueSetNameField;
+        
+        private ValueSettings[] valueSettingsField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string controllingField {
+            get {
+                return this.controllingFieldField;
+            }
+            set {
+                this.controllingFieldField = value;
+                this.RaisePropertyChanged("controllingField");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool restricted {
+            get {
+                return this.restrictedField;
+            }
+            set {
+                this.restrictedField = value;
+                this.RaisePropertyChanged("restricted");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool restrictedSpecified {
+            get {
+                return this.restrictedFieldSpecified;
+            }
+            set {
+                this.restrictedFieldSpecified = value;
+                this.RaisePropertyChanged("restrictedSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public ValueSetValuesDefinition valueSetDefinition {
+            get {
+                return this.valueSetDefinitionField;
+            }
+            set {
+                this.valueSetDefinitionField = value;
+                this.RaisePropertyChanged("valueSetDefinition");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string valueSetName {
+            get {
+                return this.valueSetNameField;
+            }
+            set {
+                this.valueSetNameField = value;
+                this.RaisePropertyChanged("valueSetName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("valueSettings", Order=4)]
+        public ValueSettings[] valueSettings {
+            get {
+                return this.valueSettingsField;
+            }
+            set {
+                this.valueSettingsField = value;
+                this.RaisePropertyChanged("valueSettings");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
