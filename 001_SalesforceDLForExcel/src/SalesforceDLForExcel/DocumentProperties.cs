@@ -396,7 +396,7 @@ namespace SalesforceDLForExcel
             ThisAddIn.SalesforceEnablerRibbon?.UpdateTrackChangesButton(Worksheet, doNotTurnOnEditMode);
         }
 		[Obfuscation]
-		internal void SaveGetMapping(GetMap getMap, bool doNotTurnOffEditMode)
+		internal void SaveGetMapping(GetMap getMap, bool doNotTurnOffEditMode = false)
 		{
 			if (getMap != null)
 			{

@@ -967,7 +967,7 @@ namespace SalesforceDLForExcel
 					"You need to have object name two rows above your data in the first column.";
 				return false;
 			}
-			DescribeGlobalSObjectResult obj = Salesforce.GetObject(name, UseToolingAPI);
+			dynamic obj = Salesforce.GetObject(name, UseToolingAPI);
 			if (obj == null)
 			{
 				error = $"The specified object \"{name}\" does not exist in the current Salesforce org. " +

@@ -13,7 +13,7 @@ namespace SalesforceDLForExcel
         private DataTable CreateAvailableColumns(string objName)
         {
             var availableColumns = new DataTable();
-            var objFields = !CurrentGetMap.UseToolingAPI ? Salesforce.GetObjectFields(objName) : Salesforce.GetObjectFieldsTooling(objName);
+            var objFields = !CurrentGetMap.UseToolingAPI ? (dynamic)Salesforce.GetObjectFields(objName) : Salesforce.GetObjectFieldsTooling(objName);
 
             availableColumns.Columns.Add("Name");
             availableColumns.Columns.Add("Label");

@@ -236,7 +236,7 @@ namespace SalesforceDLForExcel
             }
             else
             {
-                mapCols = new MapColumns(map) { CustomPushMode = GetMap.PushMode.Normal, Tag = calledFrom };
+                mapCols = new MapColumns(map) { CustomPushMode = null, Tag = calledFrom }; // no custom push mode: the step's own
 
                 if (Properties.Settings.Default.UseModalDialogs)
                 {

@@ -153,14 +153,14 @@ namespace SalesforceDLForExcel
                             // Tooling results are copied into the main SaveResult type field by
                             // field, so callers get one result type whatever API was used. Errors
                             // are copied apart because they are nested objects.
-                            SaveResult res = CompleteFieldInfo.CreateObjectCopy(tsr, typeof(SaveResult));
+                            SaveResult res = (SaveResult)CompleteFieldInfo.CreateObjectCopy(tsr, typeof(SaveResult));
 
                             if (tsr.errors != null)
                             {
                                 res.errors = new Error[tsr.errors.Length];
                                 for (int ErrRows = 0; ErrRows < tsr.errors.Length; ErrRows++)
                                 {
-                                    res.errors[ErrRows] = CompleteFieldInfo.CreateObjectCopy(tsr.errors[ErrRows], typeof(Error));
+                                    res.errors[ErrRows] = (Error)CompleteFieldInfo.CreateObjectCopy(tsr.errors[ErrRows], typeof(Error));
                                 }
                             }
 

@@ -1,4 +1,3 @@
-using Interop.QueryAnalyzer;
 using log4net;
 using Microsoft.CSharp.RuntimeBinder;
 using Microsoft.Office.Interop.Excel;

@@ -1520,7 +1520,7 @@ namespace VeltaVan {
         
         private string maskTypeField;
         
-        private string nameField;
+        private string nameField1;
         
         private bool nameFieldField;
         
@@ -2019,10 +2019,10 @@ namespace VeltaVan {
         /// <remarks/>
         public string name {
             get {
-                return this.nameField;
+                return this.nameField1;
             }
             set {
-                this.nameField = value;
+                this.nameField1 = value;
             }
         }
         

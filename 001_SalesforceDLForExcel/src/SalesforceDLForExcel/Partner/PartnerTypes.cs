@@ -2856,7 +2856,7 @@ namespace SalesforceDLForExcel {
         
         private string maskTypeField;
         
-        private string nameField;
+        private string nameField1;
         
         private bool nameFieldField;
         
@@ -3355,10 +3355,10 @@ namespace SalesforceDLForExcel {
         /// <remarks/>
         public string name {
             get {
-                return this.nameField;
+                return this.nameField1;
             }
             set {
-                this.nameField = value;
+                this.nameField1 = value;
             }
         }
         

@@ -96,6 +96,11 @@ namespace SalesforceDLForExcel
             this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnCancel;
             this.Text = "Confirmation";
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.chkDoNotShowAgain);
+            this.Controls.Add(this.lblMessage);
+            this.Controls.Add(this.picIcon);
             this.Name = "ConfirmationDialog";
             ((System.ComponentModel.ISupportInitialize)(this.picIcon)).EndInit();
             this.ResumeLayout(false);

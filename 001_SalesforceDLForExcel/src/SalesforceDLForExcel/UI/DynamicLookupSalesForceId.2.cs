@@ -56,5 +56,10 @@ namespace SalesforceDLForExcel.UI
 
             Close();
         }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }

@@ -380,7 +380,7 @@ namespace SalesforceDLForExcel.UI
         {
             _outputRecords.Clear();
 
-			DataTable results = Salesforce.RetrieveData(query, out string dbError, pullableField: true, suppressErrors: false);
+			DataTable results = Salesforce.RetrieveData(query, out string dbError);
 
 			// If the session ended during retrieval, the method returns without showing the
 			// no-records message.
@@ -458,7 +458,7 @@ namespace SalesforceDLForExcel.UI
                 {
                     // Choosing None removes every filter after this one. With a single filter
                     // present, nothing changes.
-                    case ConjunctionEnum.None:
+                    case ConjunctionEnum.NONE:
                         if (filtersPanel.Controls.Count == 1)
                         {
                             return;

@@ -135,6 +135,15 @@ namespace SalesforceDLForExcel
             this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnCancel;
             this.Text = "Get file names";
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.lblInfo);
+            this.Controls.Add(this.chkSubfolders);
+            this.Controls.Add(this.txtPattern);
+            this.Controls.Add(this.lblPattern);
+            this.Controls.Add(this.btnBrowse);
+            this.Controls.Add(this.txtFolder);
+            this.Controls.Add(this.lblFolder);
             this.Name = "GetFileNames";
             this.ResumeLayout(false);
             this.PerformLayout();

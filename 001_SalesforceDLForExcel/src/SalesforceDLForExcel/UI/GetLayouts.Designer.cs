@@ -119,6 +119,13 @@ namespace SalesforceDLForExcel
             this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnCancel;
             this.Text = "Get page layouts from Salesforce";
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.lblProgress);
+            this.Controls.Add(this.lstItems);
+            this.Controls.Add(this.btnGetLayouts);
+            this.Controls.Add(this.cmbObjects);
+            this.Controls.Add(this.lblObject);
             this.Name = "GetLayouts";
             this.Load += new System.EventHandler(this.GetLayouts_Load);
             this.ResumeLayout(false);

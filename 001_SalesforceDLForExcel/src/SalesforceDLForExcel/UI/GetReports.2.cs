@@ -176,7 +176,7 @@ namespace SalesforceDLForExcel.UI
                             if (createNewSheet)
                                 ws.Name = Salesforce.SetUniqueSheetName(name);
 
-                            new Helpers.DocumentProperties(ws).SaveGetMapping(currentGetMap);
+                            new DocumentProperties(ws).SaveGetMapping(currentGetMap, true);
                         }
                         catch (Exception ex)
                         {

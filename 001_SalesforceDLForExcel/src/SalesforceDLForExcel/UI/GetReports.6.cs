@@ -108,10 +108,10 @@ namespace SalesforceDLForExcel.UI
             string folderTarget = folderKey;
             // Public and private keys are not folder ids; they are replaced by the organization id
             // or the current user id, which costs one extra getUserInfo call.
-            if (folderKey == this.PUBLIC_FOLDER_KEY || folderKey == this.PRIVATE_FOLDER_KEY)
+            if (folderKey == PUBLIC_FOLDER_KEY || folderKey == PRIVATE_FOLDER_KEY)
             {
                 GetUserInfoResult userInfoResult = ThisAddIn.sForceService.getUserInfo();
-                folderTarget = (folderKey == this.PUBLIC_FOLDER_KEY ?
+                folderTarget = (folderKey == PUBLIC_FOLDER_KEY ?
                     userInfoResult.organizationId : userInfoResult.userId);
             }
             // loop on update-API call
@@ -125,7 +125,7 @@ namespace SalesforceDLForExcel.UI
                     break;
                 }
 
-                bool success = UpdateReport(reportId, new ae<string>(folderTarget));
+                bool success = UpdateReport(reportId, new { folderId = folderTarget });
                 // The first failed update stops the loop; later reports are not attempted, and the
                 // returned count covers only the leading successful ones.
                 if (!success)

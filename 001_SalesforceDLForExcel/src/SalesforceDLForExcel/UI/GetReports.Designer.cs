@@ -153,7 +153,7 @@ namespace SalesforceDLForExcel.UI
             this.tableLayoutPanel1.Controls.Add(this.optionsPanel, 1, 0);
             this.tableLayoutPanel1.ColumnCount = 2;
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 270F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 310F));
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(0, 0);
             this.tableLayoutPanel1.RowCount = 1;
@@ -612,6 +612,9 @@ namespace SalesforceDLForExcel.UI
             this.MinimumSize = new System.Drawing.Size(700, 450);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Get data from a report";
+            this.Controls.Add(this.tableLayoutPanel1);
+            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.statusStrip1);
             this.Name = "GetReports";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.GetReports_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.GetReports_FormClosed);

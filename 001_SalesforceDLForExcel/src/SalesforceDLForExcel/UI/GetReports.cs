@@ -292,7 +292,7 @@ namespace SalesforceDLForExcel.UI {
 			// The previous column count is kept so a refresh can tell whether the report's width
 			// has changed.
 			CurrentGetMap.OldNoOfCols = CurrentGetMap.NoOfColumns;
-			CurrentGetMap.DmlOperation = DMLOperation.None;
+			CurrentGetMap.DmlOperation = Salesforce.DMLOperation.None;
 			CurrentGetMap.IsPrintableView = chkPrintableView.Checked;
 			CurrentGetMap.InsertDeleteCells = chkInsertDeleteCells.Checked;
 			CurrentGetMap.Enabled = true;

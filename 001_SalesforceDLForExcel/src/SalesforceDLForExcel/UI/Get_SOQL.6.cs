@@ -418,7 +418,7 @@ namespace SalesforceDLForExcel.UI
             if (selFieldInfo != null)
             {
                 // checking whether Field Name is the selected object's 'Id' field 
-                if (selFieldInfo.Field.name.ToLower() == "id" && cmbObjects.SelectedItem.name == selFieldInfo.ObjName)
+                if (selFieldInfo.Field.name.ToLower() == "id" && ((dynamic)cmbObjects.SelectedItem).name == selFieldInfo.ObjName)
                 {
                     isIdSelected = true;
                 }
@@ -429,7 +429,7 @@ namespace SalesforceDLForExcel.UI
 
         if (cmbObjects.SelectedItem != null)
         {
-            q.Obj = cmbObjects.SelectedItem.name;
+            q.Obj = ((dynamic)cmbObjects.SelectedItem).name;
         }
 
         q.ScopeField = (cmbScope.SelectedItem as ScopeInfo)?.name;

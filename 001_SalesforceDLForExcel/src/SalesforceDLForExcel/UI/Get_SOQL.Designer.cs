@@ -825,6 +825,10 @@ namespace SalesforceDLForExcel.UI
             this.MinimumSize = new System.Drawing.Size(760, 480);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Get data by SOQL query";
+            this.Controls.Add(this.tabControl);
+            this.Controls.Add(this.txtOutOfFocus);
+            this.Controls.Add(this.panelButtons);
+            this.Controls.Add(this.statusStrip1);
             this.Name = "Get_SOQL";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Get_SOQL_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Get_SOQL_FormClosed);

@@ -97,6 +97,11 @@ namespace SalesforceDLForExcel
             this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnCancel;
             this.Text = "Import from Salesforce";
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.lblProgress);
+            this.Controls.Add(this.lstItems);
+            this.Controls.Add(this.lblItems);
             this.Name = "ImportFlowStep";
             this.Shown += new System.EventHandler(this.ImportFlowStep_Shown);
             this.ResumeLayout(false);

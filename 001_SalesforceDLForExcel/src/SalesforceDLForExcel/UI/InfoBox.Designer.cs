@@ -76,6 +76,9 @@ namespace SalesforceDLForExcel
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.AcceptButton = this.btnOK;
             this.Text = "Information";
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.chkShowNextTime);
+            this.Controls.Add(this.richTextBox1);
             this.Name = "InfoBox";
             this.ResumeLayout(false);
             this.PerformLayout();

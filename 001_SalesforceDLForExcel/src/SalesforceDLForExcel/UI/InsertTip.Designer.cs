@@ -76,6 +76,9 @@ namespace SalesforceDLForExcel
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.AcceptButton = this.btnOK;
             this.Text = "Insert tip";
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.chkShowNextTime);
+            this.Controls.Add(this.lblTip);
             this.Name = "InsertTip";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -64,6 +64,8 @@ namespace SalesforceDLForExcel
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.AcceptButton = this.btnOK;
             this.Text = "License expired";
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.lblMessage);
             this.Name = "LicenseExpiredBox";
             this.ResumeLayout(false);
             this.PerformLayout();

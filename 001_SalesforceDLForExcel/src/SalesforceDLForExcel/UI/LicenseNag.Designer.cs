@@ -75,6 +75,9 @@ namespace SalesforceDLForExcel
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.CancelButton = this.btnCancel;
             this.Text = "Trial version";
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.lblMessage);
             this.Name = "LicenseNag";
             this.ResumeLayout(false);
             this.PerformLayout();

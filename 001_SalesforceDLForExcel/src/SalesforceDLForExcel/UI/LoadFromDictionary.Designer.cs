@@ -102,6 +102,11 @@ namespace SalesforceDLForExcel
             this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnCancel;
             this.Text = "Load";
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.btnDelete);
+            this.Controls.Add(this.txtValue);
+            this.Controls.Add(this.lstKeys);
             this.Name = "LoadFromDictionary";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -74,6 +74,9 @@ namespace SalesforceDLForExcel
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.AcceptButton = this.btnOK;
             this.Text = "Column mapping errors";
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.txtErrors);
+            this.Controls.Add(this.lblInfo);
             this.Name = "MapColumnsError";
             this.ResumeLayout(false);
             this.PerformLayout();

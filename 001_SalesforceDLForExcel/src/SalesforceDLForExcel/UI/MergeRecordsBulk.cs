@@ -1,5 +1,6 @@
 using SalesforceDLForExcel.UI;
 using System;
+using SalesforceDLForExcel.Helpers;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
@@ -138,7 +139,7 @@ namespace SalesforceDLForExcel.UI
                 map.LosingIdsColumnForMerge = ((KeyValuePair<int, string>)cmbLosers.SelectedItem).Key;
                 map.PortalUserIdsColumnForMerge = ((KeyValuePair<int, string>)cmbUserIds.SelectedItem).Key;
                 map.ColumnsAlreadyMapped = chkAlreadyMapped.Checked;
-                dp.SaveGetMapping(map, merge: true);
+                dp.SaveGetMapping(map, true);
                 cancelPressed = false;
                 Salesforce_LongOperation("Mappings fields...", "", 1, 100, false, true);
                 SetOperationGoing(true);

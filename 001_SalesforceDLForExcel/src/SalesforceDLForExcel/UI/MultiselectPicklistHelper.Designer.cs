@@ -78,6 +78,9 @@ namespace SalesforceDLForExcel
             this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnCancel;
             this.Text = "Select values";
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.ListOfItems);
             this.Name = "MultiselectPicklistHelper";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -212,7 +212,7 @@ namespace SalesforceDLForExcel.UI
 
         private void btnGetReport_Click(object sender, EventArgs e)
         {
-            using (GetReports dlg = new GetReports(show_queries: true, current_map: CurrentGetMap))
+            using (GetReports dlg = new GetReports(true, CurrentGetMap))
             {
                 // Any result other than Cancel applies the dialog's map.
                 if (dlg.ShowDialog(this) != DialogResult.Cancel)
@@ -231,7 +231,7 @@ namespace SalesforceDLForExcel.UI
                 return;
             }
 
-            MapColumns dlg = new MapColumns(CurrentGetMap, fImport: true, use_grid: true);
+            MapColumns dlg = new MapColumns(CurrentGetMap, true, true);
             // The dialog is modeless. The map and grid are refreshed only when it closes with OK.
             ShowChildModeless(dlg, (result) =>
             {
@@ -687,7 +687,7 @@ namespace SalesforceDLForExcel.UI
                 // address.
                 if (this.dataMappedColumns.CurrentRow?.IsNewRow == false && this.dataMappedColumns.Columns[this.dataMappedColumns.CurrentCell.ColumnIndex].Name == "Excel Column / Constant value")
                 {
-                    var addr = cell.get_AddressLocal(OneReferenceStyle: XlReferenceStyle.xlA1);
+                    var addr = cell.get_AddressLocal(ReferenceStyle: XlReferenceStyle.xlA1);
                     // A cell on the step's own sheet gives "[A1]". A cell on any other sheet gives
                     // "[Sheet!A1]".
                     string address = worksheet == Globals.ThisAddIn.Application.ActiveSheet ? "[" + addr + "]" : ("[" + cell.Worksheet.Name + "!" + addr + "]");
@@ -733,7 +733,7 @@ namespace SalesforceDLForExcel.UI
                 if (subStringEndIndex > 0)
                 {
                     cmb.FlatStyle = FlatStyle.Flat;
-                    cmb.Enabled = true;
+                    cmb.ReadOnly = false;
                     cmb.DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox;
                     selectedValue = cmb.Value?.ToString();
                     if (string.IsNullOrEmpty(selectedValue))
@@ -776,7 +776,7 @@ namespace SalesforceDLForExcel.UI
                         return;
                     }
                     cmb.Items.Clear();
-                    ((string[])options).ForEach(o => cmb.Items.Add(o));
+                    Array.ForEach((string[])options, o => cmb.Items.Add(o));
                     cmb.FlatStyle = FlatStyle.Standard;
                     cmb.Value = cmb.Value;
                     // Ext. Id is read-only while the MatchBy value is being set, then made

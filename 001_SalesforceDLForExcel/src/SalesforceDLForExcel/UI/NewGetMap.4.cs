@@ -49,7 +49,7 @@ namespace SalesforceDLForExcel.UI
                 RangePicker range_picker = new RangePicker();
                 range_picker.FormClosing += (a, d) =>
                 {
-                    ShowOwners(true, true);
+                    ShowOwners(true);
                     string range_address = range_picker.GetRangeAddress();
                     if (string.IsNullOrWhiteSpace(range_address))
                         return;

@@ -21,7 +21,7 @@ namespace SalesforceDLForExcel.UI
                 {
                   // Id is kept even though it is not updateable, so rows can be matched by record
                   // key. Location fields are left out.
-                  foreach( dynamic field in ((IEnumerable<object>)CurrentGetMap.GetObjectFields().fields)
+                  foreach( dynamic field in ((IEnumerable<object>)((dynamic)CurrentGetMap.GetObjectFields()).fields)
                       .Where((dynamic fld)=> (fld.name=="Id" || fld.updateable)
                       && !fld.type.Equals(fieldType.location.ToString()))
                       .OrderBy((dynamic fld)=> fld.name.ToString()))

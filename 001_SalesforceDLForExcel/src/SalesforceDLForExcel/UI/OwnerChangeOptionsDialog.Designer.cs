@@ -97,6 +97,11 @@ namespace SalesforceDLForExcel
             this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnCancel;
             this.Text = "Owner change options";
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.lblDescription);
+            this.Controls.Add(this.chkListOptions);
+            this.Controls.Add(this.lblInfo);
             this.Name = "OwnerChangeOptionsDialog";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -75,6 +75,9 @@ namespace SalesforceDLForExcel
             this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnCancel;
             this.Text = "Select a range";
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.txtAddress);
             this.Name = "RangePicker";
             this.Load += new System.EventHandler(this.RangePicker_Load);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.RangePicker_FormClosed);

@@ -95,6 +95,11 @@ namespace SalesforceDLForExcel
             this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnCancel;
             this.Text = "Save";
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.txtValue);
+            this.Controls.Add(this.cmbName);
+            this.Controls.Add(this.lblName);
             this.Name = "SaveToDictionary";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -87,6 +87,10 @@ namespace SalesforceDLForExcel
             this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnCancel;
             this.Text = "Activate license";
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.txtActivationNumber);
+            this.Controls.Add(this.lblActivation);
             this.Name = "SiteLicense";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -1,6 +1,7 @@
 using org.zalvaria.tools.soql;
 using org.zalvaria.tools.soql.query.clause;
 using System;
+using DropDownControls;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;

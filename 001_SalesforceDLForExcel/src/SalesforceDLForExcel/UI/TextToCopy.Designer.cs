@@ -72,6 +72,9 @@ namespace SalesforceDLForExcel
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.AcceptButton = this.btnOK;
             this.Text = "Copy text";
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.txtText);
+            this.Controls.Add(this.lblCaption);
             this.Name = "TextToCopy";
             this.Shown += new System.EventHandler(this.TextToCopy_Shown);
             this.ResumeLayout(false);

@@ -48,6 +48,7 @@ namespace SalesforceDLForExcel.UI
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Edit report";
+            this.Controls.Add(this.reportEditingUserControl);
             this.Name = "UpdateReportDialog";
             this.Load += new System.EventHandler(this.UpdateReportDialog_Load);
             this.ResumeLayout(false);

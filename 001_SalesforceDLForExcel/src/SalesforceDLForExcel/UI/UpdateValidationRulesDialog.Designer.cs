@@ -95,6 +95,9 @@ namespace SalesforceDLForExcel.UI
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Update";
+            this.Controls.Add(this.cancelButton);
+            this.Controls.Add(this.updateButton);
+            this.Controls.Add(this._mStatusStrip);
             this.Name = "UpdateValidationRulesDialog";
             this.Load += new System.EventHandler(this.UpdateValidationRulesDialog_Load);
             this._mStatusStrip.ResumeLayout(false);

@@ -10,16 +10,26 @@ using SalesforceDLForExcel.SFDCMetadata;
 namespace SalesforceDLForExcel.UI
 {
     /// <summary>
-    /// Sends the rows of a metadata sheet made by DownloadValidationRulesDialog back to Salesforce:
-    /// each row is one component (full name from the "object" and "name" columns), its other
-    /// columns are the component's properties. Changed components are updated; with DeleteMode the
-    /// components of the rows are deleted, and their rows removed from the sheet.
+    /// Sends the rows of a metadata sheet made by DownloadValidationRulesDialog back to Salesforce.
+    /// On rule, list view, flow and object field sheets each row is one component (full name from
+    /// its "object" and name columns) and its other columns are the component's properties; on
+    /// picklist sheets each row is one value of the picklist named in its "object" (and "field")
+    /// column. Changed components are updated; with DeleteMode the components of the rows are
+    /// deleted, and their rows removed from the sheet.
     /// </summary>
     public partial class UpdateValidationRulesDialog : CustomMetadataDialogBase
     {
+        // Columns that name the component or the picklist value rather than hold a property.
+        private static readonly string[] KeyColumns = { "object", "name", "field", "fullName" };
+
         private readonly MetadataInfo metadataInfo;
-        // Full name -> the row it was read from.
-        private readonly Dictionary<string, RowInfo> collectedRows = new Dictionary<string, RowInfo>(StringComparer.OrdinalIgnoreCase);
+        // Full name of the component -> the rows it was read from (several for a picklist).
+        private readonly Dictionary<string, List<RowInfo>> collectedRows = new Dictionary<string, List<RowInfo>>(StringComparer.OrdinalIgnoreCase);
+
+        private bool IsPicklist => DownloadValidationRulesDialog.IsPicklistMetadataType(metadataInfo.TypeName);
+
+        // Object field sheets list CustomField components.
+        private string ComponentType => metadataInfo.TypeName == "CustomObject" ? "CustomField" : metadataInfo.TypeName;
 
         protected override ToolStripProgressBar MToolStripProgressBar
         {
@@ -53,12 +63,9 @@ namespace SalesforceDLForExcel.UI
 
         protected override void GetMetadataItems(BackgroundWorker worker, DoWorkEventArgs e)
         {
+            // The sheet names its components, so they are read by name and no listing is needed.
             if (worker.CancellationPending)
-            {
                 e.Cancel = true;
-                return;
-            }
-            _metaDataProvider.GetMetadataItems(new[] { metadataInfo.TypeName }, new MetadataProgressState(MetadataFormState.GettingMetadataItems, worker, e));
         }
 
         protected override void getMetadataBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -84,7 +91,7 @@ namespace SalesforceDLForExcel.UI
                     if (!string.IsNullOrEmpty(header))
                         headers[col] = header;
                 }
-                if (!headers.ContainsValue("name"))
+                if (!headers.ContainsValue("name") && !headers.ContainsValue("fullName"))
                 {
                     ReflectLongOperation("This worksheet has invalid format for updating.", 100, 100, false, false, true);
                     return;
@@ -96,16 +103,18 @@ namespace SalesforceDLForExcel.UI
                     var row = new RowInfo(rowNo);
                     foreach (var header in headers)
                         row[header.Value] = Worksheet.Cells[rowNo, header.Key].Value2;
-                    string fullName = FullNameOf(row);
+                    string fullName = ComponentNameOf(row);
                     if (string.IsNullOrEmpty(fullName))
                         continue;
-                    if (collectedRows.ContainsKey(fullName))
+                    if (!collectedRows.TryGetValue(fullName, out var list))
+                        collectedRows[fullName] = list = new List<RowInfo>();
+                    else if (!IsPicklist)
                     {
                         Logger.MessageBoxWarning($"{fullName} is present more than once in your data. Please, make sure there are no duplicates.");
                         ReflectLongOperation("Parsing worksheet failed. Please try again.", 100, 100, false, false, true);
                         return;
                     }
-                    collectedRows.Add(fullName, row);
+                    list.Add(row);
                 }
             }
             catch (Exception ex)
@@ -124,7 +133,7 @@ namespace SalesforceDLForExcel.UI
             if (DeleteMode)
             {
                 foreach (var row in collectedRows)
-                    _needDeleteData[row.Key] = row.Value;
+                    _needDeleteData[row.Key] = row.Value[0];
                 CheckDeleteData();
                 return;
             }
@@ -133,20 +142,36 @@ namespace SalesforceDLForExcel.UI
             readMetadataBackgroundWorker.RunWorkerAsync();
         }
 
-        /// <summary>"Object.Name" when the sheet has an object column, else the name alone.</summary>
-        private static string FullNameOf(RowInfo row)
+        /// <summary>
+        /// The full name of the row's component: "Object.Name" (rules, list views), "Object.Field"
+        /// (object fields, custom picklists), the picklist or the name alone; null when a part is
+        /// empty.
+        /// </summary>
+        private string ComponentNameOf(RowInfo row)
         {
-            string name = row.TryGetValue("name", out var n) ? n?.ToString().Trim() : null;
-            if (string.IsNullOrEmpty(name))
-                return null;
-            if (row.TryGetValue("object", out var obj))
-                return string.IsNullOrWhiteSpace(obj?.ToString()) ? null : obj.ToString().Trim() + "." + name;
-            return name;
+            string Text(string column) => row.TryGetValue(column, out var v) && !string.IsNullOrWhiteSpace(v?.ToString()) ? v.ToString().Trim() : null;
+            string Join(string obj, string name) => obj == null || name == null ? null : obj + "." + name;
+            switch (metadataInfo.TypeName)
+            {
+                case "GlobalValueSet":
+                case "StandardValueSet":
+                    return Text("object");
+                case "CustomField":
+                    return Join(Text("object"), Text("field"));
+                case "CustomObject":
+                    return Join(Text("object"), Text("fullName"));
+                case "Flow":
+                    return Text("fullName");
+                case "RestrictionRule":
+                    return Text("name");
+                default:
+                    return Join(Text("object"), Text("name"));
+            }
         }
 
         protected override void readMetadataBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            var items = new Dictionary<string, List<string>> { { metadataInfo.TypeName, collectedRows.Keys.ToList() } };
+            var items = new Dictionary<string, List<string>> { { ComponentType, collectedRows.Keys.ToList() } };
             e.Result = ReadMetadata(items, sender as BackgroundWorker, e);
         }
 
@@ -158,24 +183,34 @@ namespace SalesforceDLForExcel.UI
                 .ToDictionary(g => g.Key, g => g.First(), StringComparer.OrdinalIgnoreCase);
             try
             {
-                foreach (var row in collectedRows)
+                foreach (var component in collectedRows)
                 {
-                    bool isNew = !existing.TryGetValue(row.Key, out Metadata md);
-                    if (isNew)
+                    bool isNew = !existing.TryGetValue(component.Key, out Metadata md);
+                    bool changed;
+                    if (IsPicklist)
                     {
-                        // Rows naming no component of the org describe new ones.
-                        md = (Metadata)Activator.CreateInstance(metadataInfo.MetadataType);
-                        md.fullName = row.Key;
-                    }
-                    bool changed = isNew;
-                    foreach (var cell in row.Value)
-                    {
-                        if (cell.Key == "object" || cell.Key == "name")
+                        // New picklists cannot be made from the sheet, only their values.
+                        if (isNew)
+                        {
+                            metadataErrors.Add($"{component.Key}: not found in Salesforce.");
                             continue;
-                        changed |= SetCellValue(md, cell.Key, cell.Value);
+                        }
+                        changed = ApplyPicklistRows(md, component.Value);
+                    }
+                    else
+                    {
+                        if (isNew)
+                        {
+                            // Rows naming no component of the org describe new ones.
+                            md = (Metadata)Activator.CreateInstance(MetadataInfo.GetMetadataObjectType(ComponentType));
+                            md.fullName = component.Key;
+                        }
+                        changed = isNew;
+                        foreach (var cell in component.Value[0].Where(c => !KeyColumns.Contains(c.Key)))
+                            changed |= SetCellValue(md, cell.Key, cell.Value);
                     }
                     if (changed)
-                        AddNeedUpdateData(md, row.Value);
+                        component.Value.ForEach(row => AddNeedUpdateData(md, row));
                 }
 
                 if (_needUpdateData.Any())
@@ -201,7 +236,7 @@ namespace SalesforceDLForExcel.UI
         /// and a list of texts one a line. Columns that name no such property (e.g. summaries such
         /// as "criteria") are left as the org has them. True when the value changed.
         /// </summary>
-        private static bool SetCellValue(Metadata md, string property, object value)
+        private static bool SetCellValue(object md, string property, object value)
         {
             PropertyInfo pi = md.GetType().GetProperty(property);
             if (pi == null || !pi.CanWrite)
@@ -234,13 +269,64 @@ namespace SalesforceDLForExcel.UI
             return changed;
         }
 
+        /// <summary>
+        /// Puts the rows into the values of a picklist (matched by the "fullName" column; a new
+        /// name adds a value). True when a value changed or was added.
+        /// </summary>
+        private bool ApplyPicklistRows(Metadata md, List<RowInfo> rows)
+        {
+            object holder = md;
+            string property = metadataInfo.TypeName == "GlobalValueSet" ? "customValue" : metadataInfo.TypeName == "StandardValueSet" ? "standardValue" : "value";
+            if (metadataInfo.TypeName == "CustomField")
+            {
+                // Custom field values sit in valueSet.valueSetDefinition.value.
+                holder = holder.GetType().GetProperty("valueSet")?.GetValue(holder, null);
+                holder = holder?.GetType().GetProperty("valueSetDefinition")?.GetValue(holder, null);
+            }
+            PropertyInfo pi = holder?.GetType().GetProperty(property);
+            if (pi == null)
+            {
+                metadataErrors.Add($"{md.fullName}: the picklist has no value set.");
+                return false;
+            }
+
+            Type elementType = pi.PropertyType.GetElementType();
+            var values = ((Array)pi.GetValue(holder, null))?.Cast<object>().ToList() ?? new List<object>();
+            bool changed = false;
+            foreach (var row in rows)
+            {
+                string name = row.TryGetValue("fullName", out var n) ? n?.ToString().Trim() : null;
+                if (string.IsNullOrEmpty(name))
+                    continue;
+                var value = values.FirstOrDefault(v => string.Equals(v.GetType().GetProperty("fullName")?.GetValue(v, null) as string, name, StringComparison.OrdinalIgnoreCase));
+                if (value == null)
+                {
+                    value = Activator.CreateInstance(elementType);
+                    SetCellValue(value, "fullName", name);
+                    values.Add(value);
+                    changed = true;
+                }
+                foreach (var cell in row.Where(c => !KeyColumns.Contains(c.Key)))
+                    changed |= SetCellValue(value, cell.Key, cell.Value);
+            }
+
+            if (changed)
+            {
+                Array array = Array.CreateInstance(elementType, values.Count);
+                for (int i = 0; i < values.Count; i++)
+                    array.SetValue(values[i], i);
+                pi.SetValue(holder, array, null);
+            }
+            return changed;
+        }
+
         protected override void updateMetadataBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             var worker = sender as BackgroundWorker;
             if (updatingState == MetadataFormState.UpdatingMetadata)
                 _metaDataProvider.UpdateMetadata((Dictionary<Metadata, List<RowInfo>>)e.Argument, worker, e);
             else if (updatingState == MetadataFormState.DeletingMetadata)
-                _metaDataProvider.DeleteMetadata(metadataInfo.TypeName, (List<string>)e.Argument, worker, e);
+                _metaDataProvider.DeleteMetadata(ComponentType, (List<string>)e.Argument, worker, e);
         }
 
         protected override void updateMetadataBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

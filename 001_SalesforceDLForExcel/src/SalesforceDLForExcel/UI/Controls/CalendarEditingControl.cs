@@ -1,4 +1,5 @@
 using System;
+using SalesforceDLForExcel.Helpers;
 using System.Drawing;
 using System.Globalization;
 using System.Runtime.InteropServices;

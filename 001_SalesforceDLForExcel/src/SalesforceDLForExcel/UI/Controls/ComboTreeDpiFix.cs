@@ -1,4 +1,5 @@
 using System;
+using DropDownControls;
 using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;

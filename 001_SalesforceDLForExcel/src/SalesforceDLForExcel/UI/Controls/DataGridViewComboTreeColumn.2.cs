@@ -1,4 +1,5 @@
 using System;
+using DropDownControls;
 using System.Collections.Generic;
 using System.Windows.Forms;
 

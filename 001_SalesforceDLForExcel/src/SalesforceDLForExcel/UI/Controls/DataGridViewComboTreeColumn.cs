@@ -1,5 +1,6 @@
 using SalesforceDLForExcel.UI.Controls;
 using System;
+using DropDownControls;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -61,7 +62,7 @@ namespace SalesforceDLForExcel.UI.Controls
             {
                 editor.ApplyDefaultsFrom(
                     col.ShowCheckBoxes, col.ThreeState, col.CascadeCheckState,
-                    showPath: true, col.UseNodeNamesForPath, @".", col.CheckedNodeSeparator, col.DropDownHeight, col.DropDownWidth,
+                    true, col.UseNodeNamesForPath, @".", col.CheckedNodeSeparator, col.DropDownHeight, col.DropDownWidth,
                     col.Images, col.ImageIndex, col.ImageKey, col.ExpandedImageIndex, col.ExpandedImageKey);
                 ComboTreeDpiFix.Apply(editor);
             }
@@ -71,7 +72,7 @@ namespace SalesforceDLForExcel.UI.Controls
                 // off.
                 editor.ApplyDefaultsFrom(
                     Tag is PicklistMultiConfig || editor.ShowCheckBoxes, editor.ThreeState, editor.CascadeCheckState,
-                    showPath: true, editor.UseNodeNamesForPath, @".", editor.CheckedNodeSeparator, editor.DropDownHeight, editor.DropDownWidth,
+                    true, editor.UseNodeNamesForPath, @".", editor.CheckedNodeSeparator, editor.DropDownHeight, editor.DropDownWidth,
                     editor.Images, editor.ImageIndex, editor.ImageKey, editor.ExpandedImageIndex, editor.ExpandedImageKey);
                 ComboTreeDpiFix.Apply(editor);
             }

@@ -1,3 +1,5 @@
+using DropDownControls;
+
 namespace SalesforceDLForExcel.UI.Controls
 {
     public partial class ReportEditingUserControl

@@ -1,6 +1,7 @@
 using SalesforceDLForExcel.DTO;
 using SalesforceDLForExcel.DTO.StandardObject;
 using System;
+using DropDownControls;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
@@ -124,7 +125,7 @@ namespace SalesforceDLForExcel.UI.Controls
         {
             // Nothing is loaded without both a report id and a mode; the error is raised only if
             // someone is subscribed.
-            if (String.IsNullOrWhiteSpace(_reportId) || _mode == ReportEditingMode.None)
+            if (String.IsNullOrWhiteSpace(_reportId) || _mode == ReportEditingMode.NotSet)
             {
                 if (ErrorIsOccurred != null)
                 {
