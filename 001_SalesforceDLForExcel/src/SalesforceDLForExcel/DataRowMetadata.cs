@@ -59,6 +59,15 @@ namespace SalesforceDLForExcel
         }
     }
 
+    public static class DataRowMetadataExtensions
+    {
+        /// <summary>The cell format of a row of a DataTableMetadata (rows that DataTable.Select returns as DataRow).</summary>
+        public static CellFormat GetCellFormat(this DataRow row, string name)
+        {
+            return (row as DataRowMetadata)?.GetCellFormat(name);
+        }
+    }
+
     public class DataTableMetadata : DataTable
     {
         public DataTableMetadata() { TableName = "Metadata";    }

@@ -39,14 +39,15 @@ namespace SalesforceDLForExcel
         public virtual List<Dictionary<string, object>> ProcessSObject(object obj, bool analyze)
         {
             var rows = new List<Dictionary<string, object>>();
-            if (!(obj is sObject so) || so.Any == null)
+            if (!(obj is sObject so))
                 return rows;
+            var fields = so.Any ?? new XmlElement[0];
             var row = new Dictionary<string, object>();
             var children = new List<KeyValuePair<string, List<object>>>();
             foreach (var fd in QueryFields)
             {
                 var path = fd.Key.Split('.');
-                var element = FindElement(so.Any, path[0]);
+                var element = FindElement(fields, path[0]);
                 if (element != null && element.ChildNodes.OfType<XmlElement>().Any(e => e.LocalName == "records"))
                 {
                     // A subquery: its records become separate rows.
@@ -55,7 +56,10 @@ namespace SalesforceDLForExcel
                     children.Add(new KeyValuePair<string, List<object>>(fd.Value, values));
                     continue;
                 }
-                row[fd.Value] = ReadValue(so.Any, path, so.type, fd.Value, analyze);
+                row[fd.Value] = ReadValue(fields, path, so.type, fd.Value, analyze);
+                // The record's own Id is read into sObject.Id rather than into Any.
+                if (row[fd.Value] == null && !analyze && path.Length == 1 && string.Equals(path[0], "Id", StringComparison.OrdinalIgnoreCase))
+                    row[fd.Value] = so.Id;
             }
             if (analyze)
                 return rows;

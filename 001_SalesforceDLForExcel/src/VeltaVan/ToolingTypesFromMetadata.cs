@@ -218,7 +218,6 @@ public class CustomField : Metadata {
         }
         set {
             this.businessOwnerGroupField = value;
-            this.RaisePropertyChanged("businessOwnerGroup");
         }
     }
     
@@ -230,7 +229,6 @@ public class CustomField : Metadata {
         }
         set {
             this.businessOwnerUserField = value;
-            this.RaisePropertyChanged("businessOwnerUser");
         }
     }
     
@@ -242,7 +240,6 @@ public class CustomField : Metadata {
         }
         set {
             this.businessStatusField = value;
-            this.RaisePropertyChanged("businessStatus");
         }
     }
     
@@ -254,7 +251,6 @@ public class CustomField : Metadata {
         }
         set {
             this.caseSensitiveField = value;
-            this.RaisePropertyChanged("caseSensitive");
         }
     }
     
@@ -266,7 +262,6 @@ public class CustomField : Metadata {
         }
         set {
             this.caseSensitiveFieldSpecified = value;
-            this.RaisePropertyChanged("caseSensitiveSpecified");
         }
     }
     
@@ -278,7 +273,6 @@ public class CustomField : Metadata {
         }
         set {
             this.complianceGroupField = value;
-            this.RaisePropertyChanged("complianceGroup");
         }
     }
     
@@ -290,7 +284,6 @@ public class CustomField : Metadata {
         }
         set {
             this.customDataTypeField = value;
-            this.RaisePropertyChanged("customDataType");
         }
     }
     
@@ -302,7 +295,6 @@ public class CustomField : Metadata {
         }
         set {
             this.defaultValueField = value;
-            this.RaisePropertyChanged("defaultValue");
         }
     }
     
@@ -314,7 +306,6 @@ public class CustomField : Metadata {
         }
         set {
             this.deleteConstraintField = value;
-            this.RaisePropertyChanged("deleteConstraint");
         }
     }
     
@@ -326,7 +317,6 @@ public class CustomField : Metadata {
         }
         set {
             this.deleteConstraintFieldSpecified = value;
-            this.RaisePropertyChanged("deleteConstraintSpecified");
         }
     }
     
@@ -338,7 +328,6 @@ public class CustomField : Metadata {
         }
         set {
             this.deprecatedField = value;
-            this.RaisePropertyChanged("deprecated");
         }
     }
     
@@ -350,7 +339,6 @@ public class CustomField : Metadata {
         }
         set {
             this.deprecatedFieldSpecified = value;
-            this.RaisePropertyChanged("deprecatedSpecified");
         }
     }
     
@@ -362,7 +350,6 @@ public class CustomField : Metadata {
         }
         set {
             this.descriptionField = value;
-            this.RaisePropertyChanged("description");
         }
     }
     
@@ -374,7 +361,6 @@ public class CustomField : Metadata {
         }
         set {
             this.displayFormatField = value;
-            this.RaisePropertyChanged("displayFormat");
         }
     }
     
@@ -386,7 +372,6 @@ public class CustomField : Metadata {
         }
         set {
             this.elementTypeField = value;
-            this.RaisePropertyChanged("elementType");
         }
     }
     
@@ -398,7 +383,6 @@ public class CustomField : Metadata {
         }
         set {
             this.elementTypeFieldSpecified = value;
-            this.RaisePropertyChanged("elementTypeSpecified");
         }
     }
     
@@ -410,7 +394,6 @@ public class CustomField : Metadata {
         }
         set {
             this.encryptionSchemeField = value;
-            this.RaisePropertyChanged("encryptionScheme");
         }
     }
     
@@ -422,7 +405,6 @@ public class CustomField : Metadata {
         }
         set {
             this.encryptionSchemeFieldSpecified = value;
-            this.RaisePropertyChanged("encryptionSchemeSpecified");
         }
     }
     
@@ -434,7 +416,6 @@ public class CustomField : Metadata {
         }
         set {
             this.escapeMarkupField = value;
-            this.RaisePropertyChanged("escapeMarkup");
         }
     }
     
@@ -446,7 +427,6 @@ public class CustomField : Metadata {
         }
         set {
             this.escapeMarkupFieldSpecified = value;
-            this.RaisePropertyChanged("escapeMarkupSpecified");
         }
     }
     
@@ -458,7 +438,6 @@ public class CustomField : Metadata {
         }
         set {
             this.externalDeveloperNameField = value;
-            this.RaisePropertyChanged("externalDeveloperName");
         }
     }
     
@@ -470,7 +449,6 @@ public class CustomField : Metadata {
         }
         set {
             this.externalIdField = value;
-            this.RaisePropertyChanged("externalId");
         }
     }
     
@@ -482,7 +460,6 @@ public class CustomField : Metadata {
         }
         set {
             this.externalIdFieldSpecified = value;
-            this.RaisePropertyChanged("externalIdSpecified");
         }
     }
     
@@ -494,7 +471,6 @@ public class CustomField : Metadata {
         }
         set {
             this.fieldManageabilityField = value;
-            this.RaisePropertyChanged("fieldManageability");
         }
     }
     
@@ -506,7 +482,6 @@ public class CustomField : Metadata {
         }
         set {
             this.fieldManageabilityFieldSpecified = value;
-            this.RaisePropertyChanged("fieldManageabilitySpecified");
         }
     }
     
@@ -518,7 +493,6 @@ public class CustomField : Metadata {
         }
         set {
             this.formulaField = value;
-            this.RaisePropertyChanged("formula");
         }
     }
     
@@ -530,7 +504,6 @@ public class CustomField : Metadata {
         }
         set {
             this.formulaTreatBlanksAsField = value;
-            this.RaisePropertyChanged("formulaTreatBlanksAs");
         }
     }
     
@@ -542,7 +515,6 @@ public class CustomField : Metadata {
         }
         set {
             this.formulaTreatBlanksAsFieldSpecified = value;
-            this.RaisePropertyChanged("formulaTreatBlanksAsSpecified");
         }
     }
     
@@ -554,7 +526,6 @@ public class CustomField : Metadata {
         }
         set {
             this.inlineHelpTextField = value;
-            this.RaisePropertyChanged("inlineHelpText");
         }
     }
     
@@ -566,7 +537,6 @@ public class CustomField : Metadata {
         }
         set {
             this.isAIPredictionFieldField = value;
-            this.RaisePropertyChanged("isAIPredictionField");
         }
     }
     
@@ -578,7 +548,6 @@ public class CustomField : Metadata {
         }
         set {
             this.isAIPredictionFieldFieldSpecified = value;
-            this.RaisePropertyChanged("isAIPredictionFieldSpecified");
         }
     }
     
@@ -590,7 +559,6 @@ public class CustomField : Metadata {
         }
         set {
             this.isConvertLeadDisabledField = value;
-            this.RaisePropertyChanged("isConvertLeadDisabled");
         }
     }
     
@@ -602,7 +570,6 @@ public class CustomField : Metadata {
         }
         set {
             this.isConvertLeadDisabledFieldSpecified = value;
-            this.RaisePropertyChanged("isConvertLeadDisabledSpecified");
         }
     }
     
@@ -614,7 +581,6 @@ public class CustomField : Metadata {
         }
         set {
             this.isFilteringDisabledField = value;
-            this.RaisePropertyChanged("isFilteringDisabled");
         }
     }
     
@@ -626,7 +592,6 @@ public class CustomField : Metadata {
         }
         set {
             this.isFilteringDisabledFieldSpecified = value;
-            this.RaisePropertyChanged("isFilteringDisabledSpecified");
         }
     }
     
@@ -638,7 +603,6 @@ public class CustomField : Metadata {
         }
         set {
             this.isNameFieldField = value;
-            this.RaisePropertyChanged("isNameField");
         }
     }
     
@@ -650,7 +614,6 @@ public class CustomField : Metadata {
         }
         set {
             this.isNameFieldFieldSpecified = value;
-            this.RaisePropertyChanged("isNameFieldSpecified");
         }
     }
     
@@ -662,7 +625,6 @@ public class CustomField : Metadata {
         }
         set {
             this.isSortingDisabledField = value;
-            this.RaisePropertyChanged("isSortingDisabled");
         }
     }
     
@@ -674,7 +636,6 @@ public class CustomField : Metadata {
         }
         set {
             this.isSortingDisabledFieldSpecified = value;
-            this.RaisePropertyChanged("isSortingDisabledSpecified");
         }
     }
     
@@ -686,7 +647,6 @@ public class CustomField : Metadata {
         }
         set {
             this.labelField = value;
-            this.RaisePropertyChanged("label");
         }
     }
     
@@ -698,7 +658,6 @@ public class CustomField : Metadata {
         }
         set {
             this.lengthField = value;
-            this.RaisePropertyChanged("length");
         }
     }
     
@@ -710,7 +669,6 @@ public class CustomField : Metadata {
         }
         set {
             this.lengthFieldSpecified = value;
-            this.RaisePropertyChanged("lengthSpecified");
         }
     }
     
@@ -722,7 +680,6 @@ public class CustomField : Metadata {
         }
         set {
             this.lookupFilterField = value;
-            this.RaisePropertyChanged("lookupFilter");
         }
     }
     
@@ -734,7 +691,6 @@ public class CustomField : Metadata {
         }
         set {
             this.maskCharField = value;
-            this.RaisePropertyChanged("maskChar");
         }
     }
     
@@ -746,7 +702,6 @@ public class CustomField : Metadata {
         }
         set {
             this.maskCharFieldSpecified = value;
-            this.RaisePropertyChanged("maskCharSpecified");
         }
     }
     
@@ -758,7 +713,6 @@ public class CustomField : Metadata {
         }
         set {
             this.maskTypeField = value;
-            this.RaisePropertyChanged("maskType");
         }
     }
     
@@ -770,7 +724,6 @@ public class CustomField : Metadata {
         }
         set {
             this.maskTypeFieldSpecified = value;
-            this.RaisePropertyChanged("maskTypeSpecified");
         }
     }
     
@@ -782,7 +735,6 @@ public class CustomField : Metadata {
         }
         set {
             this.metadataRelationshipControllingFieldField = value;
-            this.RaisePropertyChanged("metadataRelationshipControllingField");
         }
     }
     
@@ -794,7 +746,6 @@ public class CustomField : Metadata {
         }
         set {
             this.mktDataLakeFieldAttributesField = value;
-            this.RaisePropertyChanged("mktDataLakeFieldAttributes");
         }
     }
     
@@ -806,7 +757,6 @@ public class CustomField : Metadata {
         }
         set {
             this.mktDataModelFieldAttributesField = value;
-            this.RaisePropertyChanged("mktDataModelFieldAttributes");
         }
     }
     
@@ -818,7 +768,6 @@ public class CustomField : Metadata {
         }
         set {
             this.populateExistingRowsField = value;
-            this.RaisePropertyChanged("populateExistingRows");
         }
     }
     
@@ -830,7 +779,6 @@ public class CustomField : Metadata {
         }
         set {
             this.populateExistingRowsFieldSpecified = value;
-            this.RaisePropertyChanged("populateExistingRowsSpecified");
         }
     }
     
@@ -842,7 +790,6 @@ public class CustomField : Metadata {
         }
         set {
             this.precisionField = value;
-            this.RaisePropertyChanged("precision");
         }
     }
     
@@ -854,7 +801,6 @@ public class CustomField : Metadata {
         }
         set {
             this.precisionFieldSpecified = value;
-            this.RaisePropertyChanged("precisionSpecified");
         }
     }
     
@@ -866,7 +812,6 @@ public class CustomField : Metadata {
         }
         set {
             this.referenceTargetFieldField = value;
-            this.RaisePropertyChanged("referenceTargetField");
         }
     }
     
@@ -878,7 +823,6 @@ public class CustomField : Metadata {
         }
         set {
             this.referenceToField = value;
-            this.RaisePropertyChanged("referenceTo");
         }
     }
     
@@ -890,7 +834,6 @@ public class CustomField : Metadata {
         }
         set {
             this.relationshipLabelField = value;
-            this.RaisePropertyChanged("relationshipLabel");
         }
     }
     
@@ -902,7 +845,6 @@ public class CustomField : Metadata {
         }
         set {
             this.relationshipNameField = value;
-            this.RaisePropertyChanged("relationshipName");
         }
     }
     
@@ -914,7 +856,6 @@ public class CustomField : Metadata {
         }
         set {
             this.relationshipOrderField = value;
-            this.RaisePropertyChanged("relationshipOrder");
         }
     }
     
@@ -926,7 +867,6 @@ public class CustomField : Metadata {
         }
         set {
             this.relationshipOrderFieldSpecified = value;
-            this.RaisePropertyChanged("relationshipOrderSpecified");
         }
     }
     
@@ -938,7 +878,6 @@ public class CustomField : Metadata {
         }
         set {
             this.reparentableMasterDetailField = value;
-            this.RaisePropertyChanged("reparentableMasterDetail");
         }
     }
     
@@ -950,7 +889,6 @@ public class CustomField : Metadata {
         }
         set {
             this.reparentableMasterDetailFieldSpecified = value;
-            this.RaisePropertyChanged("reparentableMasterDetailSpecified");
         }
     }
     
@@ -962,7 +900,6 @@ public class CustomField : Metadata {
         }
         set {
             this.requiredField = value;
-            this.RaisePropertyChanged("required");
         }
     }
     
@@ -974,7 +911,6 @@ public class CustomField : Metadata {
         }
         set {
             this.requiredFieldSpecified = value;
-            this.RaisePropertyChanged("requiredSpecified");
         }
     }
     
@@ -986,7 +922,6 @@ public class CustomField : Metadata {
         }
         set {
             this.restrictedAdminFieldField = value;
-            this.RaisePropertyChanged("restrictedAdminField");
         }
     }
     
@@ -998,7 +933,6 @@ public class CustomField : Metadata {
         }
         set {
             this.restrictedAdminFieldFieldSpecified = value;
-            this.RaisePropertyChanged("restrictedAdminFieldSpecified");
         }
     }
     
@@ -1010,7 +944,6 @@ public class CustomField : Metadata {
         }
         set {
             this.scaleField = value;
-            this.RaisePropertyChanged("scale");
         }
     }
     
@@ -1022,7 +955,6 @@ public class CustomField : Metadata {
         }
         set {
             this.scaleFieldSpecified = value;
-            this.RaisePropertyChanged("scaleSpecified");
         }
     }
     
@@ -1034,7 +966,6 @@ public class CustomField : Metadata {
         }
         set {
             this.securityClassificationField = value;
-            this.RaisePropertyChanged("securityClassification");
         }
     }
     
@@ -1046,7 +977,6 @@ public class CustomField : Metadata {
         }
         set {
             this.startingNumberField = value;
-            this.RaisePropertyChanged("startingNumber");
         }
     }
     
@@ -1058,7 +988,6 @@ public class CustomField : Metadata {
         }
         set {
             this.startingNumberFieldSpecified = value;
-            this.RaisePropertyChanged("startingNumberSpecified");
         }
     }
     
@@ -1070,7 +999,6 @@ public class CustomField : Metadata {
         }
         set {
             this.stripMarkupField = value;
-            this.RaisePropertyChanged("stripMarkup");
         }
     }
     
@@ -1082,7 +1010,6 @@ public class CustomField : Metadata {
         }
         set {
             this.stripMarkupFieldSpecified = value;
-            this.RaisePropertyChanged("stripMarkupSpecified");
         }
     }
     
@@ -1094,7 +1021,6 @@ public class CustomField : Metadata {
         }
         set {
             this.summarizedFieldField = value;
-            this.RaisePropertyChanged("summarizedField");
         }
     }
     
@@ -1106,7 +1032,6 @@ public class CustomField : Metadata {
         }
         set {
             this.summaryFilterItemsField = value;
-            this.RaisePropertyChanged("summaryFilterItems");
         }
     }
     
@@ -1118,7 +1043,6 @@ public class CustomField : Metadata {
         }
         set {
             this.summaryForeignKeyField = value;
-            this.RaisePropertyChanged("summaryForeignKey");
         }
     }
     
@@ -1130,7 +1054,6 @@ public class CustomField : Metadata {
         }
         set {
             this.summaryOperationField = value;
-            this.RaisePropertyChanged("summaryOperation");
         }
     }
     
@@ -1142,7 +1065,6 @@ public class CustomField : Metadata {
         }
         set {
             this.summaryOperationFieldSpecified = value;
-            this.RaisePropertyChanged("summaryOperationSpecified");
         }
     }
     
@@ -1154,7 +1076,6 @@ public class CustomField : Metadata {
         }
         set {
             this.trackFeedHistoryField = value;
-            this.RaisePropertyChanged("trackFeedHistory");
         }
     }
     
@@ -1166,7 +1087,6 @@ public class CustomField : Metadata {
         }
         set {
             this.trackFeedHistoryFieldSpecified = value;
-            this.RaisePropertyChanged("trackFeedHistorySpecified");
         }
     }
     
@@ -1178,7 +1098,6 @@ public class CustomField : Metadata {
         }
         set {
             this.trackHistoryField = value;
-            this.RaisePropertyChanged("trackHistory");
         }
     }
     
@@ -1190,7 +1109,6 @@ public class CustomField : Metadata {
         }
         set {
             this.trackHistoryFieldSpecified = value;
-            this.RaisePropertyChanged("trackHistorySpecified");
         }
     }
     
@@ -1202,7 +1120,6 @@ public class CustomField : Metadata {
         }
         set {
             this.trackTrendingField = value;
-            this.RaisePropertyChanged("trackTrending");
         }
     }
     
@@ -1214,7 +1131,6 @@ public class CustomField : Metadata {
         }
         set {
             this.trackTrendingFieldSpecified = value;
-            this.RaisePropertyChanged("trackTrendingSpecified");
         }
     }
     
@@ -1226,7 +1142,6 @@ public class CustomField : Metadata {
         }
         set {
             this.translateDataField = value;
-            this.RaisePropertyChanged("translateData");
         }
     }
     
@@ -1238,7 +1153,6 @@ public class CustomField : Metadata {
         }
         set {
             this.translateDataFieldSpecified = value;
-            this.RaisePropertyChanged("translateDataSpecified");
         }
     }
     
@@ -1250,7 +1164,6 @@ public class CustomField : Metadata {
         }
         set {
             this.typeField = value;
-            this.RaisePropertyChanged("type");
         }
     }
     
@@ -1262,7 +1175,6 @@ public class CustomField : Metadata {
         }
         set {
             this.typeFieldSpecified = value;
-            this.RaisePropertyChanged("typeSpecified");
         }
     }
     
@@ -1274,7 +1186,6 @@ public class CustomField : Metadata {
         }
         set {
             this.uniqueField = value;
-            this.RaisePropertyChanged("unique");
         }
     }
     
@@ -1286,7 +1197,6 @@ public class CustomField : Metadata {
         }
         set {
             this.uniqueFieldSpecified = value;
-            this.RaisePropertyChanged("uniqueSpecified");
         }
     }
     
@@ -1298,7 +1208,6 @@ public class CustomField : Metadata {
         }
         set {
             this.valueSetField = value;
-            this.RaisePropertyChanged("valueSet");
         }
     }
     
@@ -1310,7 +1219,6 @@ public class CustomField : Metadata {
         }
         set {
             this.visibleLinesField = value;
-            this.RaisePropertyChanged("visibleLines");
         }
     }
     
@@ -1322,7 +1230,6 @@ public class CustomField : Metadata {
         }
         set {
             this.visibleLinesFieldSpecified = value;
-            this.RaisePropertyChanged("visibleLinesSpecified");
         }
     }
     
@@ -1334,7 +1241,6 @@ public class CustomField : Metadata {
         }
         set {
             this.writeRequiresMasterReadField = value;
-            this.RaisePropertyChanged("writeRequiresMasterRead");
         }
     }
     
@@ -1346,7 +1252,6 @@ public class CustomField : Metadata {
         }
         set {
             this.writeRequiresMasterReadFieldSpecified = value;
-            this.RaisePropertyChanged("writeRequiresMasterReadSpecified");
         }
     }
 }
@@ -1416,7 +1321,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.isRequiredField = value;
-                this.RaisePropertyChanged("isRequired");
             }
         }
         
@@ -1427,7 +1331,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.isRequiredFieldSpecified = value;
-                this.RaisePropertyChanged("isRequiredSpecified");
             }
         }
         
@@ -1438,7 +1341,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.promptTextField = value;
-                this.RaisePropertyChanged("promptText");
             }
         }
         
@@ -1449,7 +1351,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.validationRuleField = value;
-                this.RaisePropertyChanged("validationRule");
             }
         }
     }
@@ -1480,7 +1381,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.leftValueReferenceField = value;
-                this.RaisePropertyChanged("leftValueReference");
             }
         }
         
@@ -1491,7 +1391,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.objectFieldNameField = value;
-                this.RaisePropertyChanged("objectFieldName");
             }
         }
         
@@ -1502,7 +1401,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.objectReferencePathField = value;
-                this.RaisePropertyChanged("objectReferencePath");
             }
         }
         
@@ -1513,7 +1411,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.operatorField = value;
-                this.RaisePropertyChanged("operator");
             }
         }
         
@@ -1524,7 +1421,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.operatorFieldSpecified = value;
-                this.RaisePropertyChanged("operatorSpecified");
             }
         }
         
@@ -1535,7 +1431,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.rightValueField = value;
-                this.RaisePropertyChanged("rightValue");
             }
         }
     }
@@ -1566,7 +1461,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.nullsFirstField = value;
-                this.RaisePropertyChanged("nullsFirst");
             }
         }
         
@@ -1577,7 +1471,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.nullsFirstFieldSpecified = value;
-                this.RaisePropertyChanged("nullsFirstSpecified");
             }
         }
         
@@ -1588,7 +1481,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.objectReferencePathField = value;
-                this.RaisePropertyChanged("objectReferencePath");
             }
         }
         
@@ -1599,7 +1491,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.sortFieldField = value;
-                this.RaisePropertyChanged("sortField");
             }
         }
         
@@ -1610,7 +1501,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.sortOrderField = value;
-                this.RaisePropertyChanged("sortOrder");
             }
         }
         
@@ -1621,7 +1511,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.sortOrderFieldSpecified = value;
-                this.RaisePropertyChanged("sortOrderSpecified");
             }
         }
     }
@@ -1648,7 +1537,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.fieldField = value;
-                this.RaisePropertyChanged("field");
             }
         }
         
@@ -1659,7 +1547,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.operatorField = value;
-                this.RaisePropertyChanged("operator");
             }
         }
         
@@ -1670,7 +1557,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.operatorFieldSpecified = value;
-                this.RaisePropertyChanged("operatorSpecified");
             }
         }
         
@@ -1681,7 +1567,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.valueField = value;
-                this.RaisePropertyChanged("value");
             }
         }
     }
@@ -1704,7 +1589,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.assignToReferenceField = value;
-                this.RaisePropertyChanged("assignToReference");
             }
         }
         
@@ -1715,7 +1599,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.fieldField = value;
-                this.RaisePropertyChanged("field");
             }
         }
     }
@@ -1738,7 +1621,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.assignToReferenceField = value;
-                this.RaisePropertyChanged("assignToReference");
             }
         }
         
@@ -1749,7 +1631,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.nameField = value;
-                this.RaisePropertyChanged("name");
             }
         }
     }
@@ -1784,7 +1665,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.aggregationFieldField = value;
-                this.RaisePropertyChanged("aggregationField");
             }
         }
         
@@ -1795,7 +1675,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.aggregationOperatorField = value;
-                this.RaisePropertyChanged("aggregationOperator");
             }
         }
         
@@ -1806,7 +1685,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.conditionLogicField = value;
-                this.RaisePropertyChanged("conditionLogic");
             }
         }
         
@@ -1817,7 +1695,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.conditionTypeField = value;
-                this.RaisePropertyChanged("conditionType");
             }
         }
         
@@ -1828,7 +1705,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.conditionsField = value;
-                this.RaisePropertyChanged("conditions");
             }
         }
         
@@ -1839,7 +1715,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.leftValueReferenceField = value;
-                this.RaisePropertyChanged("leftValueReference");
             }
         }
         
@@ -1850,7 +1725,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.operatorField = value;
-                this.RaisePropertyChanged("operator");
             }
         }
         
@@ -1861,7 +1735,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.rightValueField = value;
-                this.RaisePropertyChanged("rightValue");
             }
         }
     }
@@ -1884,7 +1757,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.assignToReferenceField = value;
-                this.RaisePropertyChanged("assignToReference");
             }
         }
         
@@ -1895,7 +1767,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.nameField = value;
-                this.RaisePropertyChanged("name");
             }
         }
     }
@@ -1922,7 +1793,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.conditionLogicField = value;
-                this.RaisePropertyChanged("conditionLogic");
             }
         }
         
@@ -1933,7 +1803,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.conditionsField = value;
-                this.RaisePropertyChanged("conditions");
             }
         }
         
@@ -1944,7 +1813,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.labelField = value;
-                this.RaisePropertyChanged("label");
             }
         }
         
@@ -1955,7 +1823,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.ruleActionsField = value;
-                this.RaisePropertyChanged("ruleActions");
             }
         }
     }
@@ -1980,7 +1847,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.propertyNameField = value;
-                this.RaisePropertyChanged("propertyName");
             }
         }
         
@@ -1991,7 +1857,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.propertyValueField = value;
-                this.RaisePropertyChanged("propertyValue");
             }
         }
         
@@ -2002,7 +1867,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.scopeField = value;
-                this.RaisePropertyChanged("scope");
             }
         }
     }
@@ -2027,7 +1891,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.eventNameField = value;
-                this.RaisePropertyChanged("eventName");
             }
         }
         
@@ -2038,7 +1901,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.eventSourceField = value;
-                this.RaisePropertyChanged("eventSource");
             }
         }
         
@@ -2049,7 +1911,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.handlersField = value;
-                this.RaisePropertyChanged("handlers");
             }
         }
     }
@@ -2146,7 +2007,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.assignToReferenceField = value;
-                this.RaisePropertyChanged("assignToReference");
             }
         }
         
@@ -2157,7 +2017,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.nameField = value;
-                this.RaisePropertyChanged("name");
             }
         }
     }
@@ -2182,7 +2041,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.isActiveField = value;
-                this.RaisePropertyChanged("isActive");
             }
         }
 
@@ -2193,7 +2051,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.labelField = value;
-                this.RaisePropertyChanged("label");
             }
         }
 
@@ -2204,7 +2061,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.stageOrderField = value;
-                this.RaisePropertyChanged("stageOrder");
             }
         }
     }
@@ -2237,7 +2093,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.colorField = value;
-                this.RaisePropertyChanged("color");
             }
         }
         
@@ -2249,7 +2104,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.defaultField = value;
-                this.RaisePropertyChanged("default");
             }
         }
         
@@ -2261,7 +2115,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.descriptionField = value;
-                this.RaisePropertyChanged("description");
             }
         }
         
@@ -2273,7 +2126,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.isActiveField = value;
-                this.RaisePropertyChanged("isActive");
             }
         }
         
@@ -2285,7 +2137,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.isActiveFieldSpecified = value;
-                this.RaisePropertyChanged("isActiveSpecified");
             }
         }
         
@@ -2297,7 +2148,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.labelField = value;
-                this.RaisePropertyChanged("label");
             }
         }
     }
@@ -2340,7 +2190,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.filterLogicField = value;
-                this.RaisePropertyChanged("filterLogic");
             }
         }
         
@@ -2351,7 +2200,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.filtersField = value;
-                this.RaisePropertyChanged("filters");
             }
         }
         
@@ -2362,7 +2210,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.getFirstRecordOnlyField = value;
-                this.RaisePropertyChanged("getFirstRecordOnly");
             }
         }
         
@@ -2373,7 +2220,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.getFirstRecordOnlyFieldSpecified = value;
-                this.RaisePropertyChanged("getFirstRecordOnlySpecified");
             }
         }
         
@@ -2384,7 +2230,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.limitField = value;
-                this.RaisePropertyChanged("limit");
             }
         }
         
@@ -2395,7 +2240,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.queriedFieldsField = value;
-                this.RaisePropertyChanged("queriedFields");
             }
         }
         
@@ -2406,7 +2250,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.relatedObjectField = value;
-                this.RaisePropertyChanged("relatedObject");
             }
         }
         
@@ -2417,7 +2260,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.relatedRecordsField = value;
-                this.RaisePropertyChanged("relatedRecords");
             }
         }
         
@@ -2428,7 +2270,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.relationshipFieldField = value;
-                this.RaisePropertyChanged("relationshipField");
             }
         }
         
@@ -2439,7 +2280,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.sortFieldField = value;
-                this.RaisePropertyChanged("sortField");
             }
         }
         
@@ -2450,7 +2290,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.sortOrderField = value;
-                this.RaisePropertyChanged("sortOrder");
             }
         }
         
@@ -2461,7 +2300,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.sortOrderFieldSpecified = value;
-                this.RaisePropertyChanged("sortOrderSpecified");
             }
         }
     }
@@ -2500,7 +2338,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.actionNameField = value;
-                this.RaisePropertyChanged("actionName");
             }
         }
         
@@ -2511,7 +2348,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.actionTypeField = value;
-                this.RaisePropertyChanged("actionType");
             }
         }
         
@@ -2522,7 +2358,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.actionTypeFieldSpecified = value;
-                this.RaisePropertyChanged("actionTypeSpecified");
             }
         }
         
@@ -2533,7 +2368,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.actionVersionStringField = value;
-                this.RaisePropertyChanged("actionVersionString");
             }
         }
         
@@ -2544,7 +2378,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.assignToReferenceField = value;
-                this.RaisePropertyChanged("assignToReference");
             }
         }
         
@@ -2555,7 +2388,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.inputParametersField = value;
-                this.RaisePropertyChanged("inputParameters");
             }
         }
         
@@ -2566,7 +2398,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.nameField = value;
-                this.RaisePropertyChanged("name");
             }
         }
         
@@ -2577,7 +2408,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.outputFieldApiNameField = value;
-                this.RaisePropertyChanged("outputFieldApiName");
             }
         }
         
@@ -2588,7 +2418,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.transformTypeField = value;
-                this.RaisePropertyChanged("transformType");
             }
         }
         
@@ -2599,7 +2428,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.valueField = value;
-                this.RaisePropertyChanged("value");
             }
         }
     }
@@ -2626,7 +2454,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.conditionLogicField = value;
-                this.RaisePropertyChanged("conditionLogic");
             }
         }
         
@@ -2637,7 +2464,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.conditionsField = value;
-                this.RaisePropertyChanged("conditions");
             }
         }
         
@@ -2648,7 +2474,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.initBehaviorField = value;
-                this.RaisePropertyChanged("initBehavior");
             }
         }
         
@@ -2659,7 +2484,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.screenActionNameField = value;
-                this.RaisePropertyChanged("screenActionName");
             }
         }
     }
@@ -2684,7 +2508,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.attributeField = value;
-                this.RaisePropertyChanged("attribute");
             }
         }
         
@@ -2695,7 +2518,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.fieldReferenceField = value;
-                this.RaisePropertyChanged("fieldReference");
             }
         }
         
@@ -2706,7 +2528,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.valueField = value;
-                this.RaisePropertyChanged("value");
             }
         }
     }
@@ -2729,7 +2550,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.conditionLogicField = value;
-                this.RaisePropertyChanged("conditionLogic");
             }
         }
         
@@ -2740,7 +2560,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.conditionsField = value;
-                this.RaisePropertyChanged("conditions");
             }
         }
     }
@@ -2763,7 +2582,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.assignToReferenceField = value;
-                this.RaisePropertyChanged("assignToReference");
             }
         }
         
@@ -2774,7 +2592,6 @@ public class CustomField : Metadata {
             }
             set {
                 this.nameField = value;
-                this.RaisePropertyChanged("name");
             }
         }
     }
@@ -4144,7 +3961,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.allowEmailField = value;
-                this.RaisePropertyChanged("allowEmail");
             }
         }
         
@@ -4156,7 +3972,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.allowEmailFieldSpecified = value;
-                this.RaisePropertyChanged("allowEmailSpecified");
             }
         }
         
@@ -4168,7 +3983,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.closedField = value;
-                this.RaisePropertyChanged("closed");
             }
         }
         
@@ -4180,7 +3994,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.closedFieldSpecified = value;
-                this.RaisePropertyChanged("closedSpecified");
             }
         }
         
@@ -4192,7 +4005,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.convertedField = value;
-                this.RaisePropertyChanged("converted");
             }
         }
         
@@ -4204,7 +4016,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.convertedFieldSpecified = value;
-                this.RaisePropertyChanged("convertedSpecified");
             }
         }
         
@@ -4216,7 +4027,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.cssExposedField = value;
-                this.RaisePropertyChanged("cssExposed");
             }
         }
         
@@ -4228,7 +4038,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.cssExposedFieldSpecified = value;
-                this.RaisePropertyChanged("cssExposedSpecified");
             }
         }
         
@@ -4240,7 +4049,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.forecastCategoryField = value;
-                this.RaisePropertyChanged("forecastCategory");
             }
         }
         
@@ -4252,7 +4060,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.forecastCategoryFieldSpecified = value;
-                this.RaisePropertyChanged("forecastCategorySpecified");
             }
         }
         
@@ -4264,7 +4071,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.groupingStringField = value;
-                this.RaisePropertyChanged("groupingString");
             }
         }
         
@@ -4276,7 +4082,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.highPriorityField = value;
-                this.RaisePropertyChanged("highPriority");
             }
         }
         
@@ -4288,7 +4093,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.highPriorityFieldSpecified = value;
-                this.RaisePropertyChanged("highPrioritySpecified");
             }
         }
         
@@ -4300,7 +4104,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.probabilityField = value;
-                this.RaisePropertyChanged("probability");
             }
         }
         
@@ -4312,7 +4115,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.probabilityFieldSpecified = value;
-                this.RaisePropertyChanged("probabilitySpecified");
             }
         }
         
@@ -4324,7 +4126,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.reverseRoleField = value;
-                this.RaisePropertyChanged("reverseRole");
             }
         }
         
@@ -4336,7 +4137,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.reviewedField = value;
-                this.RaisePropertyChanged("reviewed");
             }
         }
         
@@ -4348,7 +4148,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.reviewedFieldSpecified = value;
-                this.RaisePropertyChanged("reviewedSpecified");
             }
         }
         
@@ -4360,7 +4159,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.wonField = value;
-                this.RaisePropertyChanged("won");
             }
         }
         
@@ -4372,7 +4170,6 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
             set {
                 this.wonFieldSpecified = value;
-                this.RaisePropertyChanged("wonSpecified");
             }
         }
     }

@@ -127,4 +127,16 @@ namespace SalesforceDLForExcel.DTO.ToolingObject {
         public Attributes attributes { get; set; }
         public int PercentCovered { get; set; }
     }
+
+    /// <summary>
+    /// The Apex class or trigger a coverage record points at, as the Tooling REST API nests it.
+    /// </summary>
+    public class ApexClass {
+        public Attributes attributes { get; set; }
+        public string Id { get; set; }
+        public string Name { get; set; }
+    }
+
+    public class ApexTrigger : ApexClass {
+    }
 }

@@ -13,5 +13,7 @@ namespace SalesforceDLForExcel.Helpers
         None,
         Checkbox,
         List,
+        // Booleans written as TRUE/FALSE text, with no control.
+        Text,
     }
 }
