@@ -80,7 +80,7 @@ namespace SalesforceDLForExcel
             // 
             // pictureBoxLogo
             // 
-            this.pictureBoxLogo.Image = global::SalesforceDLForExcel.Properties.Resources.enabler4excel_com_Excel_Icon_60x60;
+            this.pictureBoxLogo.Image = global::SalesforceDLForExcel.Properties.Resources.quabeza_com_Excel_Icon_60x60;
             this.pictureBoxLogo.Location = new System.Drawing.Point(7, 9);
             this.pictureBoxLogo.Name = "pictureBoxLogo";
             this.pictureBoxLogo.Size = new System.Drawing.Size(60, 60);

@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 
 // Types of the urn:metadata.tooling.soap.sforce.com schema that the generated classes of this folder name but no file defined. Enums
-// carry the values the code names; classes carry no members, as nothing here reads any.
+// carry the values the code names (see Unspecified below); classes carry no members, as nothing here reads any.
 namespace VeltaVan {
     
     
@@ -17,18 +17,30 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ApptAssistantRadiusUnit {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum AscAutomaticMode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum AssignToLookupValueType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -51,6 +63,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum AuthenticationProtocol {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -73,12 +89,20 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum BotProvider {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum BotSourceType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -93,6 +117,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum BotType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -115,6 +143,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum BusinessHoursSourceType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -145,18 +177,30 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CalloutStatus {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CareLimitTypeMetricType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CareProviderAfflType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -171,24 +215,40 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ChannelMode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ClassificationType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ClientAuthMode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CommunityBaseTemplate {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -211,18 +271,30 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CommunityThemeLayoutType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConditionAggregationFunction {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConditionFilterInputValueType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -253,6 +325,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConsentOwner {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -267,6 +343,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ContractUsageType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -281,12 +361,20 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConvMsgExternalErrorCode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConvMsgExternalRejectionReason {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -301,6 +389,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConvMsgExternalTemplateVersionType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -339,18 +431,30 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationMessageConstantValueType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationMessageContentCategory {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationMessageDefinitionType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -373,12 +477,20 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationMessageLayoutValueType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationMessageLayoutVariant {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -417,36 +529,60 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationMessageValueType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationSystemDialogType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationVariableCollectionType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationVariableVisibilityType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationVendorType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CountryIsoCode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -469,6 +605,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CustomChannelConnectedAppType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -531,12 +671,20 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DefinitionCreationType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DeleteConstraint {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -551,6 +699,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DestinationTypeForMetadata {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -565,12 +717,20 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EdgeRoutingOption {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ElementType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -609,42 +769,70 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EmailTemplateUiType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EmailToCaseOnFailureActionType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EmailToCaseRoutingAddressType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EmbeddedServiceAuthMethod {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EmbeddedServiceChannelType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EmbeddedServiceClientVersion {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EmbeddedServiceCustomComponentType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -667,6 +855,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EmbeddedServiceFeature {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -689,18 +881,30 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EmbeddedServiceLabelKey {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EmbeddedServiceLayoutType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EmbeddedServiceQuickActionType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -729,18 +933,30 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EncryptedFieldMaskChar {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EncryptedFieldMaskType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EncryptionScheme {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -755,48 +971,80 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EscalationStartTimeType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EventRelayAdminState {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EventRelayUsageType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EventSubscriptionAdminState {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EventSubscriptionReplayPreset {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExpressionType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExtConvParticipantIntegDefStatus {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExternalBotType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -835,12 +1083,20 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExternalPrincipalType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExternalServiceRegistrationProviderType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -863,6 +1119,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FeedItemDisplayFormat {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -885,6 +1145,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FieldManageability {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -989,6 +1253,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowAccessType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1011,6 +1279,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowActionCallTimeoutPath {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1073,12 +1345,20 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowComparisonOperator {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowComplexValueType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1093,6 +1373,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowDataType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1107,12 +1391,20 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowElementSubtype {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowEntryType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1135,12 +1427,20 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowExperimentFallbackMode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowInputConfiguratorMode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1163,48 +1463,80 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowProcessType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowRecordFilterOperator {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowRegionContainerType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowRunAsUser {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowRunInMode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowScheduledPathOffsetUnit {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowScheduledPathTimeSource {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowScheduledPathType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1227,6 +1559,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowScreenFieldInputsRevisited {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1305,6 +1641,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowStartFrequency {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1343,6 +1683,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowTestType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1357,6 +1701,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowTransactionModel {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1379,6 +1727,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowTriggerType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1393,6 +1745,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowVersionStatus {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1407,12 +1763,20 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowWaitInteractionType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FolderAccessTypes {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1427,6 +1791,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ForecastCategories {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1457,6 +1825,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum GenAiBotToneType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1527,6 +1899,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum IdentityVerificationProcFldFieldDataType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1573,12 +1949,20 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum InputValueType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum InvalidMergeActionType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1601,6 +1985,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum MappingAlertType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1615,6 +2003,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum MktDataModelFieldUsageTag {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1631,6 +2023,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum RoutingOwner {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
@@ -1653,6 +2049,10 @@ namespace VeltaVan {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ServerAuthMode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]

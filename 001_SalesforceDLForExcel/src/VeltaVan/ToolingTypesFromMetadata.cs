@@ -211,7 +211,7 @@ public class CustomField : Metadata {
     private bool writeRequiresMasterReadFieldSpecified;
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string businessOwnerGroup {
         get {
             return this.businessOwnerGroupField;
@@ -222,7 +222,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string businessOwnerUser {
         get {
             return this.businessOwnerUserField;
@@ -233,7 +233,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string businessStatus {
         get {
             return this.businessStatusField;
@@ -244,7 +244,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool caseSensitive {
         get {
             return this.caseSensitiveField;
@@ -266,7 +266,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string complianceGroup {
         get {
             return this.complianceGroupField;
@@ -277,7 +277,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string customDataType {
         get {
             return this.customDataTypeField;
@@ -288,7 +288,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string defaultValue {
         get {
             return this.defaultValueField;
@@ -299,7 +299,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 7)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public DeleteConstraint deleteConstraint {
         get {
             return this.deleteConstraintField;
@@ -321,7 +321,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool deprecated {
         get {
             return this.deprecatedField;
@@ -343,7 +343,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string description {
         get {
             return this.descriptionField;
@@ -354,7 +354,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 10)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string displayFormat {
         get {
             return this.displayFormatField;
@@ -365,7 +365,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 11)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public ElementType elementType {
         get {
             return this.elementTypeField;
@@ -387,7 +387,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 12)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public EncryptionScheme encryptionScheme {
         get {
             return this.encryptionSchemeField;
@@ -409,7 +409,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 13)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool escapeMarkup {
         get {
             return this.escapeMarkupField;
@@ -431,7 +431,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 14)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string externalDeveloperName {
         get {
             return this.externalDeveloperNameField;
@@ -442,7 +442,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 15)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool externalId {
         get {
             return this.externalIdField;
@@ -464,7 +464,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 16)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public FieldManageability fieldManageability {
         get {
             return this.fieldManageabilityField;
@@ -486,7 +486,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 17)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string formula {
         get {
             return this.formulaField;
@@ -497,7 +497,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 18)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public TreatBlanksAs formulaTreatBlanksAs {
         get {
             return this.formulaTreatBlanksAsField;
@@ -519,7 +519,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 19)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string inlineHelpText {
         get {
             return this.inlineHelpTextField;
@@ -530,7 +530,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 20)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool isAIPredictionField {
         get {
             return this.isAIPredictionFieldField;
@@ -552,7 +552,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 21)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool isConvertLeadDisabled {
         get {
             return this.isConvertLeadDisabledField;
@@ -574,7 +574,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 22)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool isFilteringDisabled {
         get {
             return this.isFilteringDisabledField;
@@ -596,7 +596,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 23)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool isNameField {
         get {
             return this.isNameFieldField;
@@ -618,7 +618,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 24)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool isSortingDisabled {
         get {
             return this.isSortingDisabledField;
@@ -640,7 +640,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 25)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string label {
         get {
             return this.labelField;
@@ -651,7 +651,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 26)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public int length {
         get {
             return this.lengthField;
@@ -673,7 +673,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 27)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public LookupFilter lookupFilter {
         get {
             return this.lookupFilterField;
@@ -684,7 +684,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 28)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public EncryptedFieldMaskChar maskChar {
         get {
             return this.maskCharField;
@@ -706,7 +706,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 29)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public EncryptedFieldMaskType maskType {
         get {
             return this.maskTypeField;
@@ -728,7 +728,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 30)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string metadataRelationshipControllingField {
         get {
             return this.metadataRelationshipControllingFieldField;
@@ -739,7 +739,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 31)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public MktDataLakeFieldAttributes mktDataLakeFieldAttributes {
         get {
             return this.mktDataLakeFieldAttributesField;
@@ -750,7 +750,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 32)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public MktDataModelFieldAttributes mktDataModelFieldAttributes {
         get {
             return this.mktDataModelFieldAttributesField;
@@ -761,7 +761,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 33)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool populateExistingRows {
         get {
             return this.populateExistingRowsField;
@@ -783,7 +783,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 34)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public int precision {
         get {
             return this.precisionField;
@@ -805,7 +805,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 35)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string referenceTargetField {
         get {
             return this.referenceTargetFieldField;
@@ -816,7 +816,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 36)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string referenceTo {
         get {
             return this.referenceToField;
@@ -827,7 +827,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 37)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string relationshipLabel {
         get {
             return this.relationshipLabelField;
@@ -838,7 +838,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 38)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string relationshipName {
         get {
             return this.relationshipNameField;
@@ -849,7 +849,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 39)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public int relationshipOrder {
         get {
             return this.relationshipOrderField;
@@ -871,7 +871,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 40)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool reparentableMasterDetail {
         get {
             return this.reparentableMasterDetailField;
@@ -893,7 +893,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 41)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool @required {
         get {
             return this.requiredField;
@@ -915,7 +915,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 42)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool restrictedAdminField {
         get {
             return this.restrictedAdminFieldField;
@@ -937,7 +937,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 43)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public int scale {
         get {
             return this.scaleField;
@@ -959,7 +959,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 44)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string securityClassification {
         get {
             return this.securityClassificationField;
@@ -970,7 +970,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 45)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public int startingNumber {
         get {
             return this.startingNumberField;
@@ -992,7 +992,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 46)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool stripMarkup {
         get {
             return this.stripMarkupField;
@@ -1014,7 +1014,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 47)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string summarizedField {
         get {
             return this.summarizedFieldField;
@@ -1025,7 +1025,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute("summaryFilterItems", Order = 48)]
+    [System.Xml.Serialization.XmlElementAttribute("summaryFilterItems")]
     public FilterItem[] summaryFilterItems {
         get {
             return this.summaryFilterItemsField;
@@ -1036,7 +1036,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 49)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string summaryForeignKey {
         get {
             return this.summaryForeignKeyField;
@@ -1047,7 +1047,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 50)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public SummaryOperations summaryOperation {
         get {
             return this.summaryOperationField;
@@ -1069,7 +1069,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 51)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool trackFeedHistory {
         get {
             return this.trackFeedHistoryField;
@@ -1091,7 +1091,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 52)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool trackHistory {
         get {
             return this.trackHistoryField;
@@ -1113,7 +1113,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 53)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool trackTrending {
         get {
             return this.trackTrendingField;
@@ -1135,7 +1135,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 54)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool translateData {
         get {
             return this.translateDataField;
@@ -1157,7 +1157,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 55)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public FieldType type {
         get {
             return this.typeField;
@@ -1179,7 +1179,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 56)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool unique {
         get {
             return this.uniqueField;
@@ -1201,7 +1201,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 57)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public ValueSet valueSet {
         get {
             return this.valueSetField;
@@ -1212,7 +1212,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 58)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public int visibleLines {
         get {
             return this.visibleLinesField;
@@ -1234,7 +1234,7 @@ public class CustomField : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order = 59)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool writeRequiresMasterRead {
         get {
             return this.writeRequiresMasterReadField;
@@ -1267,7 +1267,7 @@ public class CustomField : Metadata {
         
         private string profileNameField;
 
-        [System.Xml.Serialization.XmlElementAttribute("fields", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("fields")]
         public string[] fields {
             get {
                 return this.fieldsField;
@@ -1278,7 +1278,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string profileName {
             get {
                 return this.profileNameField;
@@ -1932,7 +1932,7 @@ public class CustomField : Metadata {
         private string rightOperandValueField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string leftOperand {
             get {
                 return this.leftOperandField;
@@ -1944,7 +1944,7 @@ public class CustomField : Metadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public GenAiAgentVariableType leftOperandType {
             get {
                 return this.leftOperandTypeField;
@@ -1956,7 +1956,7 @@ public class CustomField : Metadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string @operator {
             get {
                 return this.operatorField;
@@ -1968,7 +1968,7 @@ public class CustomField : Metadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string rightOperandValue {
             get {
                 return this.rightOperandValueField;
@@ -2086,7 +2086,7 @@ public class CustomField : Metadata {
         private string labelField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string color {
             get {
                 return this.colorField;
@@ -2097,7 +2097,7 @@ public class CustomField : Metadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool @default {
             get {
                 return this.defaultField;
@@ -2108,7 +2108,7 @@ public class CustomField : Metadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string description {
             get {
                 return this.descriptionField;
@@ -2119,7 +2119,7 @@ public class CustomField : Metadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool isActive {
             get {
                 return this.isActiveField;
@@ -2141,7 +2141,7 @@ public class CustomField : Metadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string label {
             get {
                 return this.labelField;
@@ -2609,7 +2609,7 @@ public class CustomField : Metadata {
         
         private string relatedSourceEntityField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public PlatformActionListContext actionListContext {
             get {
                 return this.actionListContextField;
@@ -2620,7 +2620,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("platformActionListItems", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("platformActionListItems")]
         public PlatformActionListItem[] platformActionListItems {
             get {
                 return this.platformActionListItemsField;
@@ -2631,7 +2631,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string relatedSourceEntity {
             get {
                 return this.relatedSourceEntityField;
@@ -2661,7 +2661,7 @@ public class CustomField : Metadata {
         
         private string quickActionNameField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string quickActionName {
             get {
                 return this.quickActionNameField;
@@ -2691,7 +2691,7 @@ public class CustomField : Metadata {
         
         private LayoutItem layoutItemField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public LayoutItem layoutItem {
             get {
                 return this.layoutItemField;
@@ -2735,7 +2735,7 @@ public class CustomField : Metadata {
         
         private bool sortOrderFieldSpecified;
         
-        [System.Xml.Serialization.XmlElementAttribute("customButtons", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("customButtons")]
         public string[] customButtons {
             get {
                 return this.customButtonsField;
@@ -2746,7 +2746,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("excludeButtons", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("excludeButtons")]
         public string[] excludeButtons {
             get {
                 return this.excludeButtonsField;
@@ -2757,7 +2757,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("fields", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("fields")]
         public string[] fields {
             get {
                 return this.fieldsField;
@@ -2768,7 +2768,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("quickActions", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("quickActions")]
         public string[] quickActions {
             get {
                 return this.quickActionsField;
@@ -2779,7 +2779,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string relatedList {
             get {
                 return this.relatedListField;
@@ -2790,7 +2790,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string sortField {
             get {
                 return this.sortFieldField;
@@ -2801,7 +2801,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SortOrder sortOrder {
             get {
                 return this.sortOrderField;
@@ -2856,7 +2856,7 @@ public class CustomField : Metadata {
         
         private SummaryLayoutStyle summaryLayoutStyleField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string masterLabel {
             get {
                 return this.masterLabelField;
@@ -2867,7 +2867,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public int sizeX {
             get {
                 return this.sizeXField;
@@ -2878,7 +2878,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public int sizeY {
             get {
                 return this.sizeYField;
@@ -2900,7 +2900,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public int sizeZ {
             get {
                 return this.sizeZField;
@@ -2922,7 +2922,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("summaryLayoutItems", Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute("summaryLayoutItems")]
         public SummaryLayoutItem[] summaryLayoutItems {
             get {
                 return this.summaryLayoutItemsField;
@@ -2933,7 +2933,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SummaryLayoutStyle summaryLayoutStyle {
             get {
                 return this.summaryLayoutStyleField;
@@ -2965,7 +2965,7 @@ public class CustomField : Metadata {
         
         private string formulaExpressionField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string errorMessage {
             get {
                 return this.errorMessageField;
@@ -2976,7 +2976,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string formulaExpression {
             get {
                 return this.formulaExpressionField;
@@ -3010,7 +3010,7 @@ public class CustomField : Metadata {
 
         private string chatButtonNameField;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool agentRequired
         {
             get
@@ -3038,7 +3038,7 @@ public class CustomField : Metadata {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string chatButtonName
         {
             get
@@ -3081,7 +3081,7 @@ public class CustomField : Metadata {
 
         private string labelField;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string SObjectType
         {
             get
@@ -3095,7 +3095,7 @@ public class CustomField : Metadata {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ConversationDataType dataType
         {
             get
@@ -3109,7 +3109,7 @@ public class CustomField : Metadata {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string description
         {
             get
@@ -3123,7 +3123,7 @@ public class CustomField : Metadata {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string developerName
         {
             get
@@ -3137,7 +3137,7 @@ public class CustomField : Metadata {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string label
         {
             get
@@ -3178,7 +3178,7 @@ public class CustomField : Metadata {
         
         private string subtypeField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string actionName {
             get {
                 return this.actionNameField;
@@ -3189,7 +3189,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public PlatformActionType actionType {
             get {
                 return this.actionTypeField;
@@ -3200,7 +3200,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public int sortOrder {
             get {
                 return this.sortOrderField;
@@ -3211,7 +3211,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string subtype {
             get {
                 return this.subtypeField;
@@ -3253,7 +3253,7 @@ public class CustomField : Metadata {
         
         private bool posZFieldSpecified;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string customLink {
             get {
                 return this.customLinkField;
@@ -3264,7 +3264,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string field {
             get {
                 return this.fieldField;
@@ -3275,7 +3275,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public int posX {
             get {
                 return this.posXField;
@@ -3286,7 +3286,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public int posY {
             get {
                 return this.posYField;
@@ -3308,7 +3308,7 @@ public class CustomField : Metadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public int posZ {
             get {
                 return this.posZField;
@@ -3363,7 +3363,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
     private bool isOptionalField;
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool active {
         get {
             return this.activeField;
@@ -3375,7 +3375,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string booleanFilter {
         get {
             return this.booleanFilterField;
@@ -3387,7 +3387,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string description {
         get {
             return this.descriptionField;
@@ -3399,7 +3399,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string errorMessage {
         get {
             return this.errorMessageField;
@@ -3411,7 +3411,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute("filterItems", Order=4)]
+    [System.Xml.Serialization.XmlElementAttribute("filterItems")]
     public FilterItem[] filterItems {
         get {
             return this.filterItemsField;
@@ -3423,7 +3423,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public string infoMessage {
         get {
             return this.infoMessageField;
@@ -3435,7 +3435,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+    [System.Xml.Serialization.XmlElementAttribute()]
     public bool isOptional {
         get {
             return this.isOptionalField;
@@ -3495,7 +3495,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
         
         private bool usageTagFieldSpecified;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string dateFormat {
             get {
                 return this.dateFormatField;
@@ -3506,7 +3506,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public DefinitionCreationType definitionCreationType {
             get {
                 return this.definitionCreationTypeField;
@@ -3528,7 +3528,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string externalName {
             get {
                 return this.externalNameField;
@@ -3539,7 +3539,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool isEventDate {
             get {
                 return this.isEventDateField;
@@ -3561,7 +3561,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool isInternalOrganization {
             get {
                 return this.isInternalOrganizationField;
@@ -3583,7 +3583,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool isRecordModified {
             get {
                 return this.isRecordModifiedField;
@@ -3605,7 +3605,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string keyQualifierName {
             get {
                 return this.keyQualifierNameField;
@@ -3616,7 +3616,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string mktDatalakeSrcKeyQualifier {
             get {
                 return this.mktDatalakeSrcKeyQualifierField;
@@ -3627,7 +3627,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public int primaryIndexOrder {
             get {
                 return this.primaryIndexOrderField;
@@ -3649,7 +3649,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public UsageTag usageTag {
             get {
                 return this.usageTagField;
@@ -3720,7 +3720,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
         
         private bool usageTagFieldSpecified;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public DefinitionCreationType definitionCreationType {
             get {
                 return this.definitionCreationTypeField;
@@ -3742,7 +3742,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public InvalidMergeActionType invalidMergeActionType {
             get {
                 return this.invalidMergeActionTypeField;
@@ -3764,7 +3764,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool isDynamicLookup {
             get {
                 return this.isDynamicLookupField;
@@ -3786,7 +3786,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string keyQualifierName {
             get {
                 return this.keyQualifierNameField;
@@ -3797,7 +3797,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string labelOverride {
             get {
                 return this.labelOverrideField;
@@ -3808,7 +3808,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public MappingAlertType mappingAlertType {
             get {
                 return this.mappingAlertTypeField;
@@ -3830,7 +3830,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string masterLabel {
             get {
                 return this.masterLabelField;
@@ -3841,7 +3841,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public int primaryIndexOrder {
             get {
                 return this.primaryIndexOrderField;
@@ -3863,7 +3863,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string refAttrDeveloperName {
             get {
                 return this.refAttrDeveloperNameField;
@@ -3874,7 +3874,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public MktDataModelFieldUsageTag usageTag {
             get {
                 return this.usageTagField;
@@ -4193,7 +4193,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
         
         private ValueSettings[] valueSettingsField;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string controllingField {
             get {
                 return this.controllingFieldField;
@@ -4204,7 +4204,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool restricted {
             get {
                 return this.restrictedField;
@@ -4226,7 +4226,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ValueSetValuesDefinition valueSetDefinition {
             get {
                 return this.valueSetDefinitionField;
@@ -4237,7 +4237,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string valueSetName {
             get {
                 return this.valueSetNameField;
@@ -4248,7 +4248,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("valueSettings", Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute("valueSettings")]
         public ValueSettings[] valueSettings {
             get {
                 return this.valueSettingsField;

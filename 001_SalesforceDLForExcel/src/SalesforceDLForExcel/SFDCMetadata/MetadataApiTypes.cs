@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 
 // Types of the http://soap.sforce.com/2006/04/metadata schema that the generated classes of this folder name but no file defined. Enums
-// carry the values the code names; classes carry no members, as nothing here reads any.
+// carry the values the code names (see Unspecified below); classes carry no members, as nothing here reads any.
 namespace SalesforceDLForExcel.SFDCMetadata {
     
     
@@ -33,12 +33,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ActionOverrideType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ActionPlanTemplateType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -61,24 +69,40 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ActionableListSourceType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ActionableListType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum AggregatorName {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum AiAgentRecordAccessLevel {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -101,6 +125,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum AnalyticsWorkspaceAssetMetadataSourceType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -147,12 +175,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ApptAssistantRadiusUnit {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum AscAutomaticMode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -175,6 +211,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum AssignToLookupValueType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -189,6 +229,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum AssignmentType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -219,6 +263,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum AudienceCriteriaType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -233,6 +281,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum AudienceCriterionOperator {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -247,6 +299,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum AuraBundleType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -261,12 +317,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum AuthenticationProtocol {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum AvatarReplicaKeyType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -281,6 +345,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum BlankValueBehavior {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -327,12 +395,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum BotQuickReplyType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum BotSourceType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -363,6 +439,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum BotType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -377,6 +457,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum BotWidgetType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -391,18 +475,30 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum BriefcaseRuleRelationshipType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum BusinessHoursSourceType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CalloutStatus {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -425,18 +521,30 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CapacityModel {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CareLimitTypeMetricType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CareProviderAfflType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -571,42 +679,70 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ChartAxis {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ChartBackgroundDirection {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ChartColorPalettes {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ChartLegendPosition {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ChartPosition {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ChartRangeType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ChartTheme {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -621,84 +757,140 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ChartUnits {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ClassificationType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ClientAuthMode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CnfgUsageStatus {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CodeAcquisitionType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CodeFeature {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CodeProvider {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CodeProvisioningStatus {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CodeStatus {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CodeSubType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CommunicationChannelLineType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum Complexity {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConditionAggregationFunction {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConditionFilterInputValueType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -761,6 +953,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConsentOwner {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -815,12 +1011,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConvMsgExternalErrorCode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConvMsgExternalRejectionReason {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -835,12 +1039,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConvMsgExternalTemplateVersionType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConvParticipantRole {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -871,6 +1083,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConversationMessageCollectionType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -885,12 +1101,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConversationMessageConstantValueType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConversationMessageContentCategory {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -913,6 +1137,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConversationMessageExecutionType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -935,6 +1163,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConversationMessageLayoutVariant {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -965,12 +1197,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConversationMessageValueType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConversationSystemDialogType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -993,42 +1233,70 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConversationVariableCollectionType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConversationVariableOperandSourceType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConversationVariableType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConversationVariableVisibilityType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConversationVendorType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CountryIsoCode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CourseWaitlistConfigSortOrder {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1059,12 +1327,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CspTrustedSiteContext {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CurrencyIsoCode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1079,6 +1355,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CustomChannelConnectedAppType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1109,6 +1389,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CustomSettingsType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1123,18 +1407,30 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum DMItemFilterDataType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum DMItemFilterOperator {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum DashboardComponentFilter {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1181,6 +1477,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum DashboardType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1227,12 +1527,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum DataMapperInputType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum DataMapperOutputType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1247,42 +1555,70 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum DataSourceType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum DatasetColumnDataType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum DatatableDataType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum DefinitionCreationType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum DeleteConstraint {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum DeploymentStatus {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum DestinationTypeForMetadata {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1297,6 +1633,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum DeviceType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1351,6 +1691,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum DiscoveryPushbackType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1373,12 +1717,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum DocumentExtractionDefStatus {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum DocumentExtractionDefType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1409,12 +1761,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EdgeRoutingOption {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ElementType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1437,42 +1797,70 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EmailToCaseOnFailureActionType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EmailToCaseRoutingAddressType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EmbeddedServiceAuthMethod {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EmbeddedServiceChannelType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EmbeddedServiceClientVersion {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EmbeddedServiceComponentBundleType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EmbeddedServiceCustomComponentType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1495,6 +1883,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EmbeddedServiceFeature {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1525,24 +1917,40 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EmbeddedServiceLabelKey {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EmbeddedServiceLayoutType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EmployeeUseCaseMethod {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EmployeeUseCaseStatus {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1563,18 +1971,30 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EncryptedFieldMaskChar {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EncryptedFieldMaskType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EncryptionScheme {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1589,6 +2009,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EscalationStartTimeType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1611,12 +2035,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EventSubscriptionAdminState {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum EventSubscriptionReplayPreset {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1631,6 +2063,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum Expiration {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1645,12 +2081,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ExpressionType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ExtensionPointName {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1705,12 +2149,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ExternalPrincipalType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ExternalServiceRegistrationProviderType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1725,54 +2177,90 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ExtlClntAppDistState {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ExtlClntAppManagedType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ExtlClntAppNameIdFormatType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ExtlClntAppSamlBindingType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ExtlClntAppSamlEncryptType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ExtlClntAppSamlSignAlgoType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ExtlClntAppSamlSubjectType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ExtlClntAppStartPage {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FeedItemDisplayFormat {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1787,6 +2275,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FieldManageability {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1867,6 +2359,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FilterScope {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1929,6 +2425,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowAccessType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -1951,6 +2451,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowActionCallTimeoutPath {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2013,12 +2517,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowComparisonOperator {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowComplexValueType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2033,6 +2545,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowDataType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2055,12 +2571,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowElementSubtype {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowEntryType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2083,12 +2607,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowExperimentFallbackMode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowInputConfiguratorMode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2111,48 +2643,80 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowProcessType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowRecordFilterOperator {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowRegionContainerType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowRunAsUser {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowRunInMode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowScheduledPathOffsetUnit {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowScheduledPathTimeSource {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowScheduledPathType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2175,6 +2739,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowScreenFieldInputsRevisited {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2253,6 +2821,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowStartFrequency {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2283,6 +2855,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowTransactionModel {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2305,6 +2881,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowTriggerType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2319,6 +2899,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowVersionStatus {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2333,12 +2917,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowWaitInteractionType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ForecastCategories {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2353,18 +2945,30 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FormFactor {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FormulaFilterType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum GatewayType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2379,6 +2983,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum GenAiBotToneType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2473,6 +3081,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum IdentityVerificationProcFldFieldDataType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2535,12 +3147,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum InvalidMergeActionType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum JWTSessionTimeoutType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2563,6 +3183,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum MappingAlertType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2593,6 +3217,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum MeetingPlaybookStageTextType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2655,36 +3283,60 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum MktDataModelFieldUsageTag {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum MlInferenceFormat {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum MlModelConnectorType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum MlModelDeployStatus {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum MlModelEndpointType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum NetworkPageOverrideSetting {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2845,6 +3497,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ReportSummaryType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2875,6 +3531,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum RoutingOwner {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2905,12 +3565,20 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum SamlInitiationMethod {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum SamlSpSLOBinding {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2981,18 +3649,30 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum SearchCriteriaConfigurationConfigurationType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum SearchCriteriaConfigurationFilterType {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum SearchCriteriaConfigurationResultDisplayFormat {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -3039,6 +3719,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ServerAuthMode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -3093,24 +3777,40 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum SessionSecurityLevel {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum SessionTimeout {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum SetupObjectVisibility {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum SharingModel {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -3133,6 +3833,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum SitesArchiveStatus {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -3151,6 +3855,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum SourceCountryCode {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -3205,6 +3913,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ZalvariaSoftControlPlane {
+        
+        // The schema values of this enum are not named anywhere in this code; this one member only keeps
+        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
+        Unspecified,
     }
     
 }

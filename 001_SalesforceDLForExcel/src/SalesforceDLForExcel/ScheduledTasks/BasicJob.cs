@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using Quartz;
-using SalesforceDLForExcel.Constants;
 
 namespace SalesforceDLForExcel.ScheduledTasks
 {

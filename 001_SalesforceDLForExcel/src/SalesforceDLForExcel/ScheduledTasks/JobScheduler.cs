@@ -5,7 +5,6 @@ using System.Linq;
 using Quartz.Impl;
 using Quartz;
 using Quartz.Util;
-using SalesforceDLForExcel.Constants;
 using Quartz.Impl.Matchers;
 using log4net.Core;
 

@@ -1,6 +1,5 @@
 using Microsoft.Office.Interop.Excel;
 using Quartz;
-using SalesforceDLForExcel.Constants;
 using System.Collections.Generic;
 using MSExcel = Microsoft.Office.Interop.Excel;
 

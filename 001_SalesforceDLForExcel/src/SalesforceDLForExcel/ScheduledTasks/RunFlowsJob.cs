@@ -1,5 +1,4 @@
 using Quartz;
-using SalesforceDLForExcel.Constants;
 using System.Collections.Generic;
 using MSExcel = Microsoft.Office.Interop.Excel;
 

@@ -12,7 +12,7 @@ using SalesforceDLForExcel.UI.Controls;
 
 namespace SalesforceDLForExcel.UI
 {
-    public class DownloadFieldLevelSecurityDialog : DownloadValidationRulesDialog
+    public partial class DownloadFieldLevelSecurityDialog : DownloadValidationRulesDialog
     {
         private TreeNode nodeProfiles;
         private TreeNode nodePermissionSets;

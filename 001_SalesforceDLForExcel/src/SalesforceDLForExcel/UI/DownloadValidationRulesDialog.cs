@@ -214,11 +214,11 @@ namespace SalesforceDLForExcel.UI
 					// Flow sheets get no read-only styling. Object sheets use text booleans and
 					// freeze the first two columns; standard value sets use no boolean control.
 					ExcelClass.FillWorksheet(dt, startRange, exampleSheet,
-						enableReadOnlyStyles: metadataInfo[metadataIndex].TypeName != "Flow",
-						controlType: metadataInfo[metadataIndex].TypeName == "CustomObject" ? ControlType.Text :
+						metadataInfo[metadataIndex].TypeName != "Flow",
+						metadataInfo[metadataIndex].TypeName == "CustomObject" ? ControlType.Text :
 						    metadataInfo[metadataIndex].TypeName == "StandardValueSet" ? ControlType.None : sheetSettings.BooleanControlType,
 						GetHeaderRow(),
-						FrozenColumnsCount: metadataInfo[metadataIndex].TypeName == "CustomObject" ? 2 : -1);
+						metadataInfo[metadataIndex].TypeName == "CustomObject" ? 2 : -1);
 
 					// The per-object field picklist is applied after the sheet is filled, so it
 					// can target the rows just written.
