@@ -3954,7 +3954,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
         private bool wonFieldSpecified;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool allowEmail {
             get {
                 return this.allowEmailField;
@@ -3976,7 +3976,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool closed {
             get {
                 return this.closedField;
@@ -3998,7 +3998,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool converted {
             get {
                 return this.convertedField;
@@ -4020,7 +4020,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool cssExposed {
             get {
                 return this.cssExposedField;
@@ -4042,7 +4042,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ForecastCategories forecastCategory {
             get {
                 return this.forecastCategoryField;
@@ -4064,7 +4064,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string groupingString {
             get {
                 return this.groupingStringField;
@@ -4075,7 +4075,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool highPriority {
             get {
                 return this.highPriorityField;
@@ -4097,7 +4097,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public int probability {
             get {
                 return this.probabilityField;
@@ -4119,7 +4119,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string reverseRole {
             get {
                 return this.reverseRoleField;
@@ -4130,7 +4130,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool reviewed {
             get {
                 return this.reviewedField;
@@ -4152,7 +4152,7 @@ public class LookupFilter : object, System.ComponentModel.INotifyPropertyChanged
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool won {
             get {
                 return this.wonField;

@@ -577,11 +577,10 @@ namespace SalesforceDLForExcel.UI
                                 else
                                 {
                                     // Without a field list in the object metadata, the describe
-                                    // result is used instead, falling back to queryableFields when
-                                    // fields is null.
+                                    // result is used instead.
                                     DescribeSObjectResult sobjFields = Salesforce.GetObjectFields(sObject);
                                     // this happens for external objects, e.g. Zendesk
-                                    Field[] fields = sobjFields.fields ?? sobjFields.queryableFields;
+                                    Field[] fields = sobjFields.fields;
                                     if (fields != null)
                                     {
                                         // Only rows already added for this permission set and
