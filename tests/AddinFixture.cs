@@ -49,6 +49,15 @@ public sealed class AddinFixture : IDisposable
         throw new TimeoutException("The Salesforce stand-in did not start.");
     }
 
+    /// <summary>Logs the seed admin in through the add-in's own login code, once.</summary>
+    public void EnsureLoggedIn()
+    {
+        if (SalesforceDLForExcel.ThisAddIn.LoggedIn) return;
+        string error = null;
+        var result = Host.Invoke(() => SalesforceDLForExcel.Salesforce.LogIn(UserName, Password, ServerUrl, out error));
+        Assert.True(result != null, "login failed: " + error);
+    }
+
     public void Dispose() => Host.Dispose();
 }
 

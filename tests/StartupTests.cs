@@ -17,3 +17,4 @@ public class StartupTests
         Assert.True(SalesforceDLForExcel.ThisAddIn.SalesforceEnablerRibbon != null);
     }
 }
+
