@@ -104,6 +104,13 @@ namespace ExcelHost
         {
             string path = Path.GetFullPath(addInPath ?? DefaultAddInPath);
             string name = AssemblyName.GetAssemblyName(path).Name;
+            // As VSTO gives each add-in its own folder, the add-in's references are found beside it.
+            string folder = Path.GetDirectoryName(path);
+            AppDomain.CurrentDomain.AssemblyResolve += (sender, e) =>
+            {
+                string candidate = Path.Combine(folder, new AssemblyName(e.Name).Name + ".dll");
+                return File.Exists(candidate) ? Assembly.LoadFrom(candidate) : null;
+            };
             // A test that references the add-in has it loaded already: use that copy, so its types are the test's types.
             var assembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == name)
                            ?? Assembly.LoadFrom(path);

@@ -25,6 +25,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private FlowElementReferenceOrValue valueField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string name {
             get {
                 return this.nameField;
@@ -35,6 +36,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public FlowElementReferenceOrValue value {
             get {
                 return this.valueField;
@@ -86,6 +88,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         
         private string territory2ModelNameField;
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool active {
             get {
                 return this.activeField;
@@ -95,7 +98,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("displayedCategoryApiNames")]
+        [System.Xml.Serialization.XmlElementAttribute("displayedCategoryApiNames", Order=1)]
         public string[] displayedCategoryApiNames {
             get {
                 return this.displayedCategoryApiNamesField;
@@ -105,7 +108,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("forecastedCategoryApiNames")]
+        [System.Xml.Serialization.XmlElementAttribute("forecastedCategoryApiNames", Order=2)]
         public string[] forecastedCategoryApiNames {
             get {
                 return this.forecastedCategoryApiNamesField;
@@ -115,6 +118,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public ForecastingDateType forecastingDateType {
             get {
                 return this.forecastingDateTypeField;
@@ -124,6 +128,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public bool hasProductFamily {
             get {
                 return this.hasProductFamilyField;
@@ -133,6 +138,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public bool isAmount {
             get {
                 return this.isAmountField;
@@ -142,6 +148,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public bool isAvailable {
             get {
                 return this.isAvailableField;
@@ -151,6 +158,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public bool isQuantity {
             get {
                 return this.isQuantityField;
@@ -160,7 +168,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("managerAdjustableCategoryApiNames")]
+        [System.Xml.Serialization.XmlElementAttribute("managerAdjustableCategoryApiNames", Order=8)]
         public string[] managerAdjustableCategoryApiNames {
             get {
                 return this.managerAdjustableCategoryApiNamesField;
@@ -170,6 +178,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public string masterLabel {
             get {
                 return this.masterLabelField;
@@ -179,6 +188,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public string name {
             get {
                 return this.nameField;
@@ -188,7 +198,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("opportunityListFieldsLabelMappings")]
+        [System.Xml.Serialization.XmlElementAttribute("opportunityListFieldsLabelMappings", Order=11)]
         public OpportunityListFieldsLabelMapping[] opportunityListFieldsLabelMappings {
             get {
                 return this.opportunityListFieldsLabelMappingsField;
@@ -199,6 +209,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         [System.Xml.Serialization.XmlArrayItemAttribute("field", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=12)]
         public string[] opportunityListFieldsSelectedSettings {
             get {
                 return this.opportunityListFieldsSelectedSettingsField;
@@ -209,6 +220,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         [System.Xml.Serialization.XmlArrayItemAttribute("field", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=13)]
         public string[] opportunityListFieldsUnselectedSettings {
             get {
                 return this.opportunityListFieldsUnselectedSettingsField;
@@ -218,6 +230,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public string opportunitySplitName {
             get {
                 return this.opportunitySplitNameField;
@@ -227,7 +240,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("ownerAdjustableCategoryApiNames")]
+        [System.Xml.Serialization.XmlElementAttribute("ownerAdjustableCategoryApiNames", Order=15)]
         public string[] ownerAdjustableCategoryApiNames {
             get {
                 return this.ownerAdjustableCategoryApiNamesField;
@@ -237,6 +250,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public string territory2ModelName {
             get {
                 return this.territory2ModelNameField;
@@ -260,6 +274,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         
         private bool enableOwnerAdjustmentsField;
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool allowExpandedColumns {
             get {
                 return this.allowExpandedColumnsField;
@@ -269,6 +284,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public bool enableAdjustments {
             get {
                 return this.enableAdjustmentsField;
@@ -278,6 +294,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public bool enableOwnerAdjustments {
             get {
                 return this.enableOwnerAdjustmentsField;
@@ -301,6 +318,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         
         private PeriodTypes periodTypeField;
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public int beginning {
             get {
                 return this.beginningField;
@@ -310,6 +328,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public int displaying {
             get {
                 return this.displayingField;
@@ -319,6 +338,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public PeriodTypes periodType {
             get {
                 return this.periodTypeField;
@@ -340,6 +360,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private bool showQuotasField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool showQuotas {
             get {
                 return this.showQuotasField;
@@ -373,7 +394,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private bool valueTypeFieldSpecified;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("compositeValues")]
+        [System.Xml.Serialization.XmlElementAttribute("compositeValues", Order=0)]
         public ConversationMessageConstantCompositeValue[] compositeValues {
             get {
                 return this.compositeValuesField;
@@ -384,6 +405,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public ConversationMessageConstantType constantType {
             get {
                 return this.constantTypeField;
@@ -394,6 +416,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public string label {
             get {
                 return this.labelField;
@@ -404,6 +427,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string name {
             get {
                 return this.nameField;
@@ -414,7 +438,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("primitiveValues")]
+        [System.Xml.Serialization.XmlElementAttribute("primitiveValues", Order=4)]
         public ConversationMessageConstantPrimitiveValue[] primitiveValues {
             get {
                 return this.primitiveValuesField;
@@ -425,6 +449,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public ConversationMessageValueType valueType {
             get {
                 return this.valueTypeField;
@@ -461,6 +486,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private ConversationMessageHandlerType handlerTypeField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public int activeRequestDurationMinutes {
             get {
                 return this.activeRequestDurationMinutesField;
@@ -471,6 +497,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string handlerName {
             get {
                 return this.handlerNameField;
@@ -481,6 +508,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public ConversationMessageHandlerType handlerType {
             get {
                 return this.handlerTypeField;
@@ -510,7 +538,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private ConversationMessageType messageTypeField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("externalTemplates")]
+        [System.Xml.Serialization.XmlElementAttribute("externalTemplates", Order=0)]
         public ConvMsgExternalTemplateVersion[] externalTemplates {
             get {
                 return this.externalTemplatesField;
@@ -521,6 +549,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public ConversationMessageFormatType formatType {
             get {
                 return this.formatTypeField;
@@ -531,7 +560,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("layoutItems")]
+        [System.Xml.Serialization.XmlElementAttribute("layoutItems", Order=2)]
         public ConversationMessageLayoutItem[] layoutItems {
             get {
                 return this.layoutItemsField;
@@ -542,7 +571,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public System.Nullable<ConversationMessageLayoutVariant> layoutVariant {
             get {
                 return this.layoutVariantField;
@@ -553,6 +582,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public ConversationMessageType messageType {
             get {
                 return this.messageTypeField;
@@ -578,6 +608,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private ConversationMessageParameterPrimitiveDetails primitiveTypeDetailsField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public ConversationMessageParameterCompositeDetails compositeTypeDetails {
             get {
                 return this.compositeTypeDetailsField;
@@ -588,6 +619,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public ConversationMessageOptionsParameterType optionsParameterType {
             get {
                 return this.optionsParameterTypeField;
@@ -598,6 +630,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public ConversationMessageParameterPrimitiveDetails primitiveTypeDetails {
             get {
                 return this.primitiveTypeDetailsField;
@@ -625,6 +658,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private string utteranceField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string developerName {
             get {
                 return this.developerNameField;
@@ -635,6 +669,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string language {
             get {
                 return this.languageField;
@@ -645,6 +680,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public string masterLabel {
             get {
                 return this.masterLabelField;
@@ -655,6 +691,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string utterance {
             get {
                 return this.utteranceField;
@@ -676,6 +713,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private string functionNameField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string functionName {
             get {
                 return this.functionNameField;
@@ -705,6 +743,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private int sortOrderField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string description {
             get {
                 return this.descriptionField;
@@ -715,6 +754,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string developerName {
             get {
                 return this.developerNameField;
@@ -725,6 +765,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public string language {
             get {
                 return this.languageField;
@@ -735,6 +776,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string masterLabel {
             get {
                 return this.masterLabelField;
@@ -745,6 +787,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public int sortOrder {
             get {
                 return this.sortOrderField;
@@ -772,6 +815,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private string packageIdField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public int majorNumber {
             get {
                 return this.majorNumberField;
@@ -782,6 +826,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public int minorNumber {
             get {
                 return this.minorNumberField;
@@ -792,6 +837,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public string @namespace {
             get {
                 return this.namespaceField;
@@ -802,6 +848,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string packageId {
             get {
                 return this.packageIdField;
@@ -830,6 +877,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private bool labelKeyFieldSpecified;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string customLabel {
             get {
                 return this.customLabelField;
@@ -840,6 +888,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public EmbeddedServiceFeature feature {
             get {
                 return this.featureField;
@@ -861,6 +910,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public EmbeddedServiceLabelKey labelKey {
             get {
                 return this.labelKeyField;
@@ -894,6 +944,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private string descriptionField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string customizationName {
             get {
                 return this.customizationNameField;
@@ -904,6 +955,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string description {
             get {
                 return this.descriptionField;
@@ -966,6 +1018,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private bool shouldOpenUrlInSameTabFieldSpecified;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string channel {
             get {
                 return this.channelField;
@@ -976,6 +1029,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public EmbeddedServiceChannelType channelType {
             get {
                 return this.channelTypeField;
@@ -997,6 +1051,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public string customUrl {
             get {
                 return this.customUrlField;
@@ -1007,6 +1062,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public int displayOrder {
             get {
                 return this.displayOrderField;
@@ -1028,6 +1084,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public string iconUrl {
             get {
                 return this.iconUrlField;
@@ -1038,6 +1095,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public bool isDisplayedOnPageLoad {
             get {
                 return this.isDisplayedOnPageLoadField;
@@ -1048,6 +1106,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public string itemName {
             get {
                 return this.itemNameField;
@@ -1058,6 +1117,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public bool osOptionsHideInIOS {
             get {
                 return this.osOptionsHideInIOSField;
@@ -1079,6 +1139,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public bool osOptionsHideInLinuxOS {
             get {
                 return this.osOptionsHideInLinuxOSField;
@@ -1100,6 +1161,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public bool osOptionsHideInMacOS {
             get {
                 return this.osOptionsHideInMacOSField;
@@ -1121,6 +1183,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public bool osOptionsHideInOtherOS {
             get {
                 return this.osOptionsHideInOtherOSField;
@@ -1142,6 +1205,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public bool osOptionsHideInWindowsOS {
             get {
                 return this.osOptionsHideInWindowsOSField;
@@ -1163,6 +1227,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public string phoneNumber {
             get {
                 return this.phoneNumberField;
@@ -1173,6 +1238,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public bool shouldOpenUrlInSameTab {
             get {
                 return this.shouldOpenUrlInSameTabField;
@@ -1249,6 +1315,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private string templateField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string assignedTo {
             get {
                 return this.assignedToField;
@@ -1259,6 +1326,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public AssignToLookupValueType assignedToType {
             get {
                 return this.assignedToTypeField;
@@ -1280,6 +1348,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public string booleanFilter {
             get {
                 return this.booleanFilterField;
@@ -1290,6 +1359,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string businessHours {
             get {
                 return this.businessHoursField;
@@ -1300,6 +1370,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public BusinessHoursSourceType businessHoursSource {
             get {
                 return this.businessHoursSourceField;
@@ -1321,7 +1392,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("criteriaItems")]
+        [System.Xml.Serialization.XmlElementAttribute("criteriaItems", Order=5)]
         public FilterItem[] criteriaItems {
             get {
                 return this.criteriaItemsField;
@@ -1332,6 +1403,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public bool disableEscalationWhenModified {
             get {
                 return this.disableEscalationWhenModifiedField;
@@ -1353,7 +1425,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("escalationAction")]
+        [System.Xml.Serialization.XmlElementAttribute("escalationAction", Order=7)]
         public EscalationAction[] escalationAction {
             get {
                 return this.escalationActionField;
@@ -1364,6 +1436,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public EscalationStartTimeType escalationStartTime {
             get {
                 return this.escalationStartTimeField;
@@ -1385,6 +1458,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public string formula {
             get {
                 return this.formulaField;
@@ -1395,6 +1469,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public bool notifyCcRecipients {
             get {
                 return this.notifyCcRecipientsField;
@@ -1416,6 +1491,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public bool overrideExistingTeams {
             get {
                 return this.overrideExistingTeamsField;
@@ -1437,6 +1513,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public string replyToEmail {
             get {
                 return this.replyToEmailField;
@@ -1447,6 +1524,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public string senderEmail {
             get {
                 return this.senderEmailField;
@@ -1457,6 +1535,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public string senderName {
             get {
                 return this.senderNameField;
@@ -1467,7 +1546,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("team")]
+        [System.Xml.Serialization.XmlElementAttribute("team", Order=15)]
         public string[] team {
             get {
                 return this.teamField;
@@ -1478,6 +1557,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public string template {
             get {
                 return this.templateField;
@@ -1503,6 +1583,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         
         private string nameField;
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string label {
             get {
                 return this.labelField;
@@ -1512,7 +1593,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("mlIntents")]
+        [System.Xml.Serialization.XmlElementAttribute("mlIntents", Order=1)]
         public MlIntent[] mlIntents {
             get {
                 return this.mlIntentsField;
@@ -1522,7 +1603,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("mlSlotClasses")]
+        [System.Xml.Serialization.XmlElementAttribute("mlSlotClasses", Order=2)]
         public MlSlotClass[] mlSlotClasses {
             get {
                 return this.mlSlotClassesField;
@@ -1532,6 +1613,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string name {
             get {
                 return this.nameField;
@@ -1553,6 +1635,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         
         private string labelField;
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string developerName {
             get {
                 return this.developerNameField;
@@ -1562,6 +1645,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string label {
             get {
                 return this.labelField;
@@ -1583,6 +1667,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         
         private ConversationSystemDialogType typeField;
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string dialog {
             get {
                 return this.dialogField;
@@ -1592,6 +1677,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public ConversationSystemDialogType type {
             get {
                 return this.typeField;
@@ -1631,6 +1717,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         
         private bool visibilityFieldSpecified;
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string SObjectType {
             get {
                 return this.sObjectTypeField;
@@ -1640,6 +1727,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public ConversationVariableCollectionType collectionType {
             get {
                 return this.collectionTypeField;
@@ -1659,6 +1747,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public ConversationDataType dataType {
             get {
                 return this.dataTypeField;
@@ -1668,6 +1757,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string description {
             get {
                 return this.descriptionField;
@@ -1677,6 +1767,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public string developerName {
             get {
                 return this.developerNameField;
@@ -1686,6 +1777,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public bool includeInPrompt {
             get {
                 return this.includeInPromptField;
@@ -1705,6 +1797,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public string label {
             get {
                 return this.labelField;
@@ -1714,6 +1807,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public ConversationVariableVisibilityType visibility {
             get {
                 return this.visibilityField;
@@ -1762,6 +1856,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private SharedTo sharedToField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string booleanFilter {
             get {
                 return this.booleanFilterField;
@@ -1772,7 +1867,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("columns")]
+        [System.Xml.Serialization.XmlElementAttribute("columns", Order=1)]
         public string[] columns {
             get {
                 return this.columnsField;
@@ -1783,6 +1878,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public string division {
             get {
                 return this.divisionField;
@@ -1793,6 +1889,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public FilterScope filterScope {
             get {
                 return this.filterScopeField;
@@ -1803,7 +1900,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("filters")]
+        [System.Xml.Serialization.XmlElementAttribute("filters", Order=4)]
         public ListViewFilter[] filters {
             get {
                 return this.filtersField;
@@ -1814,6 +1911,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public string label {
             get {
                 return this.labelField;
@@ -1824,6 +1922,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public Language language {
             get {
                 return this.languageField;
@@ -1845,6 +1944,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public string queue {
             get {
                 return this.queueField;
@@ -1855,6 +1955,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public SharedTo sharedTo {
             get {
                 return this.sharedToField;
@@ -1878,6 +1979,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         
         private MessageType messageTypeField;
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string SObjectType {
             get {
                 return this.sObjectTypeField;
@@ -1887,6 +1989,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string fieldName {
             get {
                 return this.fieldNameField;
@@ -1896,6 +1999,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public MessageType messageType {
             get {
                 return this.messageTypeField;
@@ -1950,6 +2054,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private bool sortOrderFieldSpecified;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string filterName {
             get {
                 return this.filterNameField;
@@ -1960,6 +2065,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public MLFilter lhFilter {
             get {
                 return this.lhFilterField;
@@ -1970,6 +2076,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public string lhPredictionField {
             get {
                 return this.lhPredictionFieldField;
@@ -1980,6 +2087,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public AIValueType lhType {
             get {
                 return this.lhTypeField;
@@ -2001,6 +2109,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public AIFilterUnit lhUnit {
             get {
                 return this.lhUnitField;
@@ -2022,6 +2131,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public string lhValue {
             get {
                 return this.lhValueField;
@@ -2032,6 +2142,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public AIFilterOperation operation {
             get {
                 return this.operationField;
@@ -2042,6 +2153,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public MLFilter rhFilter {
             get {
                 return this.rhFilterField;
@@ -2052,6 +2164,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public string rhPredictionField {
             get {
                 return this.rhPredictionFieldField;
@@ -2062,6 +2175,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public AIValueType rhType {
             get {
                 return this.rhTypeField;
@@ -2083,6 +2197,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public AIFilterUnit rhUnit {
             get {
                 return this.rhUnitField;
@@ -2104,6 +2219,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public string rhValue {
             get {
                 return this.rhValueField;
@@ -2114,6 +2230,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public int sortOrder {
             get {
                 return this.sortOrderField;
@@ -2164,7 +2281,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private ConversationMessageParameterPrimitiveDetails[] primitiveChildItemsField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("compositeChildItems")]
+        [System.Xml.Serialization.XmlElementAttribute("compositeChildItems", Order=0)]
         public ConversationMessageParameterCompositeDetails[] compositeChildItems {
             get {
                 return this.compositeChildItemsField;
@@ -2175,6 +2292,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public bool isList {
             get {
                 return this.isListField;
@@ -2196,6 +2314,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public bool isRequired {
             get {
                 return this.isRequiredField;
@@ -2217,6 +2336,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string label {
             get {
                 return this.labelField;
@@ -2227,6 +2347,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public int maxListItems {
             get {
                 return this.maxListItemsField;
@@ -2248,6 +2369,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public string name {
             get {
                 return this.nameField;
@@ -2258,7 +2380,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("primitiveChildItems")]
+        [System.Xml.Serialization.XmlElementAttribute("primitiveChildItems", Order=6)]
         public ConversationMessageParameterPrimitiveDetails[] primitiveChildItems {
             get {
                 return this.primitiveChildItemsField;
@@ -2280,6 +2402,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private bool enabledField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool enabled {
             get {
                 return this.enabledField;
@@ -2312,7 +2435,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private string nameField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("attributes")]
+        [System.Xml.Serialization.XmlElementAttribute("attributes", Order=0)]
         public DataConnectorAttributeTranslation[] attributes {
             get {
                 return this.attributesField;
@@ -2323,6 +2446,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string description {
             get {
                 return this.descriptionField;
@@ -2333,7 +2457,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("errors")]
+        [System.Xml.Serialization.XmlElementAttribute("errors", Order=2)]
         public DataConnectorErrorTranslation[] errors {
             get {
                 return this.errorsField;
@@ -2344,6 +2468,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string help {
             get {
                 return this.helpField;
@@ -2354,6 +2479,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public string label {
             get {
                 return this.labelField;
@@ -2364,6 +2490,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public string language {
             get {
                 return this.languageField;
@@ -2374,6 +2501,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public string name {
             get {
                 return this.nameField;
@@ -2449,6 +2577,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		private string[] territoryAndSubordinatesField;
 		
 		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Order=0)]
 		public string allCustomerPortalUsers
 		{
 			get
@@ -2462,6 +2591,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Order=1)]
 		public string allInternalUsers
 		{
 			get
@@ -2475,6 +2605,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Order=2)]
 		public string allPartnerUsers
 		{
 			get
@@ -2488,7 +2619,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("channelProgramGroup")]
+		[XmlElement("channelProgramGroup", Order=3)]
 		public string[] channelProgramGroup
 		{
 			get
@@ -2502,7 +2633,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("channelProgramGroups")]
+		[XmlElement("channelProgramGroups", Order=4)]
 		public string[] channelProgramGroups
 		{
 			get
@@ -2516,7 +2647,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("group")]
+		[XmlElement("group", Order=5)]
 		public string[] group
 		{
 			get
@@ -2530,7 +2661,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("groups")]
+		[XmlElement("groups", Order=6)]
 		public string[] groups
 		{
 			get
@@ -2544,7 +2675,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("guestUser")]
+		[XmlElement("guestUser", Order=7)]
 		public string[] guestUser
 		{
 			get
@@ -2558,7 +2689,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("managerSubordinates")]
+		[XmlElement("managerSubordinates", Order=8)]
 		public string[] managerSubordinates
 		{
 			get
@@ -2572,7 +2703,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("managers")]
+		[XmlElement("managers", Order=9)]
 		public string[] managers
 		{
 			get
@@ -2586,7 +2717,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("portalRole")]
+		[XmlElement("portalRole", Order=10)]
 		public string[] portalRole
 		{
 			get
@@ -2600,7 +2731,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("portalRoleAndSubordinates")]
+		[XmlElement("portalRoleAndSubordinates", Order=11)]
 		public string[] portalRoleAndSubordinates
 		{
 			get
@@ -2614,7 +2745,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("queue")]
+		[XmlElement("queue", Order=12)]
 		public string[] queue
 		{
 			get
@@ -2628,7 +2759,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("role")]
+		[XmlElement("role", Order=13)]
 		public string[] role
 		{
 			get
@@ -2642,7 +2773,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("roleAndSubordinates")]
+		[XmlElement("roleAndSubordinates", Order=14)]
 		public string[] roleAndSubordinates
 		{
 			get
@@ -2656,7 +2787,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("roleAndSubordinatesInternal")]
+		[XmlElement("roleAndSubordinatesInternal", Order=15)]
 		public string[] roleAndSubordinatesInternal
 		{
 			get
@@ -2670,7 +2801,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("roles")]
+		[XmlElement("roles", Order=16)]
 		public string[] roles
 		{
 			get
@@ -2684,7 +2815,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("rolesAndSubordinates")]
+		[XmlElement("rolesAndSubordinates", Order=17)]
 		public string[] rolesAndSubordinates
 		{
 			get
@@ -2698,7 +2829,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("territories")]
+		[XmlElement("territories", Order=18)]
 		public string[] territories
 		{
 			get
@@ -2712,7 +2843,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("territoriesAndSubordinates")]
+		[XmlElement("territoriesAndSubordinates", Order=19)]
 		public string[] territoriesAndSubordinates
 		{
 			get
@@ -2726,7 +2857,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("territory")]
+		[XmlElement("territory", Order=20)]
 		public string[] territory
 		{
 			get
@@ -2740,7 +2871,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 		}
 
 		/// <remarks/>
-		[XmlElement("territoryAndSubordinates")]
+		[XmlElement("territoryAndSubordinates", Order=21)]
 		public string[] territoryAndSubordinates
 		{
 			get
@@ -2765,6 +2896,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         
         private string labelField;
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string @field {
             get {
                 return this.fieldField;
@@ -2774,6 +2906,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string label {
             get {
                 return this.labelField;
@@ -2797,7 +2930,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private string identifierField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("constantItems")]
+        [System.Xml.Serialization.XmlElementAttribute("constantItems", Order=0)]
         public ConversationMessageConstant[] constantItems {
             get {
                 return this.constantItemsField;
@@ -2808,6 +2941,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string identifier {
             get {
                 return this.identifierField;
@@ -2835,6 +2969,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private string urlValueField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string contentAssetName {
             get {
                 return this.contentAssetNameField;
@@ -2845,6 +2980,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string textValue {
             get {
                 return this.textValueField;
@@ -2855,6 +2991,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public ConversationMessageConstantValueType type {
             get {
                 return this.typeField;
@@ -2865,6 +3002,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string urlValue {
             get {
                 return this.urlValueField;
@@ -2916,6 +3054,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private bool typeFieldSpecified;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string accountIdentifier {
             get {
                 return this.accountIdentifierField;
@@ -2926,6 +3065,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string accountName {
             get {
                 return this.accountNameField;
@@ -2936,6 +3076,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public ConvMsgExternalErrorCode errorCode {
             get {
                 return this.errorCodeField;
@@ -2957,6 +3098,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string errorMessage {
             get {
                 return this.errorMessageField;
@@ -2967,6 +3109,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public string externalConfigJson {
             get {
                 return this.externalConfigJsonField;
@@ -2977,6 +3120,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public string headerAssetHandle {
             get {
                 return this.headerAssetHandleField;
@@ -2987,6 +3131,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public string language {
             get {
                 return this.languageField;
@@ -2997,6 +3142,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public string layoutJson {
             get {
                 return this.layoutJsonField;
@@ -3007,6 +3153,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public ConvMsgExternalRejectionReason rejectionReason {
             get {
                 return this.rejectionReasonField;
@@ -3028,6 +3175,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ConvMsgExternalTemplateVersionStatus status {
             get {
                 return this.statusField;
@@ -3038,6 +3186,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public string templateName {
             get {
                 return this.templateNameField;
@@ -3048,6 +3197,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public string templateVersionIdentifier {
             get {
                 return this.templateVersionIdentifierField;
@@ -3058,6 +3208,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public ConvMsgExternalTemplateVersionType type {
             get {
                 return this.typeField;
@@ -3096,6 +3247,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private ConversationMessageLayoutPrimitiveValue[] primitiveValuesField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public ConversationMessageCollectionType collectionType {
             get {
                 return this.collectionTypeField;
@@ -3106,7 +3258,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("compositeValues")]
+        [System.Xml.Serialization.XmlElementAttribute("compositeValues", Order=1)]
         public ConversationMessageLayoutCompositeValue[] compositeValues {
             get {
                 return this.compositeValuesField;
@@ -3117,6 +3269,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public string name {
             get {
                 return this.nameField;
@@ -3127,7 +3280,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("primitiveValues")]
+        [System.Xml.Serialization.XmlElementAttribute("primitiveValues", Order=3)]
         public ConversationMessageLayoutPrimitiveValue[] primitiveValues {
             get {
                 return this.primitiveValuesField;
@@ -3169,6 +3322,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private string notifyToTemplateField;
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string assignedTo {
             get {
                 return this.assignedToField;
@@ -3179,6 +3333,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string assignedToTemplate {
             get {
                 return this.assignedToTemplateField;
@@ -3189,6 +3344,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public AssignToLookupValueType assignedToType {
             get {
                 return this.assignedToTypeField;
@@ -3210,6 +3366,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public int minutesToEscalation {
             get {
                 return this.minutesToEscalationField;
@@ -3231,6 +3388,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public bool notifyCaseOwner {
             get {
                 return this.notifyCaseOwnerField;
@@ -3252,7 +3410,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("notifyEmail")]
+        [System.Xml.Serialization.XmlElementAttribute("notifyEmail", Order=5)]
         public string[] notifyEmail {
             get {
                 return this.notifyEmailField;
@@ -3263,6 +3421,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public string notifyTo {
             get {
                 return this.notifyToField;
@@ -3273,6 +3432,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public string notifyToTemplate {
             get {
                 return this.notifyToTemplateField;
@@ -3297,6 +3457,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private MlRelatedIntent[] relatedMlIntentsField;
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string description {
             get {
                 return this.descriptionField;
@@ -3307,6 +3468,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string developerName {
             get {
                 return this.developerNameField;
@@ -3317,6 +3479,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public string label {
             get {
                 return this.labelField;
@@ -3327,7 +3490,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElement("mlIntentUtterances")]
+        [System.Xml.Serialization.XmlElement("mlIntentUtterances", Order=3)]
         public MlIntentUtterance[] mlIntentUtterances {
             get {
                 return this.mlIntentUtterancesField;
@@ -3338,7 +3501,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElement("relatedMlIntents")]
+        [System.Xml.Serialization.XmlElement("relatedMlIntents", Order=4)]
         public MlRelatedIntent[] relatedMlIntents {
             get {
                 return this.relatedMlIntentsField;
@@ -3373,6 +3536,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private MlSlotClassValue[] mlSlotClassValuesField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public MlSlotClassDataType dataType {
             get {
                 return this.dataTypeField;
@@ -3383,6 +3547,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string description {
             get {
                 return this.descriptionField;
@@ -3393,6 +3558,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public string developerName {
             get {
                 return this.developerNameField;
@@ -3403,6 +3569,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string extractionRegex {
             get {
                 return this.extractionRegexField;
@@ -3413,6 +3580,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public MlSlotClassExtractionType extractionType {
             get {
                 return this.extractionTypeField;
@@ -3434,6 +3602,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public string label {
             get {
                 return this.labelField;
@@ -3444,7 +3613,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("mlSlotClassValues")]
+        [System.Xml.Serialization.XmlElementAttribute("mlSlotClassValues", Order=6)]
         public MlSlotClassValue[] mlSlotClassValues {
             get {
                 return this.mlSlotClassValuesField;
@@ -3475,6 +3644,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private DataConnectorAttributeOptTranslation[] optionsField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string errorMessage {
             get {
                 return this.errorMessageField;
@@ -3485,6 +3655,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string infoMessage {
             get {
                 return this.infoMessageField;
@@ -3495,6 +3666,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public string inputLabel {
             get {
                 return this.inputLabelField;
@@ -3505,6 +3677,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string label {
             get {
                 return this.labelField;
@@ -3515,6 +3688,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public string name {
             get {
                 return this.nameField;
@@ -3525,7 +3699,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("options")]
+        [System.Xml.Serialization.XmlElementAttribute("options", Order=5)]
         public DataConnectorAttributeOptTranslation[] options {
             get {
                 return this.optionsField;
@@ -3548,6 +3722,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private string nameField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string label {
             get {
                 return this.labelField;
@@ -3558,6 +3733,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string name {
             get {
                 return this.nameField;
