@@ -58,6 +58,16 @@ public sealed class AddinFixture : IDisposable
         Assert.True(result != null, "login failed: " + error);
     }
 
+    /// <summary>Polls value on the add-in's thread (up to 30 s) until it is not null/false; e.g. a form a click opened.</summary>
+    public T WaitFor<T>(Func<T> value, string message)
+    {
+        T result = default(T);
+        for (int i = 0; i < 300 && Equals(result = Host.Invoke(value), default(T)); i++)
+            Thread.Sleep(100);
+        Assert.True(!Equals(result, default(T)), message);
+        return result;
+    }
+
     public void Dispose() => Host.Dispose();
 }
 

@@ -4,8 +4,10 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Net;
+using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using Newtonsoft.Json;
@@ -74,6 +76,34 @@ namespace SalesforceServer
             return req.Cookies["sid"]?.Value ?? Regex.Match(req.Headers["Cookie"] ?? "", @"(?:^|;\s*)sid=([^;]+)").Groups[1].Value;
         }
 
+        /// <summary>Connect files upload (multipart: title, desc, fileData): a new ContentVersion and its document; answers the file (document) id.</summary>
+        static RestResult UploadFile(Store s, HttpListenerRequest req, string body, string userId)
+        {
+            var boundary = "--" + Regex.Match(req.ContentType ?? "", @"boundary=(.+)$").Groups[1].Value.Trim();
+            var inc = new Store.Incoming { Type = "ContentVersion" };
+            foreach (var part in body.Split(new[] { boundary }, StringSplitOptions.None))
+            {
+                int split = part.IndexOf("\r\n\r\n", StringComparison.Ordinal);
+                var name = Regex.Match(part, "name=\"([^\"]*)\"");
+                if (split < 0 || !name.Success) continue;
+                var value = part.Substring(split + 4);
+                if (value.EndsWith("\r\n")) value = value.Substring(0, value.Length - 2);
+                var file = Regex.Match(part.Substring(0, split), "filename=\"([^\"]*)\"");
+                if (name.Groups[1].Value == "fileData")
+                {
+                    inc.Values.Add(new KeyValuePair<string, object>("VersionData", Convert.ToBase64String((req.ContentEncoding ?? Encoding.UTF8).GetBytes(value))));
+                    inc.Values.Add(new KeyValuePair<string, object>("PathOnClient", Path.GetFileName(file.Groups[1].Value.Replace('\\', '/'))));
+                }
+                else inc.Values.Add(new KeyValuePair<string, object>(name.Groups[1].Value == "desc" ? "Description" : "Title", value));
+            }
+            if (inc.Get("VersionData") == null) throw new SfException("FIELD_INTEGRITY_EXCEPTION", "Required file part missing: fileData");
+            if (inc.Get("Title") == null) inc.Values.Add(new KeyValuePair<string, object>("Title", Path.GetFileNameWithoutExtension(inc.Get("PathOnClient"))));
+            var res = s.Create(inc, userId);
+            if (!res.Success) throw res.Errors[0];
+            var version = s.Find(res.Id);
+            return Json(new JObject { ["id"] = version["ContentDocumentId"], ["title"] = version.Get("Title"), ["latestVersionId"] = version.Id, ["contentSize"] = version.Get("ContentSize") });
+        }
+
         static RestResult Route(Store s, HttpListenerRequest req, string method, string ver, string[] segs, string body, string host, string userId)
         {
             var root = $"/services/data/v{ver}";
@@ -112,6 +142,9 @@ namespace SalesforceServer
                     var wave = new JObject();
                     foreach (var r in new[] { "dataConnectors", "dataflowjobs", "dataflows", "datasets", "folders", "lenses", "query", "recipes", "templates" }) wave[r] = $"{root}/wave/{r}";
                     return Json(wave);
+                case "connect":
+                    if (method == "POST" && string.Join("/", segs.Skip(1)) == "files/users/me") return UploadFile(s, req, body, userId);
+                    return NotFound();
                 case "tooling":
                     if (Seg(1) == "executeAnonymous")
                         return Json(JObject.FromObject(Tooling.NoApex()));

@@ -116,7 +116,7 @@ namespace SalesforceDLForExcel
 
         public static object[,] GetRangeData2(Excel.Range range)
         {
-            object values = range.Value[XlRangeValueDataType.xlRangeValueDefault];
+            object values = range.get_Value(XlRangeValueDataType.xlRangeValueDefault);
             object[,] all_vals;
             // For a single cell, Value returns a bare value instead of an array. It is wrapped in
             // a 1x1 array with lower bounds of 1 so callers always index from [1,1], as with
@@ -137,7 +137,7 @@ namespace SalesforceDLForExcel
         /// </summary>
         public static object[,] GetRangeData(Excel.Range range, bool checkFormat = false)
         {
-            object values = range.Value[XlRangeValueDataType.xlRangeValueDefault];
+            object values = range.get_Value(XlRangeValueDataType.xlRangeValueDefault);
             object[,] all_vals;
             if (values is object[,])
                 all_vals = values as object[,];

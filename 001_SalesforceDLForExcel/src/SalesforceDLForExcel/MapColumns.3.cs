@@ -80,7 +80,7 @@ namespace SalesforceDLForExcel
                         // Query errors are caught inside the task and shown to the user, so the
                         // continuation always sees a completed task.
                         taskDmlOperation = Task.Factory.StartNew(() =>
-                        { try { dml.RunDMLOperation(out error); } catch (Exception ex) { new DelegateMessageBoxLog(Logger.WriteLogWithMessageBox).Invoke(ex.Message, MessageBoxIcon.Error, MessageBoxButtons.OK); } ; }).ContinueWith(t => OnTaskFinished($"{CurrentGetMap.DmlOperation} {CurrentGetMap.MainObjectName}"));
+                        { try { new QueryRows(Globals.ThisAddIn.Application.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet, CurrentGetMap, PushMode.SelectedRows).Run(); } catch (Exception ex) { new DelegateMessageBoxLog(Logger.WriteLogWithMessageBox).Invoke(ex.Message, MessageBoxIcon.Error, MessageBoxButtons.OK); } ; }).ContinueWith(t => OnTaskFinished($"{CurrentGetMap.DmlOperation} {CurrentGetMap.MainObjectName}"));
                         break;
 
                     case Salesforce.DMLOperation.Create:

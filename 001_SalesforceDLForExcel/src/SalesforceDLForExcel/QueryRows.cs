@@ -355,7 +355,7 @@ namespace SalesforceDLForExcel
             {
                 object[,] data = new object[values.Count, 1];
                 for (int i = 0; i < values.Count; i++) data[i, 0] = values[i];
-                ((Excel.Range)worksheet.Range[worksheet.Cells[firstRow, col], worksheet.Cells[firstRow + values.Count - 1, col]]).Value[Excel.XlRangeValueDataType.xlRangeValueDefault] = data;
+                ((Excel.Range)worksheet.Range[worksheet.Cells[firstRow, col], worksheet.Cells[firstRow + values.Count - 1, col]]).set_Value(Excel.XlRangeValueDataType.xlRangeValueDefault, data);
             }
             catch (Exception ex)
             {

@@ -26,7 +26,7 @@ namespace SalesforceDLForExcel
                 // the area.
                 Excel.Range r = (Excel.Range)ws.Range[ws.Cells[a.Row, 1], ws.Cells[a.Row + a.Rows.Count - 1, mapContentVersion.NoOfColumns + 1]];
 
-                object[,] fileData = r.Value[Excel.XlRangeValueDataType.xlRangeValueDefault];
+                object[,] fileData = r.get_Value(Excel.XlRangeValueDataType.xlRangeValueDefault);
 
                 RowSelection selectedRows = new RowSelection(r, visibleOnly: false);
 

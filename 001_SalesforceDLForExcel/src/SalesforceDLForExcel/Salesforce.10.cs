@@ -410,7 +410,7 @@ namespace SalesforceDLForExcel
             {
                 if (!string.IsNullOrEmpty(map.DmlOperationResultIdCell) && !string.IsNullOrEmpty(ids[0, 0]))
                 {
-                    ws.Range[map.DmlOperationResultIdCell].Value[XlRangeValueDataType.xlRangeValueDefault] = ids[0, 0];
+                    ws.Range[map.DmlOperationResultIdCell].set_Value(XlRangeValueDataType.xlRangeValueDefault, ids[0, 0]);
                     return;
                 }
             }
@@ -435,7 +435,7 @@ namespace SalesforceDLForExcel
                             res[rowIndex, 1] = ids[i, 0];
                         }
                     }
-                    reg.Value[XlRangeValueDataType.xlRangeValueDefault] = res;
+                    reg.set_Value(XlRangeValueDataType.xlRangeValueDefault, res);
                 }
             }
         }

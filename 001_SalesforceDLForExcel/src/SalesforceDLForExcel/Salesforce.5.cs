@@ -191,7 +191,7 @@ namespace SalesforceDLForExcel
                     // dropdowns.
                     if (!map.EnforcePickLists)
                         firstRowRange.Validation.Delete();
-                    firstRowRange.Value[XlRangeValueDataType.xlRangeValueDefault] = objArr;
+                    firstRowRange.set_Value(XlRangeValueDataType.xlRangeValueDefault, objArr);
                     rowClearFrom++;
                 }
 
@@ -244,7 +244,7 @@ namespace SalesforceDLForExcel
                     // Validation is removed before values are blanked, so stale dropdowns do not
                     // remain on cleared cells.
                     rngToClear.Validation.Delete();
-                    rngToClear.Value[XlRangeValueDataType.xlRangeValueDefault] = blankValues;
+                    rngToClear.set_Value(XlRangeValueDataType.xlRangeValueDefault, blankValues);
                     WriteLogDebug(string.Format("ClearRowsBelow: cleared range {0}",
                         rngToClear.Address[Type.Missing, Type.Missing, XlReferenceStyle.xlA1, Type.Missing, Type.Missing]), false);
                 }

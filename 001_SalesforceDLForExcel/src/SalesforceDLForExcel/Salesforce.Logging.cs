@@ -259,7 +259,7 @@ namespace SalesforceDLForExcel
             // The whole array is written in one assignment, so the target range must match the
             // array's shape. The array's rows start at CurrentRow and its column count starts at
             // column 1.
-            LogSheet.Range[FirstCell, LastCell].Value[XlRangeValueDataType.xlRangeValueDefault] = data;
+            LogSheet.Range[FirstCell, LastCell].set_Value(XlRangeValueDataType.xlRangeValueDefault, data);
             // Advancing by the row count keeps later writes from overwriting this block.
             CurrentRow += data.GetLength(0);
         }

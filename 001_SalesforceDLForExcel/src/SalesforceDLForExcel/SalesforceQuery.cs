@@ -26,7 +26,7 @@ namespace SalesforceDLForExcel
 				if (Helpers.GlobalOperationCancel.IsCancellationRequested)
 					return false;
 
-				if (CheckFirstRetrieveDataResponse(res, fieldNames, suppressProgressUpdate, table))
+				if (!CheckFirstRetrieveDataResponse(res, fieldNames, suppressProgressUpdate, table))
 					return true;
 
 				int currLength = 0;

@@ -24,7 +24,7 @@ namespace SalesforceDLForExcel
         public const string BaseUrlTest = "https://test.auth-relay.example";
         public const string BaseUrlStage = "https://stage.auth-relay.example";
         public const string BaseUrlProd = "https://api.auth-relay.example";
-        public const string OwnServerBaseUrl = BaseUrlProd;
+        public static string OwnServerBaseUrl => Properties.Settings.Default.OwnServerBaseUrl;
         public const string SERVER_PRODUCTION = "https://login.salesforce.com/";
         public const string SERVER_SANBOX = "https://test.salesforce.com/";
         private const string embeddedRedirectURL = "https://localhost:8443/RestTest/oauth/_callback";
@@ -1108,7 +1108,9 @@ namespace SalesforceDLForExcel
                 else
                 {
                     Logger.WriteLogDebug("Starting default system Web browser process");
-                    Process.Start(new ProcessStartInfo(authUrl) { UseShellExecute = true });
+                    try { Process.Start(new ProcessStartInfo(authUrl) { UseShellExecute = true }); }
+                    // Mono's shell execute finds xdg-open but does not run it: the URL is handed to it directly.
+                    catch (Win32Exception) when (Type.GetType("Mono.Runtime") != null) { Process.Start("xdg-open", "\"" + authUrl + "\""); }
 
                 }
 

@@ -85,7 +85,7 @@ namespace SalesforceDLForExcel
                                 }
                             }
                             // Write all 
-                            ((Range)sh.Range[sh.Cells[area.FirstRow, col], sh.Cells[area.LastRow, col + 3]]).Value[XlRangeValueDataType.xlRangeValueDefault] = range_results;
+                            ((Range)sh.Range[sh.Cells[area.FirstRow, col], sh.Cells[area.LastRow, col + 3]]).set_Value(XlRangeValueDataType.xlRangeValueDefault, range_results);
                             // Reports full progress after each area, not per row.
                             Salesforce.FireLongOperation("Updating results...", "", noOfRows, noOfRows, false, false);
                         }

@@ -747,6 +747,18 @@ namespace SalesforceDLForExcel.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute(global::SalesforceDLForExcel.WebBrowser.BaseUrlProd)]
+        public string OwnServerBaseUrl {
+            get {
+                return ((string)(this["OwnServerBaseUrl"]));
+            }
+            set {
+                this["OwnServerBaseUrl"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("600000")]
         public int sForceServiceTimeout {
             get {

@@ -153,7 +153,7 @@ namespace SalesforceDLForExcel.UI
                 // The current values are read first because the area spans every row from first to
                 // last. Rows in that span without a result keep their old contents when the array
                 // is written back.
-                object[,] areaData = resultArea.Value[XlRangeValueDataType.xlRangeValueDefault];
+                object[,] areaData = resultArea.get_Value(XlRangeValueDataType.xlRangeValueDefault);
                 result.Results.ForEach((res) =>
                 {
                     res.RowInfo.ForEach((row) =>
@@ -172,7 +172,7 @@ namespace SalesforceDLForExcel.UI
                     });
                 });
                 // The whole area is written in one assignment rather than cell by cell.
-                resultArea.Value[XlRangeValueDataType.xlRangeValueDefault] = areaData;
+                resultArea.set_Value(XlRangeValueDataType.xlRangeValueDefault, areaData);
 
             }
             catch (Exception ex)

@@ -180,7 +180,7 @@ namespace SalesforceDLForExcel.UI
                     // below count from the first mapped column and are 1-based; a column index of
                     // 3 reads array index 2.
                     Range range = mergeSheet.Range[mergeSheet.Cells[area.Row, firstCell.Column], mergeSheet.Cells[area.Row + area.Rows.Count - 1, lastColumn]];
-                    object[,] data = (object[,])range.Value[XlRangeValueDataType.xlRangeValueDefault];
+                    object[,] data = (object[,])range.get_Value(XlRangeValueDataType.xlRangeValueDefault);
                     // process all selected data for this area
                     RowSelection rowSelection = new RowSelection(range, false);
                     int j = 0;

@@ -1,0 +1,85 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Microsoft.Office.Tools.Ribbon;
+using SalesforceDLForExcel;
+using Xunit;
+using Excel = Microsoft.Office.Interop.Excel;
+
+[Collection("Addin")]
+public class LoginSoqlTests
+{
+    private readonly AddinFixture fixture;
+
+    public LoginSoqlTests(AddinFixture fixture) { this.fixture = fixture; }
+
+    [Fact]
+    public void LogInShowsTheUserAndLogOutResetsTheRibbon()
+    {
+        fixture.EnsureLoggedIn();
+        ThisAddIn.WaitForPendingOperation(false);
+        Assert.True(ThisAddIn.LoggedIn);
+        Assert.Equal("Ada Admin", fixture.Host.Find<RibbonLabel>("labelUserFullName").Label);
+        Assert.True(fixture.Host.Find<RibbonButton>("btnLogOut").Visible);
+
+        fixture.Host.Click("btnLogOut");
+        fixture.Host.Invoke(() => { });
+        Assert.False(ThisAddIn.LoggedIn);
+        Assert.False(fixture.Host.Find<RibbonButton>("btnLogOut").Visible);
+        fixture.EnsureLoggedIn();
+    }
+
+    [Fact]
+    public void WrongPasswordGivesTheServersLoginError()
+    {
+        string error = null;
+        var result = fixture.Host.Invoke(() => Salesforce.LogIn(AddinFixture.UserName, "wrong", fixture.ServerUrl, out error));
+        Assert.Null(result);
+        Assert.Contains("INVALID_LOGIN", error);
+        fixture.EnsureLoggedIn();
+    }
+
+    private const string Soql = "SELECT Username, LastName FROM User WHERE IsActive = true ORDER BY Username DESC LIMIT 5";
+
+    [Fact]
+    public void SoqlQueryFillsTheSheetAndRefreshRerunsIt()
+    {
+        fixture.EnsureLoggedIn();
+        fixture.Host.Invoke(() => fixture.Host.Application.ActiveWorkbook.Worksheets.Add());
+        // The dialog is modal: the ribbon click returns when the query has put its rows into the sheet.
+        var click = Task.Factory.StartNew(() => fixture.Host.Click("btnQueryGet"), TaskCreationOptions.LongRunning);
+        var form = fixture.WaitFor(() => SalesforceDLForExcel.UI.Get_SOQL.Instance.Visible ? SalesforceDLForExcel.UI.Get_SOQL.Instance : null, "no query dialog");
+        fixture.WaitFor(() => ((ComboBox)Find(form, "cmbObjects")).Items.Count > 0, "the object list did not load");
+        fixture.Host.Invoke(() =>
+        {
+            Find(form, "txtQuery").Text = Soql;
+            ((Button)Find(form, "btnOK")).PerformClick();
+        });
+        Assert.True(click.Wait(30000), "the query did not finish");
+
+        var sheet = fixture.Host.Invoke(() => (Excel.Worksheet)fixture.Host.Application.ActiveSheet);
+        Func<int, int, object> cell = (row, col) => fixture.Host.Invoke(() => ((Excel.Range)sheet.Cells[row, col]).Value2);
+        Assert.Equal("Username", cell(1, 1));
+        Assert.Equal("LastName", cell(1, 2));
+        Assert.Equal("sales@example.com", cell(2, 1));
+        Assert.Equal("Admin", cell(3, 2));
+
+        // The mapping kept in the workbook lets the refresh pull the rows again.
+        fixture.Host.Invoke(() => ((Excel.Range)sheet.Cells[2, 1]).Value2 = null);
+        Assert.Null(ThisAddIn.SalesforceEnablerRibbon.RefreshData(null, false, false));
+        Assert.Equal("sales@example.com", cell(2, 1));
+    }
+
+    [Fact]
+    public void InvalidSoqlGivesTheParsersError()
+    {
+        var sheet = fixture.Host.Invoke(() => (Excel.Worksheet)fixture.Host.Application.ActiveSheet);
+        var query = new Query("SELECT Name FROM WHERE", false, false, false, sheet);
+        Assert.NotEmpty(query.LastError);
+        Assert.NotEqual("Unable to parse main query object name.", query.LastError);
+    }
+
+    private static Control Find(Form form, string name) => form.Controls.Find(name, true).Single();
+}
