@@ -116,7 +116,7 @@ namespace SalesforceDLForExcel
                 {
                     // Only values that look like record ids are sent to the lookup; other cells
                     // are skipped and never updated.
-                    iddictionary = ThisAddIn.ResolveIdLookups(nominalObjectName, lookupIdNamePairForClickedArea.MappedFields.Select(item => item.Field.name).ToList(), selectedLookupFieldsIndexInId, exact: true, getMapForClickedArea.UseToolingAPI, ids.Where(s => Salesforce.IsIdField(s)), (done, total) => prg.LongOperation($"Looking up Ids: {done} of {total} values", done, total));
+                    iddictionary = ThisAddIn.ResolveIdLookups(nominalObjectName, lookupIdNamePairForClickedArea.MappedFields.Select(item => item.Field.name).ToList(), selectedLookupFieldsIndexInId, exact: true, getMapForClickedArea.UseToolingAPI, ids.Where(s => Salesforce.IsThisId(s)), (done, total) => prg.LongOperation($"Looking up Ids: {done} of {total} values", done, total));
                 }
                 catch
                 {

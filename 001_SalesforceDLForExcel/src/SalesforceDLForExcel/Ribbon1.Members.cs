@@ -100,7 +100,7 @@ namespace SalesforceDLForExcel
                         return;
 
                     string value = Convert.ToString(cell.Value2);
-                    if (value != null && value.Length == 15 && Salesforce.IsIdField(value))
+                    if (value != null && value.Length == 15 && Salesforce.IsThisId(value))
                         cell.Value2 = Salesforce.ConvertShortIDToLongID(value);
 
                     // The progress is updated every 50 cells.

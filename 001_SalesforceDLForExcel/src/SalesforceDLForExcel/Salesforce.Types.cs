@@ -62,16 +62,6 @@ namespace SalesforceDLForExcel
             return table;
         }
 
-        internal static DescribeSObjectResult Describe(string objName)
-        {
-            return GetObjectFields(objName);
-        }
-
-        internal static bool IsIdField(string value)
-        {
-            return IsThisId(value);
-        }
-
         /// <summary>
         /// For an external-id lookup path "Lookup/Object/Field" gives Object and Field and returns the
         /// position of the first '/'; -1 for any other field name.

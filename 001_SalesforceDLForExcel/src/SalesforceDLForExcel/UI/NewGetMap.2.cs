@@ -765,7 +765,7 @@ namespace SalesforceDLForExcel.UI
                 {
                     var r = tuple.Item1;
                     var cmb = ((DataGridViewComboBoxCell)r.Cells["MatchBy"]);
-                    var options = Salesforce.Describe(tuple.Item2)?.fields
+                    var options = Salesforce.GetObjectFields(tuple.Item2)?.fields
                     .Where(field => field.referenceTo != null && field.referenceTo.Any(field2 => field2 == tuple.Item2) && field.type != (Salesforce.DescribeFieldType.reference | Salesforce.DescribeFieldType.id))
                     .Select(field => field.name)
                     .ToArray();
