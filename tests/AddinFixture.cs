@@ -1,7 +1,15 @@
 using System;
+using System.Collections.Concurrent;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using System.Diagnostics;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using Timer = System.Threading.Timer;
 using ExcelHost;
 using Xunit;
 
@@ -18,13 +26,56 @@ public sealed class AddinFixture : IDisposable
     public string ServerUrl => "http://127.0.0.1:" + Port;
     public HostSession Host { get; }
 
+    /// <summary>The text of each message box the add-in showed, in order. The fixture answers each box with BoxAnswer
+    /// (closes it when None), as a user would: the licence check's error box comes after every login here.</summary>
+    public ConcurrentQueue<string> Boxes { get; } = new ConcurrentQueue<string>();
+    public DialogResult BoxAnswer { get; set; } = DialogResult.None;
+    private readonly Timer boxCloser;
+    private readonly ConditionalWeakTable<Form, object> seen = new ConditionalWeakTable<Form, object>();
+    private readonly Process server;
+
     public AddinFixture()
     {
         Port = FreePort();
-        var server = new Thread(() => SalesforceServer.Program.Main(new[] { "--port", Port.ToString() })) { IsBackground = true };
-        server.Start();
+        // The server runs in its own process, as in the README's start: the add-in's HTTP calls don't share its thread pool.
+        string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SalesforceServer.exe");
+        server = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --port {Port}") { UseShellExecute = false });
         WaitForServer();
         Host = HostSession.Start(typeof(SalesforceDLForExcel.ThisAddIn).Assembly.Location);
+        boxCloser = new Timer(_ => AnswerBoxes(), null, 200, 200);
+    }
+
+    private void AnswerBoxes()
+    {
+        Form[] boxes;
+        try { boxes = Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray(); }
+        catch (InvalidOperationException) { return; }
+        foreach (var box in boxes)
+        {
+            try
+            {
+                // Answered again on each tick until it closes: a box not yet in its modal loop ignores the answer.
+                box.BeginInvoke(new Action(() =>
+                {
+                    if (!seen.TryGetValue(box, out _))
+                    {
+                        seen.Add(box, null);
+                        Boxes.Enqueue((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                    }
+                    if (BoxAnswer == DialogResult.None) box.Close(); else box.DialogResult = BoxAnswer;
+                }));
+            }
+            catch (InvalidOperationException) { }
+        }
+    }
+
+    /// <summary>Clears the boxes seen so far, runs action, returns the text of the boxes it showed.</summary>
+    public string[] BoxesOf(Action action)
+    {
+        while (Boxes.TryDequeue(out _)) { }
+        action();
+        Thread.Sleep(500);
+        return Boxes.ToArray();
     }
 
     private static int FreePort()
@@ -56,6 +107,9 @@ public sealed class AddinFixture : IDisposable
         string error = null;
         var result = Host.Invoke(() => SalesforceDLForExcel.Salesforce.LogIn(UserName, Password, ServerUrl, out error));
         Assert.True(result != null, "login failed: " + error);
+        // The login's own follow-up work (user info, ribbon state) ends before a test goes on.
+        SalesforceDLForExcel.ThisAddIn.WaitForPendingOperation(false);
+        WaitFor(() => !string.IsNullOrEmpty(Host.Find<Microsoft.Office.Tools.Ribbon.RibbonLabel>("labelUserFullName")?.Label), "the user is not shown");
     }
 
     /// <summary>Polls value on the add-in's thread (up to 30 s) until it is not null/false; e.g. a form a click opened.</summary>
@@ -68,7 +122,15 @@ public sealed class AddinFixture : IDisposable
         return result;
     }
 
-    public void Dispose() => Host.Dispose();
+    public void Dispose()
+    {
+        // The licence check's box must be answered before the add-in shuts down (its shutdown waits for the check).
+        for (int i = 0, quiet = 0; i < 150 && quiet < 20; i++, Thread.Sleep(100))
+            quiet = Host.Invoke(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm")) ? 0 : quiet + 1;
+        boxCloser.Dispose();
+        Host.Dispose();
+        try { server.Kill(); } catch (InvalidOperationException) { }
+    }
 }
 
 [CollectionDefinition("Addin")]

@@ -21,7 +21,7 @@ public class LoginSoqlTests
         fixture.EnsureLoggedIn();
         ThisAddIn.WaitForPendingOperation(false);
         Assert.True(ThisAddIn.LoggedIn);
-        Assert.Equal("Ada Admin", fixture.Host.Find<RibbonLabel>("labelUserFullName").Label);
+        fixture.WaitFor(() => fixture.Host.Find<RibbonLabel>("labelUserFullName").Label == "Ada Admin", "the user is not shown");
         Assert.True(fixture.Host.Find<RibbonButton>("btnLogOut").Visible);
 
         fixture.Host.Click("btnLogOut");

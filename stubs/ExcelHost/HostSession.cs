@@ -104,6 +104,9 @@ namespace ExcelHost
         {
             string path = Path.GetFullPath(addInPath ?? DefaultAddInPath);
             string name = AssemblyName.GetAssemblyName(path).Name;
+            // A control made on a pool thread (the add-in makes its Scintilla there) would leave a WinForms context on
+            // that thread that nothing pumps; Mono's HTTP client posts its continuations to it and never returns.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             // As VSTO gives each add-in its own folder, the add-in's references are found beside it.
             string folder = Path.GetDirectoryName(path);
             AppDomain.CurrentDomain.AssemblyResolve += (sender, e) =>
