@@ -32,6 +32,30 @@ public class LoginSoqlTests
     }
 
     [Fact]
+    public void SavedLoginLogsInAgainFromTheRibbon()
+    {
+        fixture.EnsureLoggedIn();
+        // Saved as the login dialog saves it ("Save login").
+        fixture.Host.Invoke(() =>
+        {
+            SalesforceDLForExcel.Properties.Settings.Default.UserLogins[AddinFixture.UserName] =
+                new UserLogin { Alias = "Stand-in admin", Server = fixture.ServerUrl, UserName = AddinFixture.UserName, Password = AddinFixture.Password, Token = "" };
+            ThisAddIn.SaveSettings();
+        });
+        fixture.Host.Click("btnLogOut");
+        var slot = fixture.Host.Find<RibbonButton>("btnQuickTokenLogin1");
+        fixture.WaitFor(() => slot.Visible && slot.Label == "Stand-in admin", "the saved login is not in the login menu");
+
+        // The saved login opens the login dialog on its alias, which logs in by itself.
+        var click = Task.Factory.StartNew(() => fixture.Host.Click("btnQuickTokenLogin1"), TaskCreationOptions.LongRunning);
+        fixture.WaitFor(() => ThisAddIn.LoggedIn, "the saved login did not log in");
+        fixture.Host.Invoke(() => { if (Loggingin.Instance.Visible) Loggingin.Instance.Close(); });
+        Assert.True(click.Wait(30000));
+        Assert.True(ThisAddIn.LoggedIn);
+        fixture.EnsureLoggedIn();
+    }
+
+    [Fact]
     public void WrongPasswordGivesTheServersLoginError()
     {
         string error = null;
