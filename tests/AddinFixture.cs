@@ -11,6 +11,7 @@ using System.Net.Sockets;
 using System.Threading;
 using Timer = System.Threading.Timer;
 using ExcelHost;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 /// <summary>
@@ -110,6 +111,18 @@ public sealed class AddinFixture : IDisposable
         // The login's own follow-up work (user info, ribbon state) ends before a test goes on.
         SalesforceDLForExcel.ThisAddIn.WaitForPendingOperation(false);
         WaitFor(() => !string.IsNullOrEmpty(Host.Find<Microsoft.Office.Tools.Ribbon.RibbonLabel>("labelUserFullName")?.Label), "the user is not shown");
+    }
+
+    /// <summary>The server's records for soql (REST queryAll, deleted ones included), read in the add-in's session: the
+    /// server runs in its own process, so tests look at its records through its API.</summary>
+    public JObject[] ServerRecords(string soql)
+    {
+        using (var web = new WebClient())
+        {
+            web.Headers["Authorization"] = "Bearer " + SalesforceDLForExcel.ThisAddIn.sForceService.SessionHeaderValue.sessionId;
+            var result = JObject.Parse(web.DownloadString(ServerUrl + "/services/data/v60.0/queryAll?q=" + Uri.EscapeDataString(soql)));
+            return result["records"].Cast<JObject>().ToArray();
+        }
     }
 
     /// <summary>Polls value on the add-in's thread (up to 30 s) until it is not null/false; e.g. a form a click opened.</summary>

@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Net;
+using Newtonsoft.Json.Linq;
 using Microsoft.Office.Interop.Excel;
 using SalesforceDLForExcel;
 using Xunit;
@@ -60,11 +62,21 @@ public class PushTests
     /// <summary>Results go next to the data: status, id, time, one column after the step's columns.</summary>
     private static int StatusColumn(GetMap map) => map.NoOfColumns + 2;
 
-    /// <summary>The server's records of the object (the stand-in runs in this process).</summary>
-    private static SalesforceServer.Rec[] Records(Func<SalesforceServer.Rec, bool> match) =>
-        SalesforceServer.Store.Current.All("Project__c").Where(match).ToArray();
+    /// <summary>The server's Project__c records (deleted ones too) where field equals value, read through its REST queryAll.</summary>
+    private JObject[] Records(string field, string value) =>
+        fixture.ServerRecords($"SELECT Id, Name, Budget__c, External_Id__c, Account__c, IsDeleted FROM Project__c WHERE {field} = '{value}'");
 
-    private static SalesforceServer.Rec Record(string id) => SalesforceServer.Store.Current.Find(id);
+    private JObject Record(string id) => Records("Id", id).Single();
+
+    private string CreateAccount(string name)
+    {
+        using (var web = new WebClient())
+        {
+            web.Headers["Authorization"] = "Bearer " + ThisAddIn.sForceService.SessionHeaderValue.sessionId;
+            web.Headers["Content-Type"] = "application/json";
+            return (string)JObject.Parse(web.UploadString(fixture.ServerUrl + "/services/data/v60.0/sobjects/Account", new JObject { ["Name"] = name }.ToString()))["id"];
+        }
+    }
 
     private string[] Insert(params string[] names)
     {
@@ -85,8 +97,8 @@ public class PushTests
 
         Assert.Equal("Success", Cell(ws, 2, StatusColumn(map)));
         string id = (string)Cell(ws, 2, StatusColumn(map) + 1);
-        Assert.Equal(name, Record(id).Get("Name"));
-        Assert.Equal(1500m, decimal.Parse(Record(id).Get("Budget__c"), System.Globalization.CultureInfo.InvariantCulture));
+        Assert.Equal(name, (string)Record(id)["Name"]);
+        Assert.Equal(1500m, (decimal)Record(id)["Budget__c"]);
     }
 
     [Fact]
@@ -100,7 +112,7 @@ public class PushTests
         Assert.Equal("", Push(ws, map) ?? "");
 
         Assert.Equal("Success", Cell(ws, 2, StatusColumn(map)));
-        Assert.Equal(renamed, Record(id).Get("Name"));
+        Assert.Equal(renamed, (string)Record(id)["Name"]);
     }
 
     [Fact]
@@ -120,8 +132,8 @@ public class PushTests
 
         Assert.Equal("Updated", Cell(ws, 2, StatusColumn(map)));
         Assert.Equal("Created", Cell(ws, 3, StatusColumn(map)));
-        Assert.Equal("New", Records(r => r.Get("External_Id__c") == ext1).Single().Get("Name"));
-        Assert.Single(Records(r => r.Get("External_Id__c") == ext2));
+        Assert.Equal("New", (string)Records("External_Id__c", ext1).Single()["Name"]);
+        Assert.Single(Records("External_Id__c", ext2));
     }
 
     [Fact]
@@ -132,10 +144,10 @@ public class PushTests
             "1:Id", Salesforce.DMLOperation.Delete, out var map);
 
         RunDeleteData(ws, map, false);
-        Assert.All(ids, id => Assert.True(Record(id).Deleted));
+        Assert.All(ids, id => Assert.True((bool)Record(id)["IsDeleted"]));
 
         RunDeleteData(ws, map, true);
-        Assert.All(ids, id => Assert.False(Record(id).Deleted));
+        Assert.All(ids, id => Assert.False((bool)Record(id)["IsDeleted"]));
     }
 
     private void RunDeleteData(Worksheet ws, GetMap map, bool undelete)
@@ -171,7 +183,7 @@ public class PushTests
 
         Assert.Equal("Success", Cell(ws, 2, StatusColumn(map)));
         string id = (string)Cell(ws, 2, StatusColumn(map) + 1);
-        Assert.Equal(name, Record(id).Get("Name"));
+        Assert.Equal(name, (string)Record(id)["Name"]);
     }
 
     [Fact]
@@ -183,12 +195,27 @@ public class PushTests
         Assert.Equal("", Push(ws, map) ?? "");
         Assert.Contains("Name", (string)Cell(ws, 2, StatusColumn(map)));
         Assert.Equal("Success", Cell(ws, 3, StatusColumn(map)));
-        Assert.Single(Records(r => r.Get("Name") == name));
+        Assert.Single(Records("Name", name));
 
         var upd = Sheet(new[] { new object[] { "Id", "Name" }, new object[] { "a01000000000000BAD", "X" }, new object[] { (string)Cell(ws, 3, StatusColumn(map) + 1), name + "2" } },
             "1:Id;2:Name", Salesforce.DMLOperation.Update, out var umap);
         Assert.Equal("", Push(upd, umap) ?? "");
         Assert.NotEqual("Success", Cell(upd, 2, StatusColumn(umap)));
         Assert.Equal("Success", Cell(upd, 3, StatusColumn(umap)));
+    }
+
+    [Fact]
+    public void LookupNamesBecomeIdsAndUnknownNamesAreRowErrors()
+    {
+        string account = Unique("Acc"), found = Unique("Lk"), missing = Unique("Lk");
+        string accountId = CreateAccount(account);
+        var ws = Sheet(new[] { new object[] { "Name", "Account" }, new object[] { found, account }, new object[] { missing, Unique("NoSuch") } },
+            "1:Name;2:Account__c", Salesforce.DMLOperation.Insert, out var map);
+
+        Assert.Equal("", Push(ws, map) ?? "");
+
+        Assert.Equal(accountId, (string)Records("Name", found).Single()["Account__c"]);
+        Assert.Contains("is not found in Account.Name", (string)Cell(ws, 3, StatusColumn(map)));
+        Assert.Empty(Records("Name", missing));
     }
 }
