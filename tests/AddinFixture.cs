@@ -113,17 +113,23 @@ public sealed class AddinFixture : IDisposable
         WaitFor(() => !string.IsNullOrEmpty(Host.Find<Microsoft.Office.Tools.Ribbon.RibbonLabel>("labelUserFullName")?.Label), "the user is not shown");
     }
 
-    /// <summary>The server's records for soql (REST queryAll, deleted ones included), read in the add-in's session: the
-    /// server runs in its own process, so tests look at its records through its API.</summary>
-    public JObject[] ServerRecords(string soql)
+    /// <summary>A call of the server's REST data API (GET without body) in the add-in's session: the server runs in its
+    /// own process, so tests seed and read its records through its API.</summary>
+    public JObject ServerRest(string method, string path, JObject body = null)
     {
         using (var web = new WebClient())
         {
             web.Headers["Authorization"] = "Bearer " + SalesforceDLForExcel.ThisAddIn.sForceService.SessionHeaderValue.sessionId;
-            var result = JObject.Parse(web.DownloadString(ServerUrl + "/services/data/v60.0/queryAll?q=" + Uri.EscapeDataString(soql)));
-            return result["records"].Cast<JObject>().ToArray();
+            web.Headers["Content-Type"] = "application/json";
+            string url = ServerUrl + "/services/data/v67.0/" + path;
+            string text = body == null ? web.DownloadString(url) : web.UploadString(url, method, body.ToString());
+            return string.IsNullOrEmpty(text) ? null : JObject.Parse(text);
         }
     }
+
+    /// <summary>The server's records for soql, deleted ones included (queryAll).</summary>
+    public JObject[] ServerRecords(string soql) =>
+        ServerRest("GET", "queryAll?q=" + Uri.EscapeDataString(soql))["records"].Cast<JObject>().ToArray();
 
     /// <summary>Polls value on the add-in's thread (up to 30 s) until it is not null/false; e.g. a form a click opened.</summary>
     public T WaitFor<T>(Func<T> value, string message)

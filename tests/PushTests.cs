@@ -68,15 +68,8 @@ public class PushTests
 
     private JObject Record(string id) => Records("Id", id).Single();
 
-    private string CreateAccount(string name)
-    {
-        using (var web = new WebClient())
-        {
-            web.Headers["Authorization"] = "Bearer " + ThisAddIn.sForceService.SessionHeaderValue.sessionId;
-            web.Headers["Content-Type"] = "application/json";
-            return (string)JObject.Parse(web.UploadString(fixture.ServerUrl + "/services/data/v60.0/sobjects/Account", new JObject { ["Name"] = name }.ToString()))["id"];
-        }
-    }
+    private string CreateAccount(string name) =>
+        (string)fixture.ServerRest("POST", "sobjects/Account", new JObject { ["Name"] = name })["id"];
 
     private string[] Insert(params string[] names)
     {

@@ -1,10 +1,8 @@
 using System;
-using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using SalesforceDLForExcel;
-using SalesforceServer;
 using Xunit;
 
 /// <summary>
@@ -13,7 +11,7 @@ using Xunit;
 /// session picked up from the relay, and the refresh through the relay after the server ended the session.
 /// </summary>
 [Collection("Addin")]
-public class WebLoginTests
+public class WebLoginTests : IDisposable
 {
     private readonly AddinFixture fixture;
 
@@ -38,7 +36,8 @@ public class WebLoginTests
             Wait(() => fixture.Host.Invoke(() => ((dynamic)fixture.Host.Find("labelUserName")).Label as string) == AddinFixture.UserName, "the user on the ribbon");
 
             var oldSession = ThisAddIn.LoginResult.sessionId;
-            lock (Store.Current.Lock) Store.Current.Sessions.Remove(oldSession);
+            // The server ends the session (the add-in's own binding logs it out there; the add-in still holds it).
+            fixture.Host.Invoke(() => { ((dynamic)(object)ThisAddIn.sForceService).logout(); });
             // The keep-alive's getUserInfo meets INVALID_SESSION_ID, refreshes through the relay and retries.
             var keepAlive = typeof(Salesforce).GetMethod("OnTimerTimeout", BindingFlags.NonPublic | BindingFlags.Static);
             Assert.NotEqual(-1, fixture.Host.Invoke(() => (int)keepAlive.Invoke(null, new object[] { null })));
@@ -59,18 +58,21 @@ public class WebLoginTests
         var form = OpenLoginDialog("http://127.0.0.1:" + port);
         try
         {
-            // The click shows the error in a modal box: post it and read the box.
-            var click = new Thread(() => fixture.Host.Invoke(() => Field<Button>(form, "btnGo").PerformClick()));
-            click.Start();
-            Form box = null;
-            Wait(() => (box = fixture.Host.Invoke(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm"))) != null, "the error message");
-            var text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-            fixture.Host.Invoke(() => box.Close());
-            click.Join();
-            Assert.StartsWith("Failed to get redirect URL, code: 0.", text);
+            // The click shows the error in a modal box, which the fixture answers.
+            var boxes = fixture.BoxesOf(() => fixture.Host.Invoke(() => Field<Button>(form, "btnGo").PerformClick()));
+            Assert.Contains(boxes, b => b.StartsWith("Failed to get redirect URL, code: 0."));
         }
         finally { fixture.Host.Invoke(() => { if (!form.IsDisposed) form.Close(); }); }
     }
+
+    // The relay setting and the web login saved here (both kept in the user settings) are not left to other tests.
+    public void Dispose() => fixture.Host.Invoke(() =>
+    {
+        var settings = SalesforceDLForExcel.Properties.Settings.Default;
+        settings.OwnServerBaseUrl = SalesforceDLForExcel.WebBrowser.BaseUrlProd;
+        if (settings.UserLogins.TryGetValue(AddinFixture.UserName, out var saved) && saved.Web) settings.UserLogins.Remove(AddinFixture.UserName);
+        ThisAddIn.SaveSettings();
+    });
 
     private SalesforceDLForExcel.WebBrowser OpenLoginDialog(string relay) => fixture.Host.Invoke(() =>
     {
