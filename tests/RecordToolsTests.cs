@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
 using SalesforceDLForExcel;
-using SalesforceServer;
 using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -28,97 +31,120 @@ public class RecordToolsTests
     [Fact]
     public void ConvertLeadsMakesAccountsContactsAndOpportunities()
     {
-        var lead = AddLead("Convert Probe");
-        var ws = NewSheet("Id", lead.Id);
-        fixture.Host.Invoke(() => { ws.Range["B1"].Value = "Company"; ws.Range["B2"].Value = lead["Company"]; });
-        var map = fixture.Host.Invoke(() => ExcelClass.QuickCreateGetMap("A1", 2, "Leads at A1", true, "Lead", "1:Id;2:Company", "1:true;2:true"));
+        string company = Unique("Convert Probe ");
+        string leadId = Create("Lead", new JObject { ["LastName"] = "Probe", ["Company"] = company, ["Status"] = "Open - Not Contacted" });
+        // One column, one row: the block read is a single cell, whose Value is a scalar.
+        var ws = NewSheet("Id", leadId);
+        var map = fixture.Host.Invoke(() => ExcelClass.QuickCreateGetMap("A1", 1, "Leads at A1", true, "Lead", "1:Id", "1:true"));
         var form = fixture.Host.Invoke(() => { ws.Range["A2"].Select(); var f = new ConvertLeads(map); f.Show(); return f; });
         var idColumn = Field<ComboBox>(form, "cmbIdColumn");
         Wait(() => fixture.Host.Invoke(() => idColumn.Enabled && idColumn.SelectedValue != null), "the column scan");
         fixture.Host.Invoke(() => Call(form, "btnGo_Click", null, EventArgs.Empty));
         Wait(() => fixture.Host.Invoke(() => form.IsDisposed), "the conversion");
-        Assert.Equal("true", lead.Get("IsConverted"));
-        Assert.Equal("Convert Probe", Store.Current.Find(lead.Get("ConvertedAccountId")).Get("Name"));
-        Assert.NotNull(Store.Current.Find(lead.Get("ConvertedOpportunityId")));
-        Assert.Contains(lead.Get("ConvertedContactId"), SheetText(ws));
+        var lead = Query($"SELECT IsConverted, ConvertedAccountId, ConvertedContactId, ConvertedOpportunityId FROM Lead WHERE Id = '{leadId}'").Single();
+        Assert.True((bool)lead["IsConverted"]);
+        Assert.Equal(company, (string)Query($"SELECT Name FROM Account WHERE Id = '{lead["ConvertedAccountId"]}'").Single()["Name"]);
+        Assert.Single(Query($"SELECT Id FROM Opportunity WHERE Id = '{lead["ConvertedOpportunityId"]}'"));
+        Assert.Contains((string)lead["ConvertedContactId"], SheetText(ws));
     }
 
     [Fact]
     public void UploadFilesFromThePreparedSheet()
     {
-        var account = AddRecord("Account", "Name", "Upload Probe");
-        string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "upload-probe-" + Guid.NewGuid().ToString("N") + ".txt");
+        string accountId = Create("Account", new JObject { ["Name"] = Unique("Upload Probe ") });
+        string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("upload-probe-") + ".txt");
         System.IO.File.WriteAllText(path, "file body");
         fixture.Host.Invoke(() => Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets.Add());
         fixture.Host.Click("btnPrepareSheet");
         var ws = fixture.Host.Invoke(() => (Excel.Worksheet)Globals.ThisAddIn.Application.ActiveSheet);
         Assert.Equal("Load Files to Salesforce", fixture.Host.Invoke(() => ws.Name));
-        fixture.Host.Invoke(() => { ws.Range["A2"].Value = "Probe file"; ws.Range["B2"].Value = "a probe"; ws.Range["C2"].Value = path; ws.Range["D2"].Value = account.Id; });
-        AnswerMessageBoxes(DialogResult.Yes, () => fixture.Host.Click("btnUploadFiles"));
-        var version = Store.Current.All("ContentVersion").Single(v => v.Get("PathOnClient") == System.IO.Path.GetFileName(path));
-        Assert.Equal("Probe file", version.Get("Title"));
-        Assert.Equal("file body", System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(version.Get("VersionData"))));
-        Assert.Contains(Store.Current.All("ContentDocumentLink"), l => l.Get("ContentDocumentId") == version.Get("ContentDocumentId") && l.Get("LinkedEntityId") == account.Id);
+        fixture.Host.Invoke(() => { ws.Range["A2"].Value = "Probe file"; ws.Range["B2"].Value = "a probe"; ws.Range["C2"].Value = path; ws.Range["D2"].Value = accountId; });
+        fixture.BoxAnswer = DialogResult.Yes;
+        try { fixture.Host.Click("btnUploadFiles"); } finally { fixture.BoxAnswer = DialogResult.None; }
+        var version = Query($"SELECT Title, VersionData, ContentDocumentId FROM ContentVersion WHERE PathOnClient = '{System.IO.Path.GetFileName(path)}'").Single();
+        Assert.Equal("Probe file", (string)version["Title"]);
+        Assert.Equal("file body", System.Text.Encoding.UTF8.GetString(Convert.FromBase64String((string)version["VersionData"])));
+        Assert.Single(Query($"SELECT Id FROM ContentDocumentLink WHERE ContentDocumentId = '{version["ContentDocumentId"]}' AND LinkedEntityId = '{accountId}'"));
     }
 
     [Fact]
     public void MergeMovesChildrenAndDeletesTheLosers()
     {
-        var master = AddRecord("Account", "Name", "Merge Master");
-        var loser = AddRecord("Account", "Name", "Merge Loser");
-        var contact = new Rec("Contact") { ["LastName"] = "Merge Child", ["AccountId"] = loser.Id };
-        lock (Store.Current.Lock) Store.Current.Add(contact);
-        var request = new MergeRequest { masterRecord = new sObject { type = "Account", Id = master.Id }, recordToMergeIds = new[] { loser.Id } };
-        var results = fixture.Host.Invoke(() => Salesforce.MergeData(new[] { request }, out string error));
-        Assert.True(results[0].success);
-        Assert.Equal(master.Id, contact.Get("AccountId"));
-        Assert.True(Store.Current.Find(loser.Id) == null || Store.Current.Find(loser.Id).Deleted);
+        string master = Create("Account", new JObject { ["Name"] = Unique("Merge Master ") });
+        string loser = Create("Account", new JObject { ["Name"] = Unique("Merge Loser ") });
+        string contact = Create("Contact", new JObject { ["LastName"] = "Merge Child", ["AccountId"] = loser });
+        var ws = NewSheet("Id", master);
+        fixture.Host.Invoke(() => { ws.Range["B1"].Value = "Loser"; ws.Range["B2"].Value = loser; });
+        var map = fixture.Host.Invoke(() => ExcelClass.QuickCreateGetMap("A1", 2, "Accounts at A1", true, "Account", "1:Id", "1:false"));
+        var form = fixture.Host.Invoke(() => { ws.Range["A2"].Select(); var f = new SalesforceDLForExcel.UI.MergeRecordsBulk(ws, map); f.Show(); return f; });
+        fixture.Host.Invoke(() =>
+        {
+            Field<CheckBox>(form, "chkAlreadyMapped").Checked = true;
+            Field<ComboBox>(form, "cmbColumns").SelectedValue = 1;
+            Field<ComboBox>(form, "cmbLosers").SelectedValue = 2;
+            Call(form, "btnGo_Click", null, EventArgs.Empty);
+        });
+        Wait(() => fixture.Host.Invoke(() => form.IsDisposed), "the merge");
+        Assert.Equal(master, (string)Query($"SELECT AccountId FROM Contact WHERE Id = '{contact}'").Single()["AccountId"]);
+        Assert.True((bool)Query($"SELECT IsDeleted FROM Account WHERE Id = '{loser}'").Single()["IsDeleted"]);
         Assert.Throws<Exception>(() => Salesforce.MergeData(new MergeRequest[201], out string error)); // the 200 cap
+    }
+
+    [Fact]
+    public void OpenRecordsStartsTheBrowserOnTheServer()
+    {
+        string id = Create("Account", new JObject { ["Name"] = Unique("Open Probe ") });
+        // The system browser: an xdg-open first on the PATH that notes the URL it is given.
+        string bin = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("browser-")), opened = System.IO.Path.Combine(bin, "opened");
+        System.IO.Directory.CreateDirectory(bin);
+        System.IO.File.WriteAllText(System.IO.Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> " + opened + "\n");
+        Process.Start("chmod", "+x " + System.IO.Path.Combine(bin, "xdg-open")).WaitForExit();
+        string path = Environment.GetEnvironmentVariable("PATH");
+        Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+        try
+        {
+            var ws = NewSheet(id);
+            fixture.Host.Invoke(() => ws.Range["A1"].Select());
+            fixture.Host.Click("btnLookupRecords");
+            Wait(() => System.IO.File.Exists(opened), "the browser");
+        }
+        finally { Environment.SetEnvironmentVariable("PATH", path); }
+        Assert.Equal(fixture.ServerUrl + "/secur/frontdoor.jsp?sid=" + ThisAddIn.sForceService.SessionHeaderValue.sessionId + "&retURL=" + id,
+            System.IO.File.ReadAllText(opened).Trim());
     }
 
     [Fact]
     public void IdLookupFindsRecordsByName()
     {
-        var account = AddRecord("Account", "Name", "Lookup Probe " + Guid.NewGuid().ToString("N").Substring(0, 6));
-        var exact = fixture.Host.Invoke(() => ThisAddIn.ResolveIdLookups("Account", new System.Collections.Generic.List<string> { "Name" }, 0, true, false, new[] { account["Name"], "No Such Account" }));
-        Assert.Equal(account.Id, Convert.ToString(exact[account["Name"]][0]));
+        string name = Unique("Lookup Probe ");
+        string id = Create("Account", new JObject { ["Name"] = name });
+        var exact = fixture.Host.Invoke(() => ThisAddIn.ResolveIdLookups("Account", new List<string> { "Name" }, 0, true, false, new[] { name, "No Such Account" }));
+        Assert.Equal(id, Convert.ToString(exact[name][0]));
         Assert.False(exact.TryGetValue("No Such Account", out var none) && none != null);
-        var partial = fixture.Host.Invoke(() => ThisAddIn.ResolveIdLookups("Account", new System.Collections.Generic.List<string> { "Name" }, 0, false, false, new[] { account["Name"].Substring(7) }));
-        Assert.Equal(account.Id, Convert.ToString(partial[account["Name"].Substring(7)][0]));
+        string part = name.Substring(7);
+        var partial = fixture.Host.Invoke(() => ThisAddIn.ResolveIdLookups("Account", new List<string> { "Name" }, 0, false, false, new[] { part }));
+        Assert.Equal(id, Convert.ToString(partial[part][0]));
     }
 
     // ---- helpers ----
 
-    private static Rec AddRecord(string type, string field, string value)
-    {
-        var r = new Rec(type) { [field] = value };
-        lock (Store.Current.Lock) Store.Current.Add(r);
-        return r;
-    }
+    private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-    /// <summary>Runs action with the add-in's message boxes answered (closed with answer) as they open.</summary>
-    private void AnswerMessageBoxes(DialogResult answer, Action action)
+    /// <summary>Creates a record on the server (its own process) through REST; returns its id.</summary>
+    private string Create(string type, JObject fields) => (string)Rest("sobjects/" + type, fields)["id"];
+
+    /// <summary>The server's records (deleted ones too) for soql, through its REST queryAll.</summary>
+    private JObject[] Query(string soql) => Rest("queryAll?q=" + Uri.EscapeDataString(soql))["records"].Cast<JObject>().ToArray();
+
+    private JObject Rest(string path, JObject body = null)
     {
-        var timer = fixture.Host.Invoke(() =>
+        using (var web = new WebClient())
         {
-            var t = new System.Windows.Forms.Timer { Interval = 200 };
-            t.Tick += (o, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                    f.DialogResult = answer;
-            };
-            t.Start();
-            return t;
-        });
-        try { action(); }
-        finally { fixture.Host.Invoke(() => timer.Dispose()); }
-    }
-
-    private static Rec AddLead(string company)
-    {
-        var r = new Rec("Lead") { ["LastName"] = "Probe", ["Company"] = company, ["Status"] = "Open - Not Contacted" };
-        lock (Store.Current.Lock) Store.Current.Add(r);
-        return r;
+            web.Headers["Authorization"] = "Bearer " + ThisAddIn.sForceService.SessionHeaderValue.sessionId;
+            web.Headers["Content-Type"] = "application/json";
+            string url = fixture.ServerUrl + "/services/data/v67.0/" + path;
+            return JObject.Parse(body == null ? web.DownloadString(url) : web.UploadString(url, body.ToString()));
+        }
     }
 
     /// <summary>A new active sheet with the values down column A.</summary>

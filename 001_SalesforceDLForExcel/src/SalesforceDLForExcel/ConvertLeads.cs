@@ -210,9 +210,12 @@ namespace SalesforceDLForExcel
                 lastColumn--;
                 Range data = workSheet.Range[workSheet.Cells[rowNumbers[0].FirstRow, firstRange.Column],
                                             workSheet.Cells[rowNumbers[0].LastRow, lastColumn]];
-                // Range.Value returns a 1-based object[,] here. The row index runs from 1, and
-                // column indexes must be shifted by the start column.
-                object[,] dataArray = (object[,])data.Value;
+                // Range.Value returns a 1-based object[,] here (a single cell gives its value alone,
+                // put into a 1x1 array). The row index runs from 1, and column indexes must be
+                // shifted by the start column.
+                object value = data.Value;
+                object[,] dataArray = value as object[,] ?? (object[,])Array.CreateInstance(typeof(object), new[] { 1, 1 }, new[] { 1, 1 });
+                if (!(value is object[,])) dataArray[1, 1] = value;
                 List <LeadConvert> convList = new List<LeadConvert>();
                 for (int row=1;row <= dataArray.GetLength(0); row++)
                 {

@@ -26,11 +26,10 @@ namespace SalesforceDLForExcel
         {
             Array.ForEach(GetSelectedIds().ToArray(), id =>
             {
-                // The base URL is the service URL cut just after the first ".com", so the path and
-                // query are dropped; if ".com" is absent IndexOf gives -1 and the cut keeps only
-                // the first three characters. The session id is passed so frontdoor signs the
-                // browser in before opening retURL, one browser tab per selected id.
-                Process.Start(ThisAddIn.sForceService.Url.Substring(0, (ThisAddIn.sForceService.Url.IndexOf(".com") + 4)) + "/secur/frontdoor.jsp?sid=" + ThisAddIn.sForceService.SessionHeaderValue.sessionId +
+                // The base URL is the service URL's scheme and host, so the path and query are
+                // dropped. The session id is passed so frontdoor signs the browser in before
+                // opening retURL, one browser tab per selected id.
+                OpenInBrowser(new Uri(ThisAddIn.sForceService.Url).GetLeftPart(UriPartial.Authority) + "/secur/frontdoor.jsp?sid=" + ThisAddIn.sForceService.SessionHeaderValue.sessionId +
                     "&retURL=" + id);
             });
 
@@ -42,7 +41,7 @@ namespace SalesforceDLForExcel
             {
                 // Same host cut as the lookup button; appending "/e" to a record id opens that
                 // record's edit page, one tab per selected id.
-                Process.Start(ThisAddIn.sForceService.Url.Substring(0, (ThisAddIn.sForceService.Url.IndexOf(".com") + 4)) + "/" + id + "/e");
+                OpenInBrowser(new Uri(ThisAddIn.sForceService.Url).GetLeftPart(UriPartial.Authority) + "/" + id + "/e");
             });
 
         }

@@ -86,6 +86,14 @@ namespace SalesforceDLForExcel
                 ExcelClass.GetVisibleAreas(ThisAddIn.GetCurrentSelection()), totalRecordsToBeProcessed);
         }
 
+        /// <summary>Opens url in the system browser (btnLookupRecords_Click, btnEditRecords_Click).</summary>
+        private static void OpenInBrowser(string url)
+        {
+            try { System.Diagnostics.Process.Start(url); }
+            // Mono's shell execute finds xdg-open but does not run it: the URL is handed to it directly.
+            catch (System.ComponentModel.Win32Exception) when (Type.GetType("Mono.Runtime") != null) { System.Diagnostics.Process.Start("xdg-open", "\"" + url + "\""); }
+        }
+
         /// <summary>Replaces every 15-character Id in the selected cells by its 18-character form (btnConvertIds_Click).</summary>
         private void RunConvert(List<Excel.Range> visibleRanges)
         {
