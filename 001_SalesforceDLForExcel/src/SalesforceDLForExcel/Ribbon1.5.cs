@@ -308,7 +308,8 @@ namespace SalesforceDLForExcel
                         try
                         {
                             System.Data.DataTable table;
-                            if (this.prg != null)
+                            // A flow run or another job leaves its closed dialog in prg: only a live one shows progress.
+                            if (this.prg != null && !this.prg.IsDisposed)
                             {
                                 this.prg.LongOperation2(operation, "", i + 1, worksheets.Count, false, false);
                                 this.prg.LongOperation("", "", 0.0, 0.0, false, true);
