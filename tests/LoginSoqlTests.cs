@@ -70,20 +70,7 @@ public class LoginSoqlTests
     [Fact]
     public void SoqlQueryFillsTheSheetAndRefreshRerunsIt()
     {
-        fixture.EnsureLoggedIn();
-        fixture.Host.Invoke(() => fixture.Host.Application.ActiveWorkbook.Worksheets.Add());
-        // The dialog is modal: the ribbon click returns when the query has put its rows into the sheet.
-        var click = Task.Factory.StartNew(() => fixture.Host.Click("btnQueryGet"), TaskCreationOptions.LongRunning);
-        var form = fixture.WaitFor(() => SalesforceDLForExcel.UI.Get_SOQL.Instance.Visible ? SalesforceDLForExcel.UI.Get_SOQL.Instance : null, "no query dialog");
-        fixture.WaitFor(() => ((ComboBox)Find(form, "cmbObjects")).Items.Count > 0, "the object list did not load");
-        fixture.Host.Invoke(() =>
-        {
-            Find(form, "txtQuery").Text = Soql;
-            ((Button)Find(form, "btnOK")).PerformClick();
-        });
-        Assert.True(click.Wait(30000), "the query did not finish");
-
-        var sheet = fixture.Host.Invoke(() => (Excel.Worksheet)fixture.Host.Application.ActiveSheet);
+        var sheet = RunQueryDialog(Soql);
         Func<int, int, object> cell = (row, col) => fixture.Host.Invoke(() => ((Excel.Range)sheet.Cells[row, col]).Value2);
         Assert.Equal("Username", cell(1, 1));
         Assert.Equal("LastName", cell(1, 2));
@@ -94,6 +81,32 @@ public class LoginSoqlTests
         fixture.Host.Invoke(() => ((Excel.Range)sheet.Cells[2, 1]).Value2 = null);
         Assert.Null(ThisAddIn.SalesforceEnablerRibbon.RefreshData(null, false, false));
         Assert.Equal("sales@example.com", cell(2, 1));
+    }
+
+    [Fact]
+    public void EmptyResultLeavesOnlyTheHeader()
+    {
+        var sheet = RunQueryDialog("SELECT Username, LastName FROM User WHERE LastName = 'Nobody'");
+        Assert.Equal("Username", fixture.Host.Invoke(() => ((Excel.Range)sheet.Cells[1, 1]).Value2));
+        Assert.Null(fixture.Host.Invoke(() => ((Excel.Range)sheet.Cells[2, 1]).Value2));
+    }
+
+    /// <summary>Runs soql through the query dialog into a new sheet, as the ribbon's Get Data does; returns the sheet.</summary>
+    private Excel.Worksheet RunQueryDialog(string soql)
+    {
+        fixture.EnsureLoggedIn();
+        fixture.Host.Invoke(() => fixture.Host.Application.ActiveWorkbook.Worksheets.Add());
+        // The dialog is modal: the ribbon click returns when the query has put its rows into the sheet.
+        var click = Task.Factory.StartNew(() => fixture.Host.Click("btnQueryGet"), TaskCreationOptions.LongRunning);
+        var form = fixture.WaitFor(() => SalesforceDLForExcel.UI.Get_SOQL.Instance.Visible ? SalesforceDLForExcel.UI.Get_SOQL.Instance : null, "no query dialog");
+        fixture.WaitFor(() => ((ComboBox)Find(form, "cmbObjects")).Items.Count > 0, "the object list did not load");
+        fixture.Host.Invoke(() =>
+        {
+            Find(form, "txtQuery").Text = soql;
+            ((Button)Find(form, "btnOK")).PerformClick();
+        });
+        Assert.True(click.Wait(30000), "the query did not finish");
+        return fixture.Host.Invoke(() => (Excel.Worksheet)fixture.Host.Application.ActiveSheet);
     }
 
     [Fact]
