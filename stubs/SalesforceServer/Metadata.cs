@@ -1,7 +1,7 @@
 // Stand-in for the Salesforce Metadata API (SOAP, http://soap.sforce.com/2006/04/metadata, at the login result's
 // metadataServerUrl): describeMetadata, listMetadata, readMetadata, createMetadata, updateMetadata, upsertMetadata,
 // deleteMetadata, retrieve and checkRetrieveStatus (a zip in base64). Components are kept in memory as XML elements
-// (seeded from the seed's "metadata" section); CustomObject and CustomField components are derived from the org's
+// (seeded from the seed's "metadata" section); CustomObject, CustomField and Layout components are derived from the org's
 // object schemas. Elements go out in the WSDL order (fullName, then the rest alphabetically) with xsi:type.
 using System;
 using System.Collections.Generic;
@@ -86,9 +86,18 @@ namespace SalesforceServer
                 foreach (var o in s.Objects.Values) map[o.Name] = ObjectXml(s, o);
             if (type.Equals("CustomField", StringComparison.OrdinalIgnoreCase))
                 foreach (var o in s.Objects.Values) foreach (var f in o.Fields.Where(f => f.Custom)) map[o.Name + "." + f.Name] = FieldXml(o, f, o.Name + "." + f.Name);
+            if (type.Equals("Layout", StringComparison.OrdinalIgnoreCase))
+                foreach (var o in s.Objects.Values.Where(o => o.Createable)) map[o.Name + "-" + o.Label + " Layout"] = LayoutXml(o);
             if (components.TryGetValue(type, out var stored)) foreach (var kv in stored) map[kv.Key] = kv.Value;
             return map;
         }
+
+        /// <summary>An object's default page layout: one section with its fields that are not system fields, required
+        /// ones as Required, the ones that cannot be edited as Readonly.</summary>
+        static XElement LayoutXml(ObjectDef o) => new XElement("Layout", new XElement("fullName", o.Name + "-" + o.Label + " Layout"),
+            new XElement("layoutSections", new XElement("label", "Information"), new XElement("style", "OneColumn"), new XElement("layoutColumns",
+                o.Fields.Where(f => !f.System && f.Name != "Id").Select(f => new XElement("layoutItems", new XElement("behavior",
+                    !f.Updateable || f.Calculated || f.AutoNumber ? "Readonly" : !f.Nillable && f.Type != "boolean" ? "Required" : "Edit"), new XElement("field", f.Name))))));
 
         static XElement ObjectXml(Store s, ObjectDef o)
         {

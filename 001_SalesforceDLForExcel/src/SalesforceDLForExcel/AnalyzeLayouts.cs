@@ -340,7 +340,7 @@ namespace SalesforceDLForExcel
 
                     // The loop counter is not used; currRow drives the position. Sheet row 2 maps
                     // to table row 0, and sheet column j to table column j-1.
-                    for (int i = currRow; i <= table.Rows.Count + (currRow - 1); i++)
+                    for (int i = currRow; i <= table.Rows.Count + 1; i++)
                     {
                         for (int j = currColumn; j <= table.Columns.Count; j++)
                         {

@@ -241,7 +241,7 @@ namespace SalesforceDLForExcel
                 charts.Cells[1, 5].Value2 = "Default value";
                 charts.Cells[1, 5].Font.Bold = true;
                 var m = new GetMap { StartCell = "A2", Name = "Field Utilization" };
-                Salesforce.UpdateExcelSheet(charts, dt, true, m);
+                Salesforce.UpdateExcelSheet(charts, dt, false, m);
             }
             catch (Exception ex)
             {
