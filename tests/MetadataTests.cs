@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -6,6 +7,7 @@ using Microsoft.Office.Interop.Excel;
 using SalesforceDLForExcel;
 using SalesforceDLForExcel.UI;
 using Xunit;
+using Md = SalesforceDLForExcel.SFDCMetadata;
 
 /// <summary>
 /// The metadata sheets (download, edit, update, delete) and the tools, each begun behind the ribbon handler's
@@ -27,13 +29,14 @@ public class MetadataTests
 
     /// <summary>Shows the form as the handler would (modeless, so the test can go on), clicks the named
     /// button when given, and waits until the form has closed itself.</summary>
-    private void Run(Func<Form> create, string button = null)
+    private void Run(Func<Form> create, string button = null, Action<Form> prepare = null)
     {
         Form form = fixture.Host.Invoke(() => { var f = create(); f.Show(); return f; });
         if (button != null)
         {
-            WaitFor(() => fixture.Host.Invoke(() => Field<Control>(form, button).Enabled && Field<bool>(form, "formLoaded")
+            WaitFor(() => fixture.Host.Invoke(() => Field<Control>(form, button).Enabled && (!(form is DownloadValidationRulesDialog) || Field<bool>(form, "formLoaded"))
                 && !Field<System.ComponentModel.BackgroundWorker>(form, "getMetadataBackgroundWorker").IsBusy), "the form to be ready");
+            if (prepare != null) fixture.Host.Invoke(() => prepare(form));
             fixture.Host.Invoke(() => ((Button)Field<Control>(form, button)).PerformClick());
         }
         try
@@ -42,7 +45,8 @@ public class MetadataTests
         }
         catch (TimeoutException)
         {
-            string status = fixture.Host.Invoke(() => Field<ToolStripStatusLabel>(form, "_mProgressLabel").Text);
+            string status = fixture.Host.Invoke(() => ((ToolStripStatusLabel)form.GetType().GetProperty("MProgressLabel",
+                BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text);
             fixture.Host.Invoke(form.Close);
             throw new TimeoutException("The form stayed open: " + status);
         }
@@ -60,7 +64,7 @@ public class MetadataTests
 
     private static void WaitFor(Func<bool> condition, string what)
     {
-        for (int i = 0; i < 300; i++)
+        for (int i = 0; i < 600; i++)
         {
             if (condition()) return;
             Thread.Sleep(100);
@@ -68,20 +72,176 @@ public class MetadataTests
         throw new TimeoutException("Waited for " + what);
     }
 
+    /// <summary>The sheet's cells as text, row by row (1-based rows and columns, [0] unused).</summary>
+    private string[][] Cells(Worksheet sheet) => fixture.Host.Invoke(() =>
+    {
+        var used = sheet.UsedRange;
+        int rows = used.Row + used.Rows.Count - 1, cols = used.Column + used.Columns.Count - 1;
+        var result = new string[rows + 1][];
+        for (int r = 1; r <= rows; r++)
+        {
+            result[r] = new string[cols + 1];
+            for (int c = 1; c <= cols; c++) result[r][c] = Convert.ToString((object)sheet.Cells[r, c].Value2);
+        }
+        return result;
+    });
+
+    /// <summary>The row whose cell under header (on the header row) is value, or 0.</summary>
+    private static int RowOf(string[][] cells, int headerRow, string header, string value)
+    {
+        int column = Array.IndexOf(cells[headerRow], header);
+        for (int r = headerRow + 1; r < cells.Length; r++)
+            if (column > 0 && cells[r][column] == value) return r;
+        return 0;
+    }
+
+    private static Md.Metadata ReadOnServer(string type, string fullName) =>
+        new MetadataAPI(false).ReadMetadata(type, new System.Collections.Generic.List<string> { fullName }).FirstOrDefault();
+
+    private void Select(Worksheet sheet, int row) => fixture.Host.Invoke(() => ((Range)sheet.Rows[row]).Select());
+
     [Fact]
     public void ValidationRulesDownloadIntoTheSheet()
     {
         var sheet = NewSheet();
         Run(() => new DownloadValidationRulesDialog(Ribbon1.metadataInfoVR), "downloadButton");
-        string text = fixture.Host.Invoke(() =>
+        var cells = Cells(sheet);
+        Assert.True(RowOf(cells, 7, "name", "Revenue_Not_Negative") > 0);
+        int row = RowOf(cells, 7, "name", "End_After_Start");
+        Assert.Equal("The end date must be after the start date.", cells[row][Array.IndexOf(cells[7], "errorMessage")]);
+    }
+
+    [Fact]
+    public void ValidationRuleEditedInTheSheetIsUpdatedOnTheServer()
+    {
+        var sheet = NewSheet();
+        Run(() => new DownloadValidationRulesDialog(Ribbon1.metadataInfoVR), "downloadButton");
+        var cells = Cells(sheet);
+        int row = RowOf(cells, 7, "name", "Revenue_Not_Negative");
+        int column = Array.IndexOf(cells[7], "errorMessage");
+        fixture.Host.Invoke(() => sheet.Cells[row, column].Value2 = "Revenue must not be negative.");
+        Select(sheet, row);
+        Run(() => new UpdateValidationRulesDialog(Ribbon1.metadataInfoVR));
+        Assert.Equal("Revenue must not be negative.", ((Md.ValidationRule)ReadOnServer("ValidationRule", "Account.Revenue_Not_Negative")).errorMessage);
+    }
+
+    [Fact]
+    public void ValidationRuleDeletedFromTheSheetIsGoneOnTheServer()
+    {
+        var sheet = NewSheet();
+        Run(() => new DownloadValidationRulesDialog(Ribbon1.metadataInfoVR), "downloadButton");
+        int row = RowOf(Cells(sheet), 7, "name", "Website_Required_For_Partners");
+        Select(sheet, row);
+        fixture.BoxAnswer = DialogResult.OK;
+        try { Run(() => new UpdateValidationRulesDialog(Ribbon1.metadataInfoVR) { DeleteMode = true }); }
+        finally { fixture.BoxAnswer = DialogResult.None; }
+        Assert.Null(ReadOnServer("ValidationRule", "Account.Website_Required_For_Partners"));
+        Assert.Equal(0, RowOf(Cells(sheet), 7, "name", "Website_Required_For_Partners"));
+    }
+
+    [Fact]
+    public void CustomMetadataDownloadIntoTheSheet()
+    {
+        var sheet = NewSheet();
+        Run(() => new DownloadCustomMetadataDialog(Ribbon1.metadataInfoCMT.ContentType), "downloadButton");
+        var cells = Cells(sheet);
+        int row = RowOf(cells, 8, "Name", "Silver");
+        Assert.True(row > 0, "no Silver row");
+        Assert.Contains("Email", cells[row]);
+    }
+
+    [Fact]
+    public void CustomMetadataEditedInTheSheetIsUpdatedOnTheServer()
+    {
+        var sheet = NewSheet();
+        Run(() => new DownloadCustomMetadataDialog(Ribbon1.metadataInfoCMT.ContentType), "downloadButton");
+        var cells = Cells(sheet);
+        int row = RowOf(cells, 8, "Name", "Bronze");
+        int column = Array.IndexOf(cells[8], "Channel__c");
+        fixture.Host.Invoke(() => sheet.Cells[row, column].Value2 = "Chat");
+        Select(sheet, row);
+        Run(() => new UpdateCustomMetadataDialog());
+        var record = (Md.CustomMetadata)ReadOnServer("CustomMetadata", "Support_Tier.Bronze");
+        Assert.Equal("Chat", record.values.First(v => v.field == "Channel__c").value);
+    }
+
+    /// <summary>Downloads the security sheet of info for one profile or permission set (tree node, name) and Project__c.</summary>
+    private string DownloadSecurity(MetadataInfo info, string node, string name)
+    {
+        var sheet = NewSheet();
+        Run(() => new DownloadFieldLevelSecurityDialog(info), "downloadButton", form =>
         {
-            var sb = new System.Text.StringBuilder();
-            var used = sheet.UsedRange;
-            for (int r = 1; r <= used.Rows.Count; r++)
-                for (int c = 1; c <= used.Columns.Count; c++) sb.Append(Convert.ToString((object)sheet.Cells[r, c].Value2)).Append('|');
-            return sb.ToString();
+            Field<TreeNode>(form, node).Nodes.Cast<TreeNode>().First(n => n.Text == name).Checked = true;
+            var objects = Field<CheckedListBox>(form, "checkedListBoxSobjects");
+            objects.SetItemChecked(objects.Items.IndexOf("Project__c"), true);
         });
-        Assert.Contains("Revenue_Not_Negative", text);
-        Assert.Contains("The end date must be after the start date.", text);
+        return Text(sheet);
+    }
+
+    private string Text(Worksheet sheet) => string.Join("|", Cells(sheet).Skip(1).Select(r => string.Join(",", r.Skip(1))));
+
+    [Fact]
+    public void FieldLevelSecurityDownloadIntoTheSheet()
+    {
+        var text = DownloadSecurity(Ribbon1.metadataInfoFLS, "nodeProfiles", "Standard");
+        Assert.True(text.Contains("Hours__c") && text.Contains("Budget__c"), text);
+    }
+
+    [Fact]
+    public void TranslationWorkbenchExportIntoTheSheet()
+    {
+        var sheet = NewSheet();
+        Run(() => new TranslationWorkbenchExport(), "exportButton");
+        var text = Text(sheet);
+        Assert.True(text.Contains("CustomField.Project__c.Hours__c") && text.Contains("Geplant"), text);
+    }
+
+    [Fact]
+    public void TranslationEditedInTheSheetIsImportedToTheServer()
+    {
+        var sheet = NewSheet();
+        Run(() => new TranslationWorkbenchExport(), "exportButton");
+        var cells = Cells(sheet);
+        int row = Enumerable.Range(1, cells.Length - 1).First(r => cells[r].Length > 3 && cells[r][3] == "Stunden");
+        fixture.Host.Invoke(() => sheet.Cells[row, 3].Value2 = "Arbeitsstunden");
+        Run(() => new TranslationWorkbenchImport());
+        var translation = (Md.CustomObjectTranslation)ReadOnServer("CustomObjectTranslation", "Project__c-de");
+        Assert.Equal("Arbeitsstunden", translation.fields.First(f => f.name == "Hours__c").label);
+    }
+
+    [Fact]
+    public void WorkflowRulesDownloadIntoTheSheet()
+    {
+        var sheet = NewSheet();
+        Run(() => new DownloadValidationRulesDialog(Ribbon1.metadataInfoWR), "downloadButton");
+        Assert.True(RowOf(Cells(sheet), 7, "name", "Big_Deal_Alert") > 0);
+    }
+
+    [Fact]
+    public void GlobalPicklistValueEditedInTheSheetIsUpdatedOnTheServer()
+    {
+        var sheet = NewSheet();
+        Run(() => new DownloadValidationRulesDialog(new[] { Ribbon1.metadataInfoGP, Ribbon1.metadataInfoCP, Ribbon1.metadataInfoSP }, 0), "downloadButton");
+        var cells = Cells(sheet);
+        int row = RowOf(cells, 7, "fullName", "APAC");
+        fixture.Host.Invoke(() => sheet.Cells[row, Array.IndexOf(cells[7], "label")].Value2 = "Asia-Pacific");
+        Select(sheet, row);
+        Run(() => new UpdateValidationRulesDialog(Ribbon1.metadataInfoGP));
+        var valueSet = (Md.GlobalValueSet)ReadOnServer("GlobalValueSet", "Regions");
+        Assert.Equal("Asia-Pacific", valueSet.customValue.First(v => v.fullName == "APAC").label);
+    }
+
+    [Fact]
+    public void ObjectAccessDownloadIntoTheSheet()
+    {
+        var text = DownloadSecurity(Ribbon1.metadataInfoOAS, "nodePermissionSets", "Project_Manager");
+        Assert.True(text.Contains("Project_Manager") && text.Contains("Project__c"), text);
+    }
+
+    [Fact]
+    public void TabVisibilityDownloadIntoTheSheet()
+    {
+        var text = DownloadSecurity(Ribbon1.metadataInfoOTV, "nodeProfiles", "Standard");
+        Assert.True(text.Contains("DefaultOn"), text);
     }
 }

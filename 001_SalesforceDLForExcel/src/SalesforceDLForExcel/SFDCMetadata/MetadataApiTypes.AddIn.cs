@@ -1193,6 +1193,10 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public partial class CustomObjectTranslation : Metadata {
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("caseValues", Order=0)]
+        public ObjectNameCaseValue[] caseValues { get; set; }
+        
         private CustomFieldTranslation[] fieldsField;
         
         private Gender genderField;
@@ -1210,7 +1214,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         private WebLinkTranslation[] webLinksField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("fields", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("fields", Order=1)]
         public CustomFieldTranslation[] fields {
             get {
                 return this.fieldsField;
@@ -1221,7 +1225,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public Gender gender {
             get {
                 return this.genderField;
@@ -1232,7 +1236,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("layouts", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("layouts", Order=3)]
         public LayoutTranslation[] layouts {
             get {
                 return this.layoutsField;
@@ -1243,7 +1247,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public string nameFieldLabel {
             get {
                 return this.nameFieldLabelField;
@@ -1254,7 +1258,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("quickActions", Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute("quickActions", Order=5)]
         public QuickActionTranslation[] quickActions {
             get {
                 return this.quickActionsField;
@@ -1265,7 +1269,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("standardFields", Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute("standardFields", Order=6)]
         public StandardFieldTranslation[] standardFields {
             get {
                 return this.standardFieldsField;
@@ -1276,7 +1280,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public StartsWith startsWith {
             get {
                 return this.startsWithField;
@@ -1287,7 +1291,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("webLinks", Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute("webLinks", Order=8)]
         public WebLinkTranslation[] webLinks {
             get {
                 return this.webLinksField;

@@ -1606,9 +1606,9 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum DeploymentStatus {
         
-        // The schema values of this enum are not named anywhere in this code; this one member only keeps
-        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
-        Unspecified,
+        InDevelopment,
+        
+        Deployed,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2276,9 +2276,11 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FieldManageability {
         
-        // The schema values of this enum are not named anywhere in this code; this one member only keeps
-        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
-        Unspecified,
+        DeveloperControlled,
+        
+        SubscriberControlled,
+        
+        Locked,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2315,6 +2317,8 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         LongTextArea,
         
         Lookup,
+        
+        MasterDetail,
         
         MetadataRelationship,
         
@@ -2995,6 +2999,36 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     public enum Gender {
         
         Unknown,
+        
+        Neuter,
+        
+        Masculine,
+        
+        Feminine,
+        
+        AnimateMasculine,
+        
+        ClassI,
+        
+        ClassIII,
+        
+        ClassV,
+        
+        ClassVII,
+        
+        ClassIX,
+        
+        ClassXI,
+        
+        ClassXIV,
+        
+        ClassXV,
+        
+        ClassXVI,
+        
+        ClassXVII,
+        
+        ClassXVIII,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -3798,9 +3832,11 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum SetupObjectVisibility {
         
-        // The schema values of this enum are not named anywhere in this code; this one member only keeps
-        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
-        Unspecified,
+        Protected,
+        
+        Public,
+        
+        PackageProtected,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -3808,9 +3844,23 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum SharingModel {
         
-        // The schema values of this enum are not named anywhere in this code; this one member only keeps
-        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
-        Unspecified,
+        Private,
+        
+        Read,
+        
+        ReadSelect,
+        
+        ReadWrite,
+        
+        ReadWriteTransfer,
+        
+        FullAccess,
+        
+        ControlledByParent,
+        
+        ControlledByLeadOrContact,
+        
+        ControlledByCampaign,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]

@@ -96,10 +96,19 @@ namespace SalesforceDLForExcel.SFDCMetadata {
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public partial class CustomLabel : Metadata {
-        [System.Xml.Serialization.XmlElementAttribute("language", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("categories", Order=0)]
+        public string categories { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("language", Order=1)]
         public string language { get; set; }
 
-        [System.Xml.Serialization.XmlElementAttribute("value", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("protected", Order=2)]
+        public bool @protected { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("shortDescription", Order=3)]
+        public string shortDescription { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("value", Order=4)]
         public string value { get; set; }
 
     }
@@ -162,5 +171,23 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         [System.Xml.Serialization.XmlElementAttribute("masterLabel", Order=0)]
         public string masterLabel { get; set; }
 
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public partial class ObjectNameCaseValue {
+        [System.Xml.Serialization.XmlElementAttribute("article", Order=0)]
+        public string article { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("caseType", Order=1)]
+        public string caseType { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("plural", Order=2)]
+        public bool plural { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("possessive", Order=3)]
+        public string possessive { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("value", Order=4)]
+        public string value { get; set; }
     }
 }

@@ -158,10 +158,9 @@ namespace SalesforceDLForExcel.UI
                 _collectedDataFromWorksheet.Clear();
             try
             {
-                this.GetUsedRange(this.Worksheet, out colCount, out rowCount);
-                // The header sits on row 8, so colCount must also be at least 8 for the sheet to
-                // be accepted.
-                if (rowCount < 2 || colCount < headerRow)
+                this.GetUsedRange(this.Worksheet, out rowCount, out colCount);
+                // The header sits on row 8, so the sheet needs at least 8 rows and 2 columns.
+                if (colCount < 2 || rowCount < headerRow)
                 {
                     this.ReflectLongOperation("This worksheet has invalid format for importing.", 100, 100, false, false, true);
                     return;
