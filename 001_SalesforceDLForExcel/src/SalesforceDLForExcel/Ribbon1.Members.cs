@@ -86,8 +86,8 @@ namespace SalesforceDLForExcel
                 ExcelClass.GetVisibleAreas(ThisAddIn.GetCurrentSelection()), totalRecordsToBeProcessed);
         }
 
-        /// <summary>Opens url in the system browser (btnLookupRecords_Click, btnEditRecords_Click).</summary>
-        private static void OpenInBrowser(string url)
+        /// <summary>Opens url in the system browser (btnLookupRecords_Click, btnEditRecords_Click, the web login).</summary>
+        internal static void OpenInBrowser(string url)
         {
             try { System.Diagnostics.Process.Start(url); }
             // Mono's shell execute finds xdg-open but does not run it: the URL is handed to it directly.

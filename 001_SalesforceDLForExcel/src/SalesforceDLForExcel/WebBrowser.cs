@@ -1108,9 +1108,7 @@ namespace SalesforceDLForExcel
                 else
                 {
                     Logger.WriteLogDebug("Starting default system Web browser process");
-                    try { Process.Start(new ProcessStartInfo(authUrl) { UseShellExecute = true }); }
-                    // Mono's shell execute finds xdg-open but does not run it: the URL is handed to it directly.
-                    catch (Win32Exception) when (Type.GetType("Mono.Runtime") != null) { Process.Start("xdg-open", "\"" + authUrl + "\""); }
+                    Ribbon1.OpenInBrowser(authUrl);
 
                 }
 
