@@ -229,7 +229,7 @@ namespace SalesforceDLForExcel
                     var propertyValue = property.GetValue(obj);
                     // Properties whose type is not from the core library are treated as nested
                     // objects and flattened with a dotted path, e.g. "Metadata.Label".
-                    if(!property.PropertyType.Module.ScopeName.Equals("CommonLanguageRuntimeLibrary"))
+                    if(property.PropertyType.Assembly != typeof(object).Assembly)
                     {
                         // ToDictionary throws if a flattened path already exists in retVal.
                         retVal = retVal.Concat(ParseObjectProperties(propertyValue, propertyPathValue)).ToDictionary(x => x.Key, x => x.Value);
