@@ -8,6 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using SalesforceDLForExcel;
+using SalesforceDLForExcel.UI;
 using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -114,19 +115,96 @@ public class RecordToolsTests
     }
 
     [Fact]
-    public void IdLookupFindsRecordsByName()
+    public void LookupIdDialogInsertsTheChosenRecordsId()
     {
-        string name = Unique("Lookup Probe ");
-        string id = Create("Account", new JObject { ["Name"] = name });
-        var exact = fixture.Host.Invoke(() => ThisAddIn.ResolveIdLookups("Account", new List<string> { "Name" }, 0, true, false, new[] { name, "No Such Account" }));
-        Assert.Equal(id, Convert.ToString(exact[name][0]));
-        Assert.False(exact.TryGetValue("No Such Account", out var none) && none != null);
-        string part = name.Substring(7);
-        var partial = fixture.Host.Invoke(() => ThisAddIn.ResolveIdLookups("Account", new List<string> { "Name" }, 0, false, false, new[] { part }));
-        Assert.Equal(id, Convert.ToString(partial[part][0]));
+        string token = Unique("");
+        string probe = Create("Account", new JObject { ["Name"] = "Acme Probe " + token });
+        string europe = (string)Query("SELECT Id FROM Account WHERE Name = 'Acme Europe'").Single()["Id"];
+        var ws = NewSheet("Account");
+        // Twice in one session: a filter that finds one record, then one that finds several.
+        foreach (var (row, text, title, id) in new[] { (2, token, "Acme Probe " + token, probe), (3, "Acme", "Acme Europe", europe) })
+        {
+            // Opened as btnLookupId_Click opens it after the licence check, for the one selected cell.
+            var dialog = fixture.Host.Invoke(() =>
+            {
+                ws.Range["B" + row].Select();
+                var d = new DynamicLookupSalesForceId(LookupIdTypeEnum.Single) { SelectedRowIndex = row, SelectedColumnIndex = 2 };
+                d.Show(ThisAddIn.GetExcelWindow());
+                return d;
+            });
+            var objects = Field<ComboBox>(dialog, "cmbObjects");
+            fixture.WaitFor(() => objects.Items.Count > 0 && objects.Enabled, "the objects");
+            fixture.Host.Invoke(() => objects.SelectedItem = objects.Items.Cast<DescribeGlobalSObjectResult>().Single(o => o.name == "Account"));
+            var filter = fixture.WaitFor(() => Field<TableLayoutPanel>(dialog, "filtersPanel").Controls.Cast<LookupIdFilter>()
+                .FirstOrDefault(f => f.salesForceFields.Items.Count > 0 && objects.Enabled), "the filter row with the fields");
+            fixture.Host.Invoke(() =>
+            {
+                filter.salesForceFields.SelectedItem = filter.salesForceFields.Items.Cast<Field>().Single(f => f.name == "Name");
+                Field<ComboBox>(filter, "cmpOperators").SelectedItem = "contains";
+                Field<TextBox>(filter, "txtWhereValue").Text = text;
+                Field<Button>(dialog, "btnExecuteQuery").PerformClick();
+                var results = Field<ListBox>(dialog, "listBox1");
+                results.SelectedItem = results.Items.Cast<LookupIdRecordInformation>().Single(r => r.Title == title);
+                Field<Button>(dialog, "btnOK").PerformClick();
+            });
+            Assert.True(fixture.Host.Invoke(() => dialog.IsDisposed), "the dialog stays open");
+            Assert.Equal(id, Column(ws, 2, row).Last());
+        }
+    }
+
+    [Fact]
+    public void LookupIdsForSelectionFillsEachRow()
+    {
+        var ws = PullSheet("SELECT Id, LastName, AccountId, Account.Name, Account.Industry FROM Contact WHERE LastName IN ('Brown', 'Doe', 'Green') ORDER BY LastName");
+        // Account Ids (C) and industries (E) cleared and names typed before the lookup pair exists: the change handler leaves them.
+        fixture.Host.Invoke(() =>
+        {
+            ws.Range["C2", "C4"].Value2 = null;
+            ws.Range["E2", "E4"].Value2 = null;
+            ws.Range["D2"].Value2 = "globex inc";
+            ws.Range["D4"].Value2 = "No Such Account";
+        });
+        fixture.Host.Invoke(() => ThisAddIn.WaitForProcessChangedCellsFinished());
+        // The pair as the step editor's "Add lookup field mapping" makes it: AccountId <- Account.Name, Account.Industry.
+        var map = fixture.Host.Invoke(() => new DocumentProperties(ws).GetGetMappings().Values.Single());
+        var pairDialog = fixture.Host.Invoke(() => { var d = new AddNewLookupFieldMapping(map); d.Show(); return d; });
+        void Pick(ComboBox box, string column) => box.SelectedItem = box.Items.Cast<ExcelToFields>().Single(f => f.ExcelFldName == column);
+        fixture.Host.Invoke(() =>
+        {
+            Pick(Field<ComboBox>(pairDialog, "idFieldCmb"), "AccountId");
+            var rows = Field<TableLayoutPanel>(pairDialog, "fieldsTable");
+            Pick(rows.Controls.Cast<LookupIdMappedField>().Single().fieldCmb, "Account.Name");
+            ((Button)rows.Controls[0].Controls.Find("addFieldBtn", true).Single()).PerformClick();
+            Pick(rows.Controls.Cast<LookupIdMappedField>().Last().fieldCmb, "Account.Industry");
+            Field<Button>(pairDialog, "btnOk").PerformClick();
+            map.IdNamePairs = new List<IdNameColumnPair> { pairDialog.IdName };
+            new DocumentProperties(ws).SaveGetMapping(map);
+        });
+
+        fixture.Host.Invoke(() => ws.Range["D2", "D4"].Select());
+        fixture.Host.Click("btnLookupMultiple");
+        string Id(string name) => (string)Query($"SELECT Id FROM Account WHERE Name = '{name}'").Single()["Id"];
+        Assert.Equal(new[] { Id("Globex Inc"), Id("Acme Corporation"), "Not found" }, Column(ws, 3, 4).Skip(1));
+        Assert.Equal(new[] { "Globex Inc", "Acme Corporation", "No Such Account" }, Column(ws, 4, 4).Skip(1));
+        Assert.Equal(new[] { "Manufacturing", "Technology", "" }, Column(ws, 5, 4).Skip(1));
+
+        fixture.Host.Invoke(() => ws.Range["C2", "D3"].Select());
+        Assert.Contains(fixture.BoxesOf(() => fixture.Host.Click("btnLookupMultiple")), b => b.StartsWith("Your selection must be within one column"));
     }
 
     // ---- helpers ----
+
+    /// <summary>Runs soql through the ribbon's Get Data dialog into a new sheet; returns the sheet.</summary>
+    private Excel.Worksheet PullSheet(string soql)
+    {
+        fixture.Host.Invoke(() => Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets.Add());
+        var click = System.Threading.Tasks.Task.Factory.StartNew(() => fixture.Host.Click("btnQueryGet"), System.Threading.Tasks.TaskCreationOptions.LongRunning);
+        var form = fixture.WaitFor(() => Get_SOQL.Instance.Visible ? Get_SOQL.Instance : null, "no query dialog");
+        fixture.WaitFor(() => Field<ComboBox>(form, "cmbObjects").Items.Count > 0, "the object list did not load");
+        fixture.Host.Invoke(() => { Field<Control>(form, "txtQuery").Text = soql; Field<Button>(form, "btnOK").PerformClick(); });
+        Assert.True(click.Wait(30000), "the query did not finish");
+        return fixture.Host.Invoke(() => (Excel.Worksheet)Globals.ThisAddIn.Application.ActiveSheet);
+    }
 
     private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
 

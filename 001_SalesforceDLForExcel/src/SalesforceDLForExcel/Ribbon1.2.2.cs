@@ -114,9 +114,9 @@ namespace SalesforceDLForExcel
 
                 try
                 {
-                    // Only values that look like record ids are sent to the lookup; other cells
-                    // are skipped and never updated.
-                    iddictionary = ThisAddIn.ResolveIdLookups(nominalObjectName, lookupIdNamePairForClickedArea.MappedFields.Select(item => item.Field.name).ToList(), selectedLookupFieldsIndexInId, exact: true, getMapForClickedArea.UseToolingAPI, ids.Where(s => Salesforce.IsThisId(s)), (done, total) => prg.LongOperation($"Looking up Ids: {done} of {total} values", done, total));
+                    // The texts of the clicked mapped field (names, not Ids) are matched against
+                    // that field; empty cells are skipped and never updated.
+                    iddictionary = ThisAddIn.ResolveIdLookups(nominalObjectName, lookupIdNamePairForClickedArea.MappedFields.Select(item => item.Field.name).ToList(), selectedLookupFieldsIndexInId, exact: true, getMapForClickedArea.UseToolingAPI, ids.Where(s => !string.IsNullOrEmpty(s)), (done, total) => prg.LongOperation($"Looking up Ids: {done} of {total} values", done, total));
                 }
                 catch
                 {

@@ -21,6 +21,8 @@ namespace SalesforceDLForExcel.UI
             listBox1.DisplayMember = nameof(LookupIdRecordInformation.Title);
             listBox1.DataSource = _outputRecords;
             btnOK.Enabled = false;
+            // The first filter row, which gets the object's fields once they are scanned.
+            AddFilter(null);
 
             // A single cell selected in Excel while the dialog is open goes into the focused filter.
             Globals.ThisAddIn.Application.SheetSelectionChange += OnExcelSheetSelectionCahnged;
