@@ -83,7 +83,8 @@ namespace SalesforceDLForExcel
                     request.Timeout = Properties.Settings.Default.sForceServiceTimeout;
                     request.ReadWriteTimeout = Properties.Settings.Default.sForceServiceTimeout;
 
-                    var reader = new StreamReader(request.GetResponse().GetResponseStream());
+                    using var response = request.GetResponse();
+                    using var reader = new StreamReader(response.GetResponseStream());
 
                     // Reads the body in 256-character chunks until Read returns 0.
                     char[] buffer = new char[256];
@@ -100,6 +101,7 @@ namespace SalesforceDLForExcel
                 }
                 catch (Exception ex)
                 {
+                    (ex as WebException)?.Response?.Dispose(); // an error reply holds its connection too
                     // A Forbidden response becomes a fixed message string returned in place of the
                     // body; any other failure is rethrown to TryApiCall.
                     if (ex.Message.Contains("Forbidden"))

@@ -309,14 +309,14 @@ namespace SalesforceDLForExcel
                 var os = req.GetRequestStream();
                 os.Write(bytes, 0, bytes.Length); //Push it out there
                 os.Close();
-                var resp = req.GetResponse();
+                using var resp = req.GetResponse();
                 if (resp == null)
                 {
                     error = "HttpPost: Response is null";
                     Logger.WriteLogDebug(error, false);
                     return null;
                 }
-                var sr = new StreamReader(resp.GetResponseStream());
+                using var sr = new StreamReader(resp.GetResponseStream());
                 Logger.WriteLogDebug("HttpPost: Response from " + uri + " received", false);
                 var results = sr.ReadToEnd().Trim();
                 Logger.WriteLogDebug("HttpPost: Response text length: " + results.Length, false);

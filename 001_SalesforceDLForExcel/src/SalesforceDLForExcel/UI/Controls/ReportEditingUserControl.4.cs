@@ -190,7 +190,7 @@ namespace SalesforceDLForExcel.UI.Controls
             StandardDateFilterDuration allTime = new StandardDateFilterDuration() { label = "All Time", value = DATE_DURATION_ALL_TIME };
             // "All Time" is always the first range, with an empty group, ahead of the groups from
             // the server.
-            durationList.Add(new { Group = "", Value = allTime.value, Display = allTime.label, Duration = allTime });
+            durationList.Add(new { Group = "", Value = allTime.value, Display = allTime.label, Tag = allTime });
             foreach (StandardDateFilterDurationGroup sfdg in _standardDateFilterDurationGroups)
             {
                 if (sfdg.standardDateFilterDurations != null)
@@ -198,7 +198,7 @@ namespace SalesforceDLForExcel.UI.Controls
                     foreach (StandardDateFilterDuration sfd in sfdg.standardDateFilterDurations)
                     {
 
-                        durationList.Add(new { Group = sfdg.label, Value = sfd.value, Display = sfd.label, Duration = sfd });
+                        durationList.Add(new { Group = sfdg.label, Value = sfd.value, Display = sfd.label, Tag = sfd });
                     }
                 }
             }
