@@ -1,6 +1,6 @@
 // Stand-in for Salesforce: list views (/sobjects/{obj}/listviews[/{id}/describe]) and reports (the Analytics REST
 // resources /analytics/reports[/{id}[/describe|/instances]], /analytics/reportTypes, /folders/{id} and the classic
-// CSV export page /{reportId}). A list view or report is stored as (object, columns, filters, scope); its query is
+// CSV export page /{reportId}). A list view or report is stored as (object, columns, filters, scope, a report's date filter); its query is
 // built from them and run through the SOQL engine.
 using System;
 using System.Collections.Generic;
@@ -22,6 +22,7 @@ namespace SalesforceServer
             public string Object, Scope = "organization", BooleanFilter, Sort; public bool SortDesc;
             public List<string> Columns = new List<string>();
             public List<JObject> Filters = new List<JObject>(); // {column, operator, value}
+            public JObject DateFilter; // a report's standard date filter {column, durationValue, endDate, startDate}; null: all time
         }
 
         static readonly Dictionary<string, Def> listViews = new Dictionary<string, Def>(StringComparer.OrdinalIgnoreCase);
@@ -51,7 +52,7 @@ namespace SalesforceServer
 
         // ---------- queries from definitions ----------
         /// <summary>The SOQL of a definition; report columns carry the object as a prefix ("Account.Name"), list view columns do not.</summary>
-        static string Soql(Store s, Def d, string userId, bool report, IEnumerable<JObject> filters = null, string booleanFilter = null, string scope = null)
+        static string Soql(Store s, Def d, string userId, bool report, IEnumerable<JObject> filters = null, string booleanFilter = null, string scope = null, JObject dateFilter = null)
         {
             var o = s.ObjOrFault(d.Object);
             var cols = d.Columns.Select(c => Path(o, c, report)).ToList();
@@ -67,6 +68,8 @@ namespace SalesforceServer
                 if (o.Field("OwnerId") == null) throw new SfException("BAD_REQUEST", $"{o.Name} records have no owner, so the scope 'My' cannot be used");
                 where = (where == "" ? "" : "(" + where + ") AND ") + "OwnerId = " + Quote(userId);
             }
+            var dates = DateCondition(s, o, dateFilter ?? d.DateFilter);
+            if (dates != null) where = (where == "" ? "" : "(" + where + ") AND ") + dates;
             var sort = d.Sort; // relative to the object in both kinds
             return "SELECT " + string.Join(", ", cols) + " FROM " + o.Name + (where == "" ? "" : " WHERE " + where)
                 + (sort != null ? $" ORDER BY {sort} {(d.SortDesc ? "DESC" : "ASC")} NULLS FIRST, Id ASC" : " ORDER BY Id ASC");
@@ -121,6 +124,17 @@ namespace SalesforceServer
                 case "excludes": return $"{path} EXCLUDES ({string.Join(", ", values.Select(Quote))})";
                 default: throw new SfException("BAD_REQUEST", $"The filter operator {op} is not supported");
             }
+        }
+
+        /// <summary>The standard date filter as a condition: a relative range (THIS_YEAR...) or the custom range's bounds; null for all time.</summary>
+        static string DateCondition(Store s, ObjectDef o, JObject df)
+        {
+            string col = (string)df?["column"], dur = (string)df?["durationValue"];
+            if (col == null || dur == null) return null;
+            var path = Path(o, col, true);
+            if (dur != "CUSTOM" && dur != "ALL_TIME") return Condition(s, o, path, "equals", dur);
+            var bounds = new[] { ((string)df["startDate"], "greaterOrEqual"), ((string)df["endDate"], "lessOrEqual") }.Where(b => !string.IsNullOrEmpty(b.Item1)).Select(b => Condition(s, o, path, b.Item2, b.Item1)).ToList();
+            return bounds.Count == 0 ? null : string.Join(" AND ", bounds);
         }
 
         static FieldDef FieldOf(Store s, ObjectDef o, string path)
@@ -222,7 +236,7 @@ namespace SalesforceServer
                     copy["DeveloperName"] = Regex.Replace(copy["Name"], @"\W+", "_") + "_" + s.NewId("00O").Substring(9, 6);
                     copy["LastRunDate"] = null;
                     s.Add(copy);
-                    reports[copy.Id] = new Def { Object = sd.Object, Columns = sd.Columns.ToList(), Filters = sd.Filters.Select(f => (JObject)f.DeepClone()).ToList(), Scope = sd.Scope, BooleanFilter = sd.BooleanFilter, Sort = sd.Sort, SortDesc = sd.SortDesc };
+                    reports[copy.Id] = new Def { Object = sd.Object, Columns = sd.Columns.ToList(), Filters = sd.Filters.Select(f => (JObject)f.DeepClone()).ToList(), Scope = sd.Scope, BooleanFilter = sd.BooleanFilter, Sort = sd.Sort, SortDesc = sd.SortDesc, DateFilter = sd.DateFilter };
                     Apply(s, copy, meta);
                     return Json(Describe(s, root, copy), 201);
                 }
@@ -270,11 +284,12 @@ namespace SalesforceServer
         static void Apply(Store s, Rec rep, JObject meta)
         {
             var d = reports[rep.Id];
-            var nd = new Def { Object = d.Object, Columns = d.Columns, Filters = d.Filters, Scope = d.Scope, BooleanFilter = d.BooleanFilter, Sort = d.Sort, SortDesc = d.SortDesc };
+            var nd = new Def { Object = d.Object, Columns = d.Columns, Filters = d.Filters, Scope = d.Scope, BooleanFilter = d.BooleanFilter, Sort = d.Sort, SortDesc = d.SortDesc, DateFilter = d.DateFilter };
             if (Prop(meta, "detailColumns") is JArray cols) nd.Columns = cols.Select(c => (string)c).ToList();
             if (Prop(meta, "reportFilters") is JArray fl) nd.Filters = fl.Select(f => new JObject { ["column"] = f["column"], ["operator"] = f["operator"], ["value"] = f["value"] }).ToList();
             if (Prop(meta, "reportBooleanFilter") != null) nd.BooleanFilter = (string)Prop(meta, "reportBooleanFilter");
             if (Prop(meta, "scope") != null) nd.Scope = (string)Prop(meta, "scope");
+            if (Prop(meta, "standardDateFilter") is JObject df) nd.DateFilter = DateFilter(df["column"], df["durationValue"], df["startDate"], df["endDate"]);
             Soql(s, nd, s.DefaultUserId, true); // throws when a column, filter or the logic is not valid
             var folderId = (string)Prop(meta, "folderId");
             if (folderId != null)
@@ -305,10 +320,13 @@ namespace SalesforceServer
                 ["reportFormat"] = "TABULAR", ["reportType"] = new JObject { ["label"] = o.Label, ["type"] = o.Name }, ["scope"] = d.Scope,
                 ["showGrandTotal"] = true, ["showSubtotals"] = true,
                 ["sortBy"] = d.Sort == null ? new JArray() : new JArray(new JObject { ["sortColumn"] = o.Name + "." + d.Sort, ["sortOrder"] = d.SortDesc ? "Desc" : "Asc" }),
-                ["standardDateFilter"] = new JObject { ["column"] = o.Name + ".CreatedDate", ["durationValue"] = "CUSTOM", ["endDate"] = null, ["startDate"] = null },
+                ["standardDateFilter"] = d.DateFilter ?? DateFilter(o.Name + ".CreatedDate", "CUSTOM", null, null),
                 ["standardFilters"] = null,
             };
         }
+
+        static JObject DateFilter(JToken column, JToken duration, JToken start, JToken end) =>
+            new JObject { ["column"] = column, ["durationValue"] = duration, ["endDate"] = end, ["startDate"] = start };
 
         static JObject ExtendedMetadata(Store s, Def d)
         {
@@ -348,7 +366,9 @@ namespace SalesforceServer
                 ["scopeInfo"] = new JObject { ["defaultValue"] = "organization", ["values"] = new JArray(
                     new JObject { ["allowsDivision"] = false, ["label"] = "All " + o.LabelPlural.ToLowerInvariant(), ["value"] = "organization" },
                     new JObject { ["allowsDivision"] = false, ["label"] = "My " + o.LabelPlural.ToLowerInvariant(), ["value"] = "user" }) },
-                ["standardDateFilterDurationGroups"] = new JArray(new JObject { ["label"] = "Calendar Year", ["standardDateFilterDurations"] = new JArray(
+                ["standardDateFilterDurationGroups"] = new JArray(
+                    new JObject { ["label"] = "Custom", ["standardDateFilterDurations"] = new JArray(new JObject { ["endDate"] = null, ["label"] = "Custom", ["startDate"] = null, ["value"] = "CUSTOM" }) },
+                    new JObject { ["label"] = "Calendar Year", ["standardDateFilterDurations"] = new JArray(
                     new[] { ("THIS_YEAR", "Current CY"), ("LAST_YEAR", "Previous CY"), ("NEXT_YEAR", "Next CY") }.Select(x => new JObject { ["endDate"] = null, ["label"] = x.Item2, ["startDate"] = null, ["value"] = x.Item1 })) }),
                 ["standardFilterInfos"] = new JObject(),
             };
@@ -360,13 +380,13 @@ namespace SalesforceServer
             return new JObject { ["reportExtendedMetadata"] = ExtendedMetadata(s, d), ["reportMetadata"] = Metadata(s, rep, d), ["reportTypeMetadata"] = TypeMetadata(s, s.ObjOrFault(d.Object)) };
         }
 
-        /// <summary>Runs a report: its rows come from the SOQL query of its definition (filters and scope may be overridden for this run).</summary>
-        static List<string[]> Rows(Store s, Rec rep, string userId, IEnumerable<JObject> filters, string booleanFilter, string scope, out List<string> paths)
+        /// <summary>Runs a report: its rows come from the SOQL query of its definition (filters, scope and date filter may be overridden for this run).</summary>
+        static List<string[]> Rows(Store s, Rec rep, string userId, IEnumerable<JObject> filters, string booleanFilter, string scope, out List<string> paths, JObject dateFilter = null)
         {
             var d = reports[rep.Id];
             var o = s.ObjOrFault(d.Object);
             paths = d.Columns.Select(c => Path(o, c, true)).ToList();
-            var res = SalesforceServer.Soql.Run(s, Soql(s, d, userId, true, filters, booleanFilter, scope), false);
+            var res = SalesforceServer.Soql.Run(s, Soql(s, d, userId, true, filters, booleanFilter, scope, dateFilter), false);
             rep["LastRunDate"] = Store.FormatDateTime(DateTime.UtcNow);
             var ps = paths;
             return res.Records.Select(r => ps.Select(p => Bulk.Flat(r, p.Split('.'), 0)).ToArray()).ToList();
@@ -416,9 +436,14 @@ namespace SalesforceServer
                     if (pn != null) filters[i]["operator"] = pn;
                     if (pv != null) filters[i]["value"] = pv;
                 }
+                // The standard date filter's parameters (column, duration code, start and end as MM/dd/yyyy)
+                var df = (JObject)(d.DateFilter ?? DateFilter(d.Object + ".CreatedDate", "CUSTOM", null, null)).DeepClone();
+                var code = q["colDt_q"];
+                if (code != null) df["durationValue"] = code == "custom" ? "CUSTOM" : code == "cury" ? "THIS_YEAR" : code == "prevy" ? "LAST_YEAR" : code == "nexty" ? "NEXT_YEAR" : code.ToUpperInvariant();
+                foreach (var (key, name) in new[] { ("colDt_c", "column"), ("colDt_s", "startDate"), ("colDt_e", "endDate") }) if (q[key] != null) df[name] = q[key];
                 try
                 {
-                    var rows = Rows(s, rep, userId, filters, q["bool_filter"], q["scope"], out var paths);
+                    var rows = Rows(s, rep, userId, filters, q["bool_filter"], q["scope"], out var paths, df);
                     var o = s.ObjOrFault(d.Object);
                     return new RestResult { ContentType = "text/csv; charset=UTF-8", Body = Bulk.Csv(paths.Select(p => Label(s, o, p)).ToArray(), rows) };
                 }

@@ -107,7 +107,7 @@ namespace SalesforceDLForExcel.UI
                 // With nothing selected the null-conditional gives a null ReportId instead of
                 // throwing.
                 rcp.ReportId = ((dynamic)lstReports.SelectedItem)?.id;
-                rcp.LoadForm();
+                rcp.LoadForm(true); // the control is loaded already: its layout rows were removed once
                 rcp.SetCustomReportFilters(CurrentGetMap);
             }
         }
