@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
 using SalesforceDLForExcel;
+using SalesforceDLForExcel.UI;
 using SalesforceDLForExcel.ScheduledTasks;
 using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
@@ -39,20 +43,58 @@ public class FlowsTests
         return map;
     }
 
+    private static GetMap PullStep(string name, int index, string soql) =>
+        new GetMap("Project__c") { Name = name, ReportIdorQuery = soql, UseReportOrQueryInTemplate = true, DmlOperation = Salesforce.DMLOperation.None, Enabled = true, ExecutionIndex = index };
+
+    private void AddProject(string name) => fixture.ServerRest("POST", "sobjects/Project__c", new Newtonsoft.Json.Linq.JObject { ["Name"] = name });
+
+    /// <summary>A new workbook (the active one now) whose first sheet holds rows.</summary>
+    private Excel.Worksheet NewBook(params object[][] rows)
+    {
+        fixture.Host.Invoke(() => Globals.ThisAddIn.Application.Workbooks.Add());
+        return NewSheet(rows);
+    }
+
+    /// <summary>The flow list as the ribbon's Edit Flow opens it behind its licence check.</summary>
+    private MultiMap OpenFlowList() => fixture.Host.Invoke(() => { var f = new MultiMap(); f.Show(ThisAddIn.GetExcelWindow()); return f; });
+
+    /// <summary>Runs click (which shows a modal T) on the add-in's thread from a task of its own; returns T once shown.</summary>
+    private T Modal<T>(Action click, out Task done) where T : Form
+    {
+        done = Task.Factory.StartNew(() => fixture.Host.Invoke(click), TaskCreationOptions.LongRunning);
+        return fixture.WaitFor(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible), typeof(T).Name + " not shown");
+    }
+
+    private static T Field<T>(object o, string name)
+    {
+        var type = o.GetType();
+        while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null) type = type.BaseType;
+        return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+    }
+
+    private static ToolStripItem Item(Form form, string name) => Field<ToolStripItem>(form, name);
+
     private void Save(Excel.Worksheet ws, params GetMap[] steps) =>
         fixture.Host.Invoke(() => { foreach (var s in steps) new DocumentProperties(ws).SaveGetMapping(s); });
 
     private string RunFlow(Excel.Worksheet ws, string step = "") => RunFlow(ws, out _, step);
 
-    /// <summary>Runs the sheet's flow as the ribbon does behind its licence check; boxes gets the texts of the boxes it showed.</summary>
+    /// <summary>Runs the sheet's flow as the ribbon's Run Current Flow does behind its licence check, its confirmation
+    /// answered Yes; boxes gets the texts of the boxes it showed.</summary>
     private string RunFlow(Excel.Worksheet ws, out string[] boxes, string step = "")
     {
         string error = null;
-        boxes = fixture.BoxesOf(() => error = fixture.Host.Invoke(() =>
+        fixture.BoxAnswer = DialogResult.Yes;
+        try
         {
-            ThisAddIn.SalesforceEnablerRibbon.RunFlow(ws, true, out string e, step);
-            return e;
-        }));
+            boxes = fixture.BoxesOf(() => error = fixture.Host.Invoke(() =>
+            {
+                ws.Activate();
+                ThisAddIn.SalesforceEnablerRibbon.RunFlow(ws, step != "", out string e, step);
+                return e;
+            }));
+        }
+        finally { fixture.BoxAnswer = DialogResult.None; }
         return error;
     }
 
@@ -69,22 +111,32 @@ public class FlowsTests
     private string[] Names(string soql) => Query(soql).Rows.Cast<System.Data.DataRow>().Select(r => r["Name"]?.ToString()).ToArray();
 
     [Fact]
-    public void TwoStepFlowPullsThenPushes()
+    public void FlowSavedToSalesforceIsImportedIntoAnotherWorkbookAndRuns()
     {
-        string name = Unique("Flow");
-        var seed = NewSheet(new object[] { "Name" }, new object[] { name });
-        Save(seed, PushStep("Seed", 1, "A1", "1:Name", Salesforce.DMLOperation.Insert));
-        Assert.Equal("", RunFlow(seed));
-
+        string name = Unique("Flow"), flow = Unique("Saved flow ");
+        AddProject(name);
         // Pull the record by SOQL into A:B, then push A:C (C holds the new budget) back as an update.
-        var ws = NewSheet(new object[] { null, null, "Budget" }, new object[] { null, null, 4200 });
-        var pull = new GetMap("Project__c") { Name = "Pull", ReportIdorQuery = $"SELECT Id, Name FROM Project__c WHERE Name = '{name}'", UseReportOrQueryInTemplate = true, DmlOperation = Salesforce.DMLOperation.None, Enabled = true, ExecutionIndex = 1 };
-        Save(ws, pull, PushStep("Push", 2, "A1", "1:Id;2:Name;3:Budget__c", Salesforce.DMLOperation.Update));
+        var ws = NewSheet();
+        Save(ws, PullStep("Pull", 1, $"SELECT Id, Name FROM Project__c WHERE Name = '{name}'"), PushStep("Push", 2, "A1", "1:Id;2:Name;3:Budget__c", Salesforce.DMLOperation.Update));
 
-        Assert.Equal("", RunFlow(ws, out var boxes));
+        // The flow list's "Export Flow to Salesforce".
+        var list = OpenFlowList();
+        var save = Modal<SaveFlowStepToSalesforce>(() => Item(list, "saveMappingsToSalesforceToolStripMenuItem").PerformClick(), out var saving);
+        fixture.Host.Invoke(() => { Field<TextBox>(save, "txtName").Text = flow; Field<Button>(save, "btnExport").PerformClick(); });
+        Assert.True(saving.Wait(30000), "the flow was not saved");
+        fixture.Host.Invoke(() => list.Close());
 
-        Assert.Empty(boxes.Where(b => !b.StartsWith("Invalid license")));
-        Assert.Equal(name, Cell(ws, "B2"));
+        // Another workbook, the ribbon's "Import Flow from Salesforce".
+        var other = NewBook(new object[] { null, null, "Budget" }, new object[] { null, null, 4200 });
+        var import = Modal<ImportFlowStep>(() => fixture.Host.Click("buttonImportFlowFromSalesforce"), out var importing);
+        var items = Field<ListBox>(import, "lstItems");
+        fixture.WaitFor(() => items.Items.Cast<object>().FirstOrDefault(i => i.ToString() == flow), "the saved flow is not listed");
+        fixture.Host.Invoke(() => { items.SelectedIndex = items.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == flow); Field<Button>(import, "btnOK").PerformClick(); });
+        Assert.True(importing.Wait(30000), "the flow was not imported");
+
+        Assert.Equal("", RunFlow(other, out var boxes));
+        Assert.Empty(boxes.Where(b => !b.StartsWith("The following operations")));
+        Assert.Equal(name, Cell(other, "B2"));
         var budget = Query($"SELECT Budget__c FROM Project__c WHERE Name = '{name}'");
         Assert.Equal(4200m, Convert.ToDecimal(budget.Rows[0]["Budget__c"], System.Globalization.CultureInfo.InvariantCulture));
     }
@@ -115,24 +167,28 @@ public class FlowsTests
     }
 
     [Fact]
-    public void FlowImportedFromFileBecomesTheSheetsSteps()
+    public void FlowExportedToAFileIsImportedIntoANewWorkbook()
     {
-        var source = NewSheet(new object[] { "Name" });
-        Save(source, PushStep("Load", 1, "A1", "1:Name", Salesforce.DMLOperation.Insert));
-        string file = System.IO.Path.GetTempFileName();
-        // The file as the flow editor exports it (Template as JSON), read back as ImportTemplatesFromFile reads it.
-        fixture.Host.Invoke(() => System.IO.File.WriteAllText(file, (string)Js("Serialize", new DocumentProperties(source).GetTemplate())));
-        var ws = NewSheet();
+        string name = Unique("File");
+        Save(NewSheet(), PushStep("Load", 1, "A1", "1:Name", Salesforce.DMLOperation.Insert));
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("flow") + ".xlflow");
 
-        var steps = fixture.Host.Invoke(() =>
-        {
-            var dp = new DocumentProperties(ws);
-            dp.SetTemplate((Template)Js("Deserialize", System.IO.File.ReadAllText(file), typeof(Template)));
-            return dp.GetActiveFlowSteps();
-        });
+        // The flow list's "Export Flow to a file".
+        var list = OpenFlowList();
+        var exporting = Task.Factory.StartNew(() => fixture.Host.Invoke(() => Item(list, "saveMappingsToFileToolStripMenuItem").PerformClick()), TaskCreationOptions.LongRunning);
+        AnswerFileDialog(file);
+        Assert.True(exporting.Wait(30000), "the flow was not exported");
+        fixture.Host.Invoke(() => list.Close());
 
-        Assert.Equal("Load", Assert.Single(steps).Name);
-        Assert.Equal(Salesforce.DMLOperation.Insert, steps[0].DmlOperation);
+        // A new workbook, the ribbon's "Import Flow from a file".
+        var ws = NewBook(new object[] { "Name" }, new object[] { name });
+        var importing = Task.Factory.StartNew(() => fixture.Host.Click("buttonImportFlowFromFIle"), TaskCreationOptions.LongRunning);
+        AnswerFileDialog(file);
+        Assert.True(importing.Wait(30000), "the flow was not imported");
+
+        Assert.Equal("Load", Assert.Single(fixture.Host.Invoke(() => new DocumentProperties(ws).GetActiveFlowSteps())).Name);
+        Assert.Equal("", RunFlow(ws));
+        Assert.Single(Names($"SELECT Name FROM Project__c WHERE Name = '{name}'"));
     }
 
     [Fact]
@@ -232,11 +288,15 @@ public class FlowsTests
     private void StopTracking(Excel.Worksheet ws) =>
         fixture.Host.Invoke(() => { ThisAddIn.SalesforceEnablerRibbon.TrackChangesOff(false); ws.Delete(); });
 
-    /// <summary>The serializer the flow editor writes and reads flow files with (System.Web.Extensions, not referenced here).</summary>
-    private static object Js(string method, params object[] args)
+    /// <summary>Answers the file dialog the add-in shows (Mono's own dialog form) with path.</summary>
+    private void AnswerFileDialog(string path)
     {
-        var type = Type.GetType("System.Web.Script.Serialization.JavaScriptSerializer, System.Web.Extensions, Version=4.0.0.0, Culture=neutral, PublicKeyToken=31bf3856ad364e35");
-        return type.GetMethod(method, args.Select(a => a is Type ? typeof(Type) : a.GetType() == typeof(string) ? typeof(string) : typeof(object)).ToArray())
-            .Invoke(Activator.CreateInstance(type), args);
+        var dialog = fixture.WaitFor(() => Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "DialogForm")
+            .Select(f => Field<FileDialog>(f, "owner")).FirstOrDefault(), "no file dialog");
+        fixture.Host.Invoke(() =>
+        {
+            Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
+            Field<Button>(dialog, "openSaveButton").PerformClick();
+        });
     }
 }

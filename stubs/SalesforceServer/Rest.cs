@@ -1,5 +1,5 @@
 // Stand-in for Salesforce: the REST paths under /services/data (versions, resources, query/queryAll, sobjects describe
-// and record basics, limits, anonymous Apex), answered from the store; Bulk 2.0 jobs, list views, reports and CRM
+// and record basics, blob fields, limits, anonymous Apex: Tooling.Compile's stand-in answer), answered from the store; Bulk 2.0 jobs, list views, reports and CRM
 // Analytics are routed on to Bulk.cs, Analytics.cs and Wave.cs.
 using System;
 using System.Collections.Generic;
@@ -147,7 +147,7 @@ namespace SalesforceServer
                     return NotFound();
                 case "tooling":
                     if (Seg(1) == "executeAnonymous")
-                        return Json(JObject.FromObject(Tooling.NoApex()));
+                        return Json(JObject.FromObject(Tooling.Compile(req.QueryString["anonymousBody"])));
                     return NotFound();
                 default:
                     return NotFound();
@@ -221,6 +221,13 @@ namespace SalesforceServer
                     case "DELETE":
                         return Save(() => s.Delete(id, userId), 204);
                 }
+            }
+            if (segs.Length == 4 && method == "GET" && o.Field(segs[3])?.Type == "base64")
+            {
+                // A blob field's content (e.g. ContentVersion/{id}/VersionData), as text.
+                var r = s.Find(segs[2]);
+                if (r == null || r.Type != o.Name || r.Deleted) return NotFound();
+                return new RestResult { ContentType = "application/octetstream", Body = Encoding.UTF8.GetString(Convert.FromBase64String(r.Get(segs[3]) ?? "")) };
             }
             if (segs.Length == 4 && method == "PATCH")
             {

@@ -2,7 +2,9 @@
 // queryAll, queryMore, update and executeAnonymous - over a second store of Tooling objects: EntityDefinition,
 // FieldDefinition and CustomField rows derived from the org's object schemas, ValidationRule rows from the Metadata
 // components, and the seed's "tooling" section (ApexClass, FlowDefinition, Flow). Records are typed (xsi:type) as the
-// Tooling WSDL has them.
+// Tooling WSDL has them. executeAnonymous runs no Apex: its answer is a plain stand-in computed from the code sent (a
+// compile problem with its line and column where brackets, braces, parentheses or quotes don't balance, else compiled
+// and successful).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -18,11 +20,36 @@ namespace SalesforceServer
 
         public class ApexResult
         {
-            public int line = -1, column = -1; public bool compiled, success;
-            public string compileProblem = "This Salesforce stand-in runs no Apex.", exceptionStackTrace, exceptionMessage;
+            public int line = -1, column = -1; public bool compiled = true, success = true;
+            public string compileProblem, exceptionStackTrace, exceptionMessage;
         }
 
-        public static ApexResult NoApex() => new ApexResult();
+        /// <summary>The stand-in of anonymous Apex: checks only that brackets, braces, parentheses and string quotes
+        /// balance (line and column 1-based, as Salesforce reports them); runs nothing.</summary>
+        public static ApexResult Compile(string code)
+        {
+            var open = new Stack<(char c, int line, int col)>();
+            int line = 1, col = 0;
+            (int line, int col)? quote = null;
+            ApexResult Problem(int l, int c, string text) => new ApexResult { line = l, column = c, compiled = false, success = false, compileProblem = text };
+            for (int i = 0; i < (code ?? "").Length; i++)
+            {
+                char ch = code[i];
+                if (ch == '\n') { line++; col = 0; continue; }
+                col++;
+                if (quote != null) { if (ch == '\\') { i++; col++; } else if (ch == '\'') quote = null; continue; }
+                if (ch == '\'') quote = (line, col);
+                else if ("([{".IndexOf(ch) >= 0) open.Push((ch, line, col));
+                else if (")]}".IndexOf(ch) >= 0)
+                {
+                    if (open.Count == 0 || "([{"[")]}".IndexOf(ch)] != open.Peek().c) return Problem(line, col, $"Unexpected token '{ch}'.");
+                    open.Pop();
+                }
+            }
+            if (quote != null) return Problem(quote.Value.line, quote.Value.col, "Unclosed string literal.");
+            if (open.Count > 0) return Problem(open.Peek().line, open.Peek().col, $"Missing '{")]}"["([{".IndexOf(open.Peek().c)]}' for this '{open.Peek().c}'.");
+            return new ApexResult();
+        }
 
         /// <summary>Builds the Tooling store: its schemas and records from the seed, the User rows shared with the org, rows derived from the schemas.</summary>
         public static void Init(Store org)
@@ -111,7 +138,7 @@ namespace SalesforceServer
             switch (c.Op.Name.LocalName)
             {
                 case "executeAnonymous":
-                    var a = NoApex();
+                    var a = Compile(c.Arg("String"));
                     return new XElement(c.T + "result", c.E("column", a.column), c.E("compileProblem", a.compileProblem), c.E("compiled", a.compiled),
                         c.E("exceptionMessage", a.exceptionMessage), c.E("exceptionStackTrace", a.exceptionStackTrace), c.E("line", a.line), c.E("success", a.success));
                 case "describeGlobal": return Describe.Global(tc);
