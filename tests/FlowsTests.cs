@@ -192,33 +192,45 @@ public class FlowsTests
     }
 
     [Fact]
-    public void ScheduledRunFlowsJobRunsAllFlowsOfItsWorkbook()
+    public void ScheduledJobsRefreshAllSheetsAndRunAllFlowsWhenFired()
     {
-        // A workbook of its own, whose one sheet inserts a record: the add-in's own handler of the event runs all its flows.
-        string name = Unique("Sched");
-        var books = fixture.Host.Invoke(() => (Globals.ThisAddIn.Application.ActiveWorkbook, Globals.ThisAddIn.Application.Workbooks.Add()));
-        var ws = NewSheet(new object[] { "Name" }, new object[] { name });
-        Save(ws, PushStep("Load", 1, "A1", "1:Name", Salesforce.DMLOperation.Insert));
-        string key = fixture.Host.Invoke(() => Globals.ThisAddIn.GetWorkbookKey(books.Item2));
-        var raised = new ManualResetEventSlim();
-        List<Excel.Workbook> target = null;
-        Action<List<Excel.Workbook>> handler = wbs => { target = wbs; raised.Set(); };
-        ThisAddIn.NeedRunAllFlows += handler;
+        // A workbook of its own: one sheet pulls a project by SOQL, another inserts one.
+        string pulled = Unique("Pulled"), pushed = Unique("Pushed");
+        var pull = NewBook();
+        Save(pull, PullStep("Pull", 1, $"SELECT Id, Name FROM Project__c WHERE Name = '{pulled}'"));
+        var push = NewSheet(new object[] { "Name" }, new object[] { pushed });
+        Save(push, PushStep("Load", 1, "A1", "1:Name", Salesforce.DMLOperation.Insert));
+        var book = fixture.Host.Invoke(() => Globals.ThisAddIn.Application.ActiveWorkbook);
+        string key = fixture.Host.Invoke(() => Globals.ThisAddIn.GetWorkbookKey(book));
+
+        // The ribbon's Scheduler: both jobs hourly, at a minute that does not come during the test.
+        var dialog = Modal<SchedulerDialog>(() => { using (var d = new SchedulerDialog(book)) d.ShowDialog(ThisAddIn.GetExcelWindow()); }, out var closed);
+        fixture.Host.Invoke(() =>
+        {
+            Field<RadioButton>(dialog, "rbtnHourly").Checked = true;
+            Field<NumericUpDown>(dialog, "nudHourlyMinute").Value = (DateTime.Now.Minute + 30) % 60;
+            Field<Button>(dialog, "btnAddToScheduler").PerformClick();
+            Field<RadioButton>(dialog, "radioRunAllFlows").Checked = true;
+            Field<Button>(dialog, "btnAddToScheduler").PerformClick();
+            Field<Button>(dialog, "btnApplySchedulerSettings").PerformClick();
+            Field<Button>(dialog, "btnCancelSchedulerSettings").PerformClick();
+        });
+        Assert.True(closed.Wait(30000), "the scheduler dialog stayed open");
         try
         {
-            // An hourly task at the current minute starts less than Quartz's misfire threshold (60 s) ago: it fires at once.
-            if (DateTime.Now.Second > 50) Thread.Sleep(11000);
-            string task = $"Run All Flows; Hourly; {DateTime.Now:HH:mm}";
-            fixture.Host.Invoke(() => JobScheduler.Build(new List<string> { task }, SalesforceDLForExcel.Properties.Settings.Default.QuartzSchedulerName, key));
+            AddProject(pulled);
+            var scheduler = new Quartz.Impl.StdSchedulerFactory().GetScheduler(SalesforceDLForExcel.Properties.Settings.Default.QuartzSchedulerName).Result;
 
-            Assert.True(raised.Wait(20000), "NeedRunAllFlows was not raised");
-            Assert.Same(books.Item2, Assert.Single(target));
-            Assert.Single(Names($"SELECT Name FROM Project__c WHERE Name = '{name}'"));
+            scheduler.TriggerJob(new Quartz.JobKey(JobScheduler.PULL_DATA_JOB, key)).Wait();
+            fixture.WaitFor(() => pulled.Equals(Cell(pull, "B2")), "the refresh did not run");
+            Assert.Empty(Names($"SELECT Name FROM Project__c WHERE Name = '{pushed}'"));
+
+            scheduler.TriggerJob(new Quartz.JobKey(JobScheduler.RUN_FLOWS_JOB, key)).Wait();
+            fixture.WaitFor(() => Names($"SELECT Name FROM Project__c WHERE Name = '{pushed}'").Length == 1, "the flows did not run");
         }
         finally
         {
-            ThisAddIn.NeedRunAllFlows -= handler;
-            fixture.Host.Invoke(() => { JobScheduler.RemoveWorkbookJobs(key); books.Item1.Activate(); });
+            fixture.Host.Invoke(() => JobScheduler.RemoveWorkbookJobs(key));
         }
     }
 

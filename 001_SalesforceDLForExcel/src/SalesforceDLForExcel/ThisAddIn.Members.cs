@@ -308,14 +308,20 @@ namespace SalesforceDLForExcel
             NeedRunAllFlows?.Invoke(workbooks);
         }
 
+        /// <summary>One scheduled job at a time: a job sent while another job's progress dialog is still open would run
+        /// inside that dialog's modal loop, which Mono's WinForms ends at once.</summary>
+        private static readonly object scheduledJobLock = new object();
+
         private void ThisAddIn_NeedRefreshAllData(List<Excel.Workbook> workbooks)
         {
-            TheWindowsFormsSynchronizationContext.Send(d => SalesforceEnablerRibbon.RefreshAllSheets(workbooks), null);
+            lock (scheduledJobLock)
+                TheWindowsFormsSynchronizationContext.Send(d => SalesforceEnablerRibbon.RefreshAllSheets(workbooks), null);
         }
 
         private void ThisAddIn_NeedRunAllFlows(List<Excel.Workbook> workbooks)
         {
-            TheWindowsFormsSynchronizationContext.Send(d => SalesforceEnablerRibbon.RunAllFlows(workbooks), null);
+            lock (scheduledJobLock)
+                TheWindowsFormsSynchronizationContext.Send(d => SalesforceEnablerRibbon.RunAllFlows(workbooks), null);
         }
 
         #endregion
