@@ -12,8 +12,9 @@ using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
 
 /// <summary>
-/// Flows: steps stored in the sheet's document properties, run behind the ribbon's licence check (RunFlow, the code
-/// RunAllFlows and the flow-step buttons run per sheet), imported from a file, fired by the scheduler; track changes.
+/// Flows: steps made in the flow list's step editor and the CRM Analytics upload dialog or stored in the sheet's document
+/// properties, run as the ribbon's Run Current Flow runs them behind its licence check; flows exported from the flow list
+/// to Salesforce or a file and imported through the ribbon; the Scheduler's jobs fired through Quartz; track changes.
 /// </summary>
 [Collection("Addin")]
 public class FlowsTests
@@ -71,6 +72,9 @@ public class FlowsTests
         while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null) type = type.BaseType;
         return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
     }
+
+    private static object Call(object o, string name, params object[] args) =>
+        o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
 
     private static ToolStripItem Item(Form form, string name) => Field<ToolStripItem>(form, name);
 
@@ -156,14 +160,39 @@ public class FlowsTests
     }
 
     [Fact]
-    public void ApexStepReportsThatTheServerRunsNoApex()
+    public void ApexStepWithAnUnbalancedBracketGetsItsCompileProblemAndRunsOnceMended()
     {
         var ws = NewSheet(new object[] { "Acme" });
-        var step = new GetMap("Account") { Name = "Apex", DmlOperation = Salesforce.DMLOperation.None, ApexCode = "System.debug('{[A1]}');", Enabled = true, ExecutionIndex = 1 };
-        Save(ws, step);
+        // The flow list's "Add flow step": a step of Apex code alone, with a merge field; the code lacks a ')'.
+        var list = OpenFlowList();
+        fixture.Host.Invoke(() => { Field<TabControl>(list, "tabControl1").SelectedTab = Field<TabPage>(list, "tabPageGetMappings"); Item(list, "btnAddMapping").PerformClick(); });
+        var editor = fixture.WaitFor(() => Application.OpenForms.OfType<NewGetMap>().FirstOrDefault(f => f.Visible), "no step editor");
+        fixture.Host.Invoke(() =>
+        {
+            Field<TextBox>(editor, "txtName").Text = "Apex";
+            Field<RadioButton>(editor, "radioNone").Checked = true;
+            Field<TabControl>(editor, "tabs").SelectedTab = Field<TabPage>(editor, "tabRunApex");
+            Field<Control>(editor, "txtCodeToRun").Text = "System.debug('{[A1]}';";
+            Field<Button>(editor, "btnOk").PerformClick();
+            Field<Button>(list, "btnOk").PerformClick();
+        });
         RunFlow(ws, out var boxes);
+        Assert.Contains("Error in line 1, column 13:" + Environment.NewLine + "Missing ')' for this '('.", boxes);
 
-        Assert.Contains(boxes, b => b != null && b.Contains("runs no Apex"));
+        // The step edited from the flow list opened again: the editor's own Run, then the flow.
+        list = OpenFlowList();
+        fixture.Host.Invoke(() => Call(list, "dgvGetMaps_CellMouseDoubleClick", null, new DataGridViewCellMouseEventArgs(0, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0))));
+        editor = fixture.WaitFor(() => Application.OpenForms.OfType<NewGetMap>().FirstOrDefault(f => f.Visible), "no step editor");
+        boxes = fixture.BoxesOf(() => fixture.Host.Invoke(() =>
+        {
+            Field<TabControl>(editor, "tabs").SelectedTab = Field<TabPage>(editor, "tabRunApex");
+            Field<Control>(editor, "txtCodeToRun").Text = "System.debug('{[A1]}');";
+            Field<Button>(editor, "btnRunApex").PerformClick();
+        }));
+        Assert.Equal(new[] { "Success" }, boxes);
+        fixture.Host.Invoke(() => { Field<Button>(editor, "btnOk").PerformClick(); Field<Button>(list, "btnOk").PerformClick(); });
+        Assert.Equal("", RunFlow(ws, out boxes));
+        Assert.Equal(new[] { "The following operations" }, boxes.Select(b => b.Substring(0, 24)));
     }
 
     [Fact]
@@ -227,11 +256,41 @@ public class FlowsTests
 
             scheduler.TriggerJob(new Quartz.JobKey(JobScheduler.RUN_FLOWS_JOB, key)).Wait();
             fixture.WaitFor(() => Names($"SELECT Name FROM Project__c WHERE Name = '{pushed}'").Length == 1, "the flows did not run");
+            // The job ends with its run (which activates the sheets in turn).
+            fixture.WaitFor(() => scheduler.GetCurrentlyExecutingJobs().Result.Count == 0, "the job did not end");
         }
         finally
         {
             fixture.Host.Invoke(() => JobScheduler.RemoveWorkbookJobs(key));
         }
+    }
+
+    [Fact]
+    public void CrmAnalyticsUploadStepUploadsWhatThePullStepBroughtIn()
+    {
+        string tag = Unique("Crma"), alias = "flow_" + tag.ToLowerInvariant();
+        AddProject(tag + " one");
+        var ws = NewSheet();
+        Save(ws, PullStep("Pull", 1, $"SELECT Name FROM Project__c WHERE Name LIKE '{tag}%'"));
+        Assert.Equal("", RunFlow(ws));
+
+        // The ribbon's "Upload to CRM Analytics" on the pulled rows, behind its licence check: the dialog for the rows'
+        // flow step, saved with a new data set.
+        var dialog = Modal<UploadToCrmAnalytics>(() =>
+        {
+            var map = ExcelClass.WhichGetMapAmIIn(ws, ws.Range["A1"]);
+            var data = SalesforceDLForExcel.Helpers.CrmAnalyticsUploader.ReadStepData(ws, map, out var file);
+            using (var d = new UploadToCrmAnalytics(map, ws, data, file, false)) d.ShowDialog(ThisAddIn.GetExcelWindow());
+        }, out var saved);
+        fixture.WaitFor(() => Field<Button>(dialog, "btnSave").Enabled, "the data sets are not loaded");
+        fixture.Host.Invoke(() => { Field<TextBox>(dialog, "txtName").Text = alias; Field<Button>(dialog, "btnSave").PerformClick(); });
+        Assert.True(saved.Wait(30000), "the step was not saved");
+
+        AddProject(tag + " two");
+        Assert.Empty(RunFlow(ws) ?? "");
+
+        var result = fixture.ServerRest("POST", "wave/query", new Newtonsoft.Json.Linq.JObject { ["query"] = $"q = load \"{alias}\"; q = foreach q generate 'Name' as 'f0';" });
+        Assert.Equal(new[] { tag + " one", tag + " two" }, result["results"]["records"].Select(r => (string)r["f0"]).OrderBy(n => n));
     }
 
     [Fact]
