@@ -1,15 +1,20 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
 using SalesforceDLForExcel;
+using SalesforceDLForExcel.UI;
 using SalesforceDLForExcel.ScheduledTasks;
 using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
 
 /// <summary>
-/// Flows: steps stored in the sheet's document properties, run behind the ribbon's licence check (RunFlow, the code
-/// RunAllFlows and the flow-step buttons run per sheet), imported from a file, fired by the scheduler; track changes.
+/// Flows: steps made in the flow list's step editor and the CRM Analytics upload dialog or stored in the sheet's document
+/// properties, run as the ribbon's Run Current Flow runs them behind its licence check; flows exported from the flow list
+/// to Salesforce or a file and imported through the ribbon; the Scheduler's jobs fired through Quartz; track changes.
 /// </summary>
 [Collection("Addin")]
 public class FlowsTests
@@ -39,20 +44,61 @@ public class FlowsTests
         return map;
     }
 
+    private static GetMap PullStep(string name, int index, string soql) =>
+        new GetMap("Project__c") { Name = name, ReportIdorQuery = soql, UseReportOrQueryInTemplate = true, DmlOperation = Salesforce.DMLOperation.None, Enabled = true, ExecutionIndex = index };
+
+    private void AddProject(string name) => fixture.ServerRest("POST", "sobjects/Project__c", new Newtonsoft.Json.Linq.JObject { ["Name"] = name });
+
+    /// <summary>A new workbook (the active one now) whose first sheet holds rows.</summary>
+    private Excel.Worksheet NewBook(params object[][] rows)
+    {
+        fixture.Host.Invoke(() => Globals.ThisAddIn.Application.Workbooks.Add());
+        return NewSheet(rows);
+    }
+
+    /// <summary>The flow list as the ribbon's Edit Flow opens it behind its licence check.</summary>
+    private MultiMap OpenFlowList() => fixture.Host.Invoke(() => { var f = new MultiMap(); f.Show(ThisAddIn.GetExcelWindow()); return f; });
+
+    /// <summary>Runs click (which shows a modal T) on the add-in's thread from a task of its own; returns T once shown.</summary>
+    private T Modal<T>(Action click, out Task done) where T : Form
+    {
+        done = Task.Factory.StartNew(() => fixture.Host.Invoke(click), TaskCreationOptions.LongRunning);
+        return fixture.WaitFor(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible), typeof(T).Name + " not shown");
+    }
+
+    private static T Field<T>(object o, string name)
+    {
+        var type = o.GetType();
+        while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null) type = type.BaseType;
+        return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+    }
+
+    private static object Call(object o, string name, params object[] args) =>
+        o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
+
+    private static ToolStripItem Item(Form form, string name) => Field<ToolStripItem>(form, name);
+
     private void Save(Excel.Worksheet ws, params GetMap[] steps) =>
         fixture.Host.Invoke(() => { foreach (var s in steps) new DocumentProperties(ws).SaveGetMapping(s); });
 
     private string RunFlow(Excel.Worksheet ws, string step = "") => RunFlow(ws, out _, step);
 
-    /// <summary>Runs the sheet's flow as the ribbon does behind its licence check; boxes gets the texts of the boxes it showed.</summary>
+    /// <summary>Runs the sheet's flow as the ribbon's Run Current Flow does behind its licence check, its confirmation
+    /// answered Yes; boxes gets the texts of the boxes it showed.</summary>
     private string RunFlow(Excel.Worksheet ws, out string[] boxes, string step = "")
     {
         string error = null;
-        boxes = fixture.BoxesOf(() => error = fixture.Host.Invoke(() =>
+        fixture.BoxAnswer = DialogResult.Yes;
+        try
         {
-            ThisAddIn.SalesforceEnablerRibbon.RunFlow(ws, true, out string e, step);
-            return e;
-        }));
+            boxes = fixture.BoxesOf(() => error = fixture.Host.Invoke(() =>
+            {
+                ws.Activate();
+                ThisAddIn.SalesforceEnablerRibbon.RunFlow(ws, step != "", out string e, step);
+                return e;
+            }));
+        }
+        finally { fixture.BoxAnswer = DialogResult.None; }
         return error;
     }
 
@@ -69,22 +115,32 @@ public class FlowsTests
     private string[] Names(string soql) => Query(soql).Rows.Cast<System.Data.DataRow>().Select(r => r["Name"]?.ToString()).ToArray();
 
     [Fact]
-    public void TwoStepFlowPullsThenPushes()
+    public void FlowSavedToSalesforceIsImportedIntoAnotherWorkbookAndRuns()
     {
-        string name = Unique("Flow");
-        var seed = NewSheet(new object[] { "Name" }, new object[] { name });
-        Save(seed, PushStep("Seed", 1, "A1", "1:Name", Salesforce.DMLOperation.Insert));
-        Assert.Equal("", RunFlow(seed));
-
+        string name = Unique("Flow"), flow = Unique("Saved flow ");
+        AddProject(name);
         // Pull the record by SOQL into A:B, then push A:C (C holds the new budget) back as an update.
-        var ws = NewSheet(new object[] { null, null, "Budget" }, new object[] { null, null, 4200 });
-        var pull = new GetMap("Project__c") { Name = "Pull", ReportIdorQuery = $"SELECT Id, Name FROM Project__c WHERE Name = '{name}'", UseReportOrQueryInTemplate = true, DmlOperation = Salesforce.DMLOperation.None, Enabled = true, ExecutionIndex = 1 };
-        Save(ws, pull, PushStep("Push", 2, "A1", "1:Id;2:Name;3:Budget__c", Salesforce.DMLOperation.Update));
+        var ws = NewSheet();
+        Save(ws, PullStep("Pull", 1, $"SELECT Id, Name FROM Project__c WHERE Name = '{name}'"), PushStep("Push", 2, "A1", "1:Id;2:Name;3:Budget__c", Salesforce.DMLOperation.Update));
 
-        Assert.Equal("", RunFlow(ws, out var boxes));
+        // The flow list's "Export Flow to Salesforce".
+        var list = OpenFlowList();
+        var save = Modal<SaveFlowStepToSalesforce>(() => Item(list, "saveMappingsToSalesforceToolStripMenuItem").PerformClick(), out var saving);
+        fixture.Host.Invoke(() => { Field<TextBox>(save, "txtName").Text = flow; Field<Button>(save, "btnExport").PerformClick(); });
+        Assert.True(saving.Wait(30000), "the flow was not saved");
+        fixture.Host.Invoke(() => list.Close());
 
-        Assert.Empty(boxes.Where(b => !b.StartsWith("Invalid license")));
-        Assert.Equal(name, Cell(ws, "B2"));
+        // Another workbook, the ribbon's "Import Flow from Salesforce".
+        var other = NewBook(new object[] { null, null, "Budget" }, new object[] { null, null, 4200 });
+        var import = Modal<ImportFlowStep>(() => fixture.Host.Click("buttonImportFlowFromSalesforce"), out var importing);
+        var items = Field<ListBox>(import, "lstItems");
+        fixture.WaitFor(() => items.Items.Cast<object>().FirstOrDefault(i => i.ToString() == flow), "the saved flow is not listed");
+        fixture.Host.Invoke(() => { items.SelectedIndex = items.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == flow); Field<Button>(import, "btnOK").PerformClick(); });
+        Assert.True(importing.Wait(30000), "the flow was not imported");
+
+        Assert.Equal("", RunFlow(other, out var boxes));
+        Assert.Empty(boxes.Where(b => !b.StartsWith("The following operations")));
+        Assert.Equal(name, Cell(other, "B2"));
         var budget = Query($"SELECT Budget__c FROM Project__c WHERE Name = '{name}'");
         Assert.Equal(4200m, Convert.ToDecimal(budget.Rows[0]["Budget__c"], System.Globalization.CultureInfo.InvariantCulture));
     }
@@ -104,66 +160,137 @@ public class FlowsTests
     }
 
     [Fact]
-    public void ApexStepReportsThatTheServerRunsNoApex()
+    public void ApexStepWithAnUnbalancedBracketGetsItsCompileProblemAndRunsOnceMended()
     {
         var ws = NewSheet(new object[] { "Acme" });
-        var step = new GetMap("Account") { Name = "Apex", DmlOperation = Salesforce.DMLOperation.None, ApexCode = "System.debug('{[A1]}');", Enabled = true, ExecutionIndex = 1 };
-        Save(ws, step);
-        RunFlow(ws, out var boxes);
-
-        Assert.Contains(boxes, b => b != null && b.Contains("runs no Apex"));
-    }
-
-    [Fact]
-    public void FlowImportedFromFileBecomesTheSheetsSteps()
-    {
-        var source = NewSheet(new object[] { "Name" });
-        Save(source, PushStep("Load", 1, "A1", "1:Name", Salesforce.DMLOperation.Insert));
-        string file = System.IO.Path.GetTempFileName();
-        // The file as the flow editor exports it (Template as JSON), read back as ImportTemplatesFromFile reads it.
-        fixture.Host.Invoke(() => System.IO.File.WriteAllText(file, (string)Js("Serialize", new DocumentProperties(source).GetTemplate())));
-        var ws = NewSheet();
-
-        var steps = fixture.Host.Invoke(() =>
+        // The flow list's "Add flow step": a step of Apex code alone, with a merge field; the code lacks a ')'.
+        var list = OpenFlowList();
+        fixture.Host.Invoke(() => { Field<TabControl>(list, "tabControl1").SelectedTab = Field<TabPage>(list, "tabPageGetMappings"); Item(list, "btnAddMapping").PerformClick(); });
+        var editor = fixture.WaitFor(() => Application.OpenForms.OfType<NewGetMap>().FirstOrDefault(f => f.Visible), "no step editor");
+        fixture.Host.Invoke(() =>
         {
-            var dp = new DocumentProperties(ws);
-            dp.SetTemplate((Template)Js("Deserialize", System.IO.File.ReadAllText(file), typeof(Template)));
-            return dp.GetActiveFlowSteps();
+            Field<TextBox>(editor, "txtName").Text = "Apex";
+            Field<RadioButton>(editor, "radioNone").Checked = true;
+            Field<TabControl>(editor, "tabs").SelectedTab = Field<TabPage>(editor, "tabRunApex");
+            Field<Control>(editor, "txtCodeToRun").Text = "System.debug('{[A1]}';";
+            Field<Button>(editor, "btnOk").PerformClick();
+            Field<Button>(list, "btnOk").PerformClick();
         });
+        RunFlow(ws, out var boxes);
+        Assert.Contains("Error in line 1, column 13:" + Environment.NewLine + "Missing ')' for this '('.", boxes);
 
-        Assert.Equal("Load", Assert.Single(steps).Name);
-        Assert.Equal(Salesforce.DMLOperation.Insert, steps[0].DmlOperation);
+        // The step edited from the flow list opened again: the editor's own Run, then the flow.
+        list = OpenFlowList();
+        fixture.Host.Invoke(() => Call(list, "dgvGetMaps_CellMouseDoubleClick", null, new DataGridViewCellMouseEventArgs(0, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0))));
+        editor = fixture.WaitFor(() => Application.OpenForms.OfType<NewGetMap>().FirstOrDefault(f => f.Visible), "no step editor");
+        boxes = fixture.BoxesOf(() => fixture.Host.Invoke(() =>
+        {
+            Field<TabControl>(editor, "tabs").SelectedTab = Field<TabPage>(editor, "tabRunApex");
+            Field<Control>(editor, "txtCodeToRun").Text = "System.debug('{[A1]}');";
+            Field<Button>(editor, "btnRunApex").PerformClick();
+        }));
+        Assert.Equal(new[] { "Success" }, boxes);
+        fixture.Host.Invoke(() => { Field<Button>(editor, "btnOk").PerformClick(); Field<Button>(list, "btnOk").PerformClick(); });
+        Assert.Equal("", RunFlow(ws, out boxes));
+        Assert.Equal(new[] { "The following operations" }, boxes.Select(b => b.Substring(0, 24)));
     }
 
     [Fact]
-    public void ScheduledRunFlowsJobRunsAllFlowsOfItsWorkbook()
+    public void FlowExportedToAFileIsImportedIntoANewWorkbook()
     {
-        // A workbook of its own, whose one sheet inserts a record: the add-in's own handler of the event runs all its flows.
-        string name = Unique("Sched");
-        var books = fixture.Host.Invoke(() => (Globals.ThisAddIn.Application.ActiveWorkbook, Globals.ThisAddIn.Application.Workbooks.Add()));
-        var ws = NewSheet(new object[] { "Name" }, new object[] { name });
-        Save(ws, PushStep("Load", 1, "A1", "1:Name", Salesforce.DMLOperation.Insert));
-        string key = fixture.Host.Invoke(() => Globals.ThisAddIn.GetWorkbookKey(books.Item2));
-        var raised = new ManualResetEventSlim();
-        List<Excel.Workbook> target = null;
-        Action<List<Excel.Workbook>> handler = wbs => { target = wbs; raised.Set(); };
-        ThisAddIn.NeedRunAllFlows += handler;
+        string name = Unique("File");
+        Save(NewSheet(), PushStep("Load", 1, "A1", "1:Name", Salesforce.DMLOperation.Insert));
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("flow") + ".xlflow");
+
+        // The flow list's "Export Flow to a file".
+        var list = OpenFlowList();
+        var exporting = Task.Factory.StartNew(() => fixture.Host.Invoke(() => Item(list, "saveMappingsToFileToolStripMenuItem").PerformClick()), TaskCreationOptions.LongRunning);
+        AnswerFileDialog(file);
+        Assert.True(exporting.Wait(30000), "the flow was not exported");
+        fixture.Host.Invoke(() => list.Close());
+
+        // A new workbook, the ribbon's "Import Flow from a file".
+        var ws = NewBook(new object[] { "Name" }, new object[] { name });
+        var importing = Task.Factory.StartNew(() => fixture.Host.Click("buttonImportFlowFromFIle"), TaskCreationOptions.LongRunning);
+        AnswerFileDialog(file);
+        Assert.True(importing.Wait(30000), "the flow was not imported");
+
+        Assert.Equal("Load", Assert.Single(fixture.Host.Invoke(() => new DocumentProperties(ws).GetActiveFlowSteps())).Name);
+        Assert.Equal("", RunFlow(ws));
+        Assert.Single(Names($"SELECT Name FROM Project__c WHERE Name = '{name}'"));
+    }
+
+    [Fact]
+    public void ScheduledJobsRefreshAllSheetsAndRunAllFlowsWhenFired()
+    {
+        // A workbook of its own: one sheet pulls a project by SOQL, another inserts one.
+        string pulled = Unique("Pulled"), pushed = Unique("Pushed");
+        var pull = NewBook();
+        Save(pull, PullStep("Pull", 1, $"SELECT Id, Name FROM Project__c WHERE Name = '{pulled}'"));
+        var push = NewSheet(new object[] { "Name" }, new object[] { pushed });
+        Save(push, PushStep("Load", 1, "A1", "1:Name", Salesforce.DMLOperation.Insert));
+        var book = fixture.Host.Invoke(() => Globals.ThisAddIn.Application.ActiveWorkbook);
+        string key = fixture.Host.Invoke(() => Globals.ThisAddIn.GetWorkbookKey(book));
+
+        // The ribbon's Scheduler: both jobs hourly, at a minute that does not come during the test.
+        var dialog = Modal<SchedulerDialog>(() => { using (var d = new SchedulerDialog(book)) d.ShowDialog(ThisAddIn.GetExcelWindow()); }, out var closed);
+        fixture.Host.Invoke(() =>
+        {
+            Field<RadioButton>(dialog, "rbtnHourly").Checked = true;
+            Field<NumericUpDown>(dialog, "nudHourlyMinute").Value = (DateTime.Now.Minute + 30) % 60;
+            Field<Button>(dialog, "btnAddToScheduler").PerformClick();
+            Field<RadioButton>(dialog, "radioRunAllFlows").Checked = true;
+            Field<Button>(dialog, "btnAddToScheduler").PerformClick();
+            Field<Button>(dialog, "btnApplySchedulerSettings").PerformClick();
+            Field<Button>(dialog, "btnCancelSchedulerSettings").PerformClick();
+        });
+        Assert.True(closed.Wait(30000), "the scheduler dialog stayed open");
         try
         {
-            // An hourly task at the current minute starts less than Quartz's misfire threshold (60 s) ago: it fires at once.
-            if (DateTime.Now.Second > 50) Thread.Sleep(11000);
-            string task = $"Run All Flows; Hourly; {DateTime.Now:HH:mm}";
-            fixture.Host.Invoke(() => JobScheduler.Build(new List<string> { task }, SalesforceDLForExcel.Properties.Settings.Default.QuartzSchedulerName, key));
+            AddProject(pulled);
+            var scheduler = new Quartz.Impl.StdSchedulerFactory().GetScheduler(SalesforceDLForExcel.Properties.Settings.Default.QuartzSchedulerName).Result;
 
-            Assert.True(raised.Wait(20000), "NeedRunAllFlows was not raised");
-            Assert.Same(books.Item2, Assert.Single(target));
-            Assert.Single(Names($"SELECT Name FROM Project__c WHERE Name = '{name}'"));
+            scheduler.TriggerJob(new Quartz.JobKey(JobScheduler.PULL_DATA_JOB, key)).Wait();
+            fixture.WaitFor(() => pulled.Equals(Cell(pull, "B2")), "the refresh did not run");
+            Assert.Empty(Names($"SELECT Name FROM Project__c WHERE Name = '{pushed}'"));
+
+            scheduler.TriggerJob(new Quartz.JobKey(JobScheduler.RUN_FLOWS_JOB, key)).Wait();
+            fixture.WaitFor(() => Names($"SELECT Name FROM Project__c WHERE Name = '{pushed}'").Length == 1, "the flows did not run");
+            // The job ends with its run (which activates the sheets in turn).
+            fixture.WaitFor(() => scheduler.GetCurrentlyExecutingJobs().Result.Count == 0, "the job did not end");
         }
         finally
         {
-            ThisAddIn.NeedRunAllFlows -= handler;
-            fixture.Host.Invoke(() => { JobScheduler.RemoveWorkbookJobs(key); books.Item1.Activate(); });
+            fixture.Host.Invoke(() => JobScheduler.RemoveWorkbookJobs(key));
         }
+    }
+
+    [Fact]
+    public void CrmAnalyticsUploadStepUploadsWhatThePullStepBroughtIn()
+    {
+        string tag = Unique("Crma"), alias = "flow_" + tag.ToLowerInvariant();
+        AddProject(tag + " one");
+        var ws = NewSheet();
+        Save(ws, PullStep("Pull", 1, $"SELECT Name FROM Project__c WHERE Name LIKE '{tag}%'"));
+        Assert.Equal("", RunFlow(ws));
+
+        // The ribbon's "Upload to CRM Analytics" on the pulled rows, behind its licence check: the dialog for the rows'
+        // flow step, saved with a new data set.
+        var dialog = Modal<UploadToCrmAnalytics>(() =>
+        {
+            var map = ExcelClass.WhichGetMapAmIIn(ws, ws.Range["A1"]);
+            var data = SalesforceDLForExcel.Helpers.CrmAnalyticsUploader.ReadStepData(ws, map, out var file);
+            using (var d = new UploadToCrmAnalytics(map, ws, data, file, false)) d.ShowDialog(ThisAddIn.GetExcelWindow());
+        }, out var saved);
+        fixture.WaitFor(() => Field<Button>(dialog, "btnSave").Enabled, "the data sets are not loaded");
+        fixture.Host.Invoke(() => { Field<TextBox>(dialog, "txtName").Text = alias; Field<Button>(dialog, "btnSave").PerformClick(); });
+        Assert.True(saved.Wait(30000), "the step was not saved");
+
+        AddProject(tag + " two");
+        Assert.Empty(RunFlow(ws) ?? "");
+
+        var result = fixture.ServerRest("POST", "wave/query", new Newtonsoft.Json.Linq.JObject { ["query"] = $"q = load \"{alias}\"; q = foreach q generate 'Name' as 'f0';" });
+        Assert.Equal(new[] { tag + " one", tag + " two" }, result["results"]["records"].Select(r => (string)r["f0"]).OrderBy(n => n));
     }
 
     [Fact]
@@ -232,11 +359,15 @@ public class FlowsTests
     private void StopTracking(Excel.Worksheet ws) =>
         fixture.Host.Invoke(() => { ThisAddIn.SalesforceEnablerRibbon.TrackChangesOff(false); ws.Delete(); });
 
-    /// <summary>The serializer the flow editor writes and reads flow files with (System.Web.Extensions, not referenced here).</summary>
-    private static object Js(string method, params object[] args)
+    /// <summary>Answers the file dialog the add-in shows (Mono's own dialog form) with path.</summary>
+    private void AnswerFileDialog(string path)
     {
-        var type = Type.GetType("System.Web.Script.Serialization.JavaScriptSerializer, System.Web.Extensions, Version=4.0.0.0, Culture=neutral, PublicKeyToken=31bf3856ad364e35");
-        return type.GetMethod(method, args.Select(a => a is Type ? typeof(Type) : a.GetType() == typeof(string) ? typeof(string) : typeof(object)).ToArray())
-            .Invoke(Activator.CreateInstance(type), args);
+        var dialog = fixture.WaitFor(() => Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "DialogForm")
+            .Select(f => Field<FileDialog>(f, "owner")).FirstOrDefault(), "no file dialog");
+        fixture.Host.Invoke(() =>
+        {
+            Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
+            Field<Button>(dialog, "openSaveButton").PerformClick();
+        });
     }
 }
