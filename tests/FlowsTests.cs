@@ -250,11 +250,18 @@ public class FlowsTests
             AddProject(pulled);
             var scheduler = new Quartz.Impl.StdSchedulerFactory().GetScheduler(SalesforceDLForExcel.Properties.Settings.Default.QuartzSchedulerName).Result;
 
-            scheduler.TriggerJob(new Quartz.JobKey(JobScheduler.PULL_DATA_JOB, key)).Wait();
+            // A job's own trigger (in its workbook's group), moved to now.
+            void Fire(string job)
+            {
+                var trigger = scheduler.GetTriggersOfJob(new Quartz.JobKey(job, key)).Result.Single();
+                scheduler.RescheduleJob(trigger.Key, Quartz.TriggerBuilder.Create().WithIdentity(trigger.Key).ForJob(trigger.JobKey).StartNow().Build()).Wait();
+            }
+
+            Fire(JobScheduler.PULL_DATA_JOB);
             fixture.WaitFor(() => pulled.Equals(Cell(pull, "B2")), "the refresh did not run");
             Assert.Empty(Names($"SELECT Name FROM Project__c WHERE Name = '{pushed}'"));
 
-            scheduler.TriggerJob(new Quartz.JobKey(JobScheduler.RUN_FLOWS_JOB, key)).Wait();
+            Fire(JobScheduler.RUN_FLOWS_JOB);
             fixture.WaitFor(() => Names($"SELECT Name FROM Project__c WHERE Name = '{pushed}'").Length == 1, "the flows did not run");
             // The job ends with its run (which activates the sheets in turn).
             fixture.WaitFor(() => scheduler.GetCurrentlyExecutingJobs().Result.Count == 0, "the job did not end");

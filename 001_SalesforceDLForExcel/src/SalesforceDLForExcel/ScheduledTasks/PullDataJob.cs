@@ -33,9 +33,9 @@ namespace SalesforceDLForExcel.ScheduledTasks
 
             var targetWsList = new List<MSExcel.Workbook>();
             MSExcel.Workbooks wbs = Globals.ThisAddIn.Application.Workbooks;
-            // The job's group holds the workbook key (a trigger fired by hand, as Quartz's
-            // TriggerJob does, is in a group of its own) and must be an integer.
-            if (wbs != null && int.TryParse(jobKey.Group, out int workbookKey))
+            // The trigger group carries the workbook key and must parse as an integer. The
+            // comparison uses the parsed number's text, so a group "007" matches key "7".
+            if (wbs != null && int.TryParse(triggerKey.Group, out int workbookKey))
             {
                 foreach (MSExcel.Workbook wb in wbs)
                 {

@@ -33,9 +33,9 @@ namespace SalesforceDLForExcel.ScheduledTasks
             var targetWsList = new List<MSExcel.Workbook>();
 
             MSExcel.Workbooks wbs = Globals.ThisAddIn.Application.Workbooks;
-            // The job's group holds the workbook key (a trigger fired by hand, as Quartz's
-            // TriggerJob does, is in a group of its own) and must be an integer.
-            if (wbs != null && int.TryParse(jobKey.Group, out int workbookKey))
+            // The group name holds the workbook key and must be an integer. A non-numeric group,
+            // such as the default group, matches no workbook.
+            if (wbs != null && int.TryParse(triggerKey.Group, out int workbookKey))
             {
                 foreach (MSExcel.Workbook wb in wbs)
                 {
