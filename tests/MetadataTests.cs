@@ -31,7 +31,8 @@ public class MetadataTests
     /// button when given, and waits until the form has closed itself.</summary>
     private void Run(Func<Form> create, string button = null, Action<Form> prepare = null)
     {
-        Form form = fixture.Host.Invoke(() => { var f = create(); f.Show(); return f; });
+        // The ribbon handlers open the form after the licence check, then Salesforce.CheckMetadataApiAvailable(true).
+        Form form = fixture.Host.Invoke(() => { Assert.True(Salesforce.CheckMetadataApiAvailable(true)); var f = create(); f.Show(); return f; });
         if (button != null)
         {
             WaitFor(() => fixture.Host.Invoke(() => Field<Control>(form, button).Enabled && (!(form is DownloadValidationRulesDialog) || Field<bool>(form, "formLoaded"))
@@ -131,10 +132,7 @@ public class MetadataTests
         var sheet = NewSheet();
         Run(() => new DownloadValidationRulesDialog(Ribbon1.metadataInfoVR), "downloadButton");
         int row = RowOf(Cells(sheet), 7, "name", "Website_Required_For_Partners");
-        Select(sheet, row);
-        fixture.BoxAnswer = DialogResult.OK;
-        try { Run(() => new UpdateValidationRulesDialog(Ribbon1.metadataInfoVR) { DeleteMode = true }); }
-        finally { fixture.BoxAnswer = DialogResult.None; }
+        Delete(Ribbon1.metadataInfoVR, sheet, row);
         Assert.Null(ReadOnServer("ValidationRule", "Account.Website_Required_For_Partners"));
         Assert.Equal(0, RowOf(Cells(sheet), 7, "name", "Website_Required_For_Partners"));
     }
@@ -243,5 +241,47 @@ public class MetadataTests
     {
         var text = DownloadSecurity(Ribbon1.metadataInfoOTV, "nodeProfiles", "Standard");
         Assert.True(text.Contains("DefaultOn"), text);
+    }
+
+    /// <summary>The download dialog of info with the object (or picklist) chosen in its second list.</summary>
+    private string[][] DownloadFor(MetadataInfo info, Worksheet sheet, string item = null)
+    {
+        Run(() => new DownloadValidationRulesDialog(info), "downloadButton",
+            item == null ? null : (Action<Form>)(form => Field<ComboBox>(form, "customMetadataTypesComboBox").SelectedValue = item));
+        return Cells(sheet);
+    }
+
+    private void SetCell(Worksheet sheet, string[][] cells, int row, string header, object value) =>
+        fixture.Host.Invoke(() => sheet.Cells[row, Array.IndexOf(cells[7], header)].Value2 = value);
+
+    /// <summary>Deletes the row's component as the ribbon's Delete does, confirming the question.</summary>
+    private void Delete(MetadataInfo info, Worksheet sheet, int row)
+    {
+        Select(sheet, row);
+        fixture.BoxAnswer = DialogResult.OK;
+        try { Run(() => new UpdateValidationRulesDialog(info) { DeleteMode = true }); }
+        finally { fixture.BoxAnswer = DialogResult.None; }
+    }
+
+    private void Update(MetadataInfo info, bool all) => Run(() => new UpdateValidationRulesDialog(info) { UpdateAll = all });
+
+    [Fact]
+    public void ObjectFieldsDownloadAndUpdateSelectedAndAll()
+    {
+        var sheet = NewSheet();
+        var cells = DownloadFor(Ribbon1.metadataInfoFLD, sheet, "Project__c");
+        int budget = RowOf(cells, 7, "fullName", "Budget__c"), hours = RowOf(cells, 7, "fullName", "Hours__c");
+        Assert.True(budget > 0 && hours > 0, Text(sheet));
+        Assert.Equal("Ada Admin", cells[budget][Array.IndexOf(cells[7], "createdBy")]);
+        SetCell(sheet, cells, budget, "label", "Budget (EUR)");
+        Select(sheet, budget);
+        Update(Ribbon1.metadataInfoFLD, false);
+        Assert.Equal("Budget (EUR)", ((Md.CustomField)ReadOnServer("CustomField", "Project__c.Budget__c")).label);
+        SetCell(sheet, cells, hours, "label", "Hours spent");
+        Update(Ribbon1.metadataInfoFLD, true);
+        Assert.Equal("Hours spent", ((Md.CustomField)ReadOnServer("CustomField", "Project__c.Hours__c")).label);
+        Delete(Ribbon1.metadataInfoFLD, sheet, RowOf(cells, 7, "fullName", "Kickoff__c"));
+        Assert.Null(ReadOnServer("CustomField", "Project__c.Kickoff__c"));
+        Assert.Equal(0, RowOf(Cells(sheet), 7, "fullName", "Kickoff__c"));
     }
 }

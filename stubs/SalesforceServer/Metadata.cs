@@ -236,7 +236,7 @@ namespace SalesforceServer
                     var type = c.Arg("type");
                     return new XElement("multi", c.Args("fullNames").Select(n =>
                     {
-                        var ok = components.TryGetValue(type, out var map) && map.Remove(n.Value);
+                        var ok = components.TryGetValue(type, out var map) && map.Remove(n.Value) || DeleteDerived(s, type, n.Value);
                         if (ok && type == "ValidationRule") Tooling.SyncValidationRule(n.Value, null, true);
                         return new XElement(M + "result", ok ? null : Error(new SfException("INVALID_CROSS_REFERENCE_KEY", $"In field: fullName - no {type} named {n.Value} found", null)),
                             new XElement(M + "fullName", n.Value), new XElement(M + "success", ok ? "true" : "false"));
@@ -267,6 +267,21 @@ namespace SalesforceServer
                 default:
                     throw new SfException("UNKNOWN_EXCEPTION", $"The Metadata operation {c.Op.Name.LocalName} is not supported by this server");
             }
+        }
+
+        /// <summary>Deletes a component derived from the org: a custom field leaves its object's schema and the Tooling rows.</summary>
+        static bool DeleteDerived(Store s, string type, string name)
+        {
+            var parts = name.Split('.');
+            var o = s.Obj(parts[0]);
+            var f = type.Equals("CustomField", StringComparison.OrdinalIgnoreCase) ? o?.Field(parts.Length > 1 ? parts[1] : null) : null;
+            if (f == null || !f.Custom) return false;
+            o.Fields.Remove(f); o.ByName.Remove(f.Name);
+            var ent = Tooling.Store.All("EntityDefinition").FirstOrDefault(e => e.Get("QualifiedApiName") == o.Name);
+            foreach (var r in Tooling.Store.All("CustomField").Where(r => r.Get("FullName") == o.Name + "." + f.Name)
+                .Concat(Tooling.Store.All("FieldDefinition").Where(r => r.Get("EntityDefinitionId") == ent?.Id && r.Get("QualifiedApiName") == f.Name)).ToList())
+                Tooling.Store.Purge(r);
+            return true;
         }
 
         static XElement Nil(string name) => SoapPartner.Nil(M + name);
