@@ -536,7 +536,7 @@ namespace SalesforceDLForExcel.UI
                                         // object and field names; an empty result means the
                                         // retrieved permission set carries no entry for this
                                         // field, so a default row is synthesised below.
-                                        if (dataTable.Select($@"type='{permissionSet.GetType().Name}' AND name='{permissionSet.fullName}' AND object='{sObject}' AND field='{fieldName}'").Length == 0)
+                                        if (dataTable.Select($@"type='{permissionSet.GetType().Name}' AND name='{permissionSet.fullName}' AND object='{sObject}' AND field='{fld.name}'").Length == 0)
                                         {
                                             var objField = cobj.fields?.FirstOrDefault(f => f.fullName == fld.name);
                                             string ofMessage = string.Empty;
