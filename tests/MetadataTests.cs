@@ -87,12 +87,12 @@ public class MetadataTests
         return result;
     });
 
-    /// <summary>The row whose cell under header (on the header row) is value, or 0.</summary>
-    private static int RowOf(string[][] cells, int headerRow, string header, string value)
+    /// <summary>The row whose cell under header (on the header row) is value, and under header2 value2 when given, or 0.</summary>
+    private static int RowOf(string[][] cells, int headerRow, string header, string value, string header2 = null, string value2 = null)
     {
-        int column = Array.IndexOf(cells[headerRow], header);
+        int column = Array.IndexOf(cells[headerRow], header), column2 = Array.IndexOf(cells[headerRow], header2);
         for (int r = headerRow + 1; r < cells.Length; r++)
-            if (column > 0 && cells[r][column] == value) return r;
+            if (column > 0 && cells[r][column] == value && (header2 == null || cells[r][column2] == value2)) return r;
         return 0;
     }
 
@@ -163,27 +163,21 @@ public class MetadataTests
         Assert.Equal("Chat", record.values.First(v => v.field == "Channel__c").value);
     }
 
-    /// <summary>Downloads the security sheet of info for one profile or permission set (tree node, name) and Project__c.</summary>
-    private string DownloadSecurity(MetadataInfo info, string node, string name)
+    /// <summary>Downloads the security sheet of info for Project__c and the profiles or permission sets (tree node, name).</summary>
+    private Worksheet DownloadSecurity(MetadataInfo info, params (string Node, string Name)[] owners)
     {
         var sheet = NewSheet();
         Run(() => new DownloadFieldLevelSecurityDialog(info), "downloadButton", form =>
         {
-            Field<TreeNode>(form, node).Nodes.Cast<TreeNode>().First(n => n.Text == name).Checked = true;
+            foreach (var owner in owners)
+                Field<TreeNode>(form, owner.Node).Nodes.Cast<TreeNode>().First(n => n.Text == owner.Name).Checked = true;
             var objects = Field<CheckedListBox>(form, "checkedListBoxSobjects");
             objects.SetItemChecked(objects.Items.IndexOf("Project__c"), true);
         });
-        return Text(sheet);
+        return sheet;
     }
 
     private string Text(Worksheet sheet) => string.Join("|", Cells(sheet).Skip(1).Select(r => string.Join(",", r.Skip(1))));
-
-    [Fact]
-    public void FieldLevelSecurityDownloadIntoTheSheet()
-    {
-        var text = DownloadSecurity(Ribbon1.metadataInfoFLS, "nodeProfiles", "Standard");
-        Assert.True(text.Contains("Hours__c") && text.Contains("Budget__c"), text);
-    }
 
     [Fact]
     public void TranslationWorkbenchExportIntoTheSheet()
@@ -229,20 +223,6 @@ public class MetadataTests
         Assert.Equal("Asia-Pacific", valueSet.customValue.First(v => v.fullName == "APAC").label);
     }
 
-    [Fact]
-    public void ObjectAccessDownloadIntoTheSheet()
-    {
-        var text = DownloadSecurity(Ribbon1.metadataInfoOAS, "nodePermissionSets", "Project_Manager");
-        Assert.True(text.Contains("Project_Manager") && text.Contains("Project__c"), text);
-    }
-
-    [Fact]
-    public void TabVisibilityDownloadIntoTheSheet()
-    {
-        var text = DownloadSecurity(Ribbon1.metadataInfoOTV, "nodeProfiles", "Standard");
-        Assert.True(text.Contains("DefaultOn"), text);
-    }
-
     /// <summary>The download dialog of info with the object (or picklist) chosen in its second list.</summary>
     private string[][] DownloadFor(MetadataInfo info, Worksheet sheet, string item = null)
     {
@@ -283,5 +263,55 @@ public class MetadataTests
         Delete(Ribbon1.metadataInfoFLD, sheet, RowOf(cells, 7, "fullName", "Kickoff__c"));
         Assert.Null(ReadOnServer("CustomField", "Project__c.Kickoff__c"));
         Assert.Equal(0, RowOf(Cells(sheet), 7, "fullName", "Kickoff__c"));
+    }
+
+    [Fact]
+    public void FieldLevelSecurityListsEachFieldOnceAndUpdatesSelectedAndAll()
+    {
+        var sheet = DownloadSecurity(Ribbon1.metadataInfoFLS, ("nodeProfiles", "Standard"), ("nodePermissionSets", "Project_Manager"));
+        var cells = Cells(sheet);
+        // A field the permission set lists comes once, with its own flags.
+        Assert.Single(cells.Skip(8).Where(r => r[2] == "Project_Manager" && r[4] == "Budget__c"));
+        int hours = RowOf(cells, 7, "name", "Standard", "field", "Hours__c"), budget = RowOf(cells, 7, "name", "Project_Manager", "field", "Budget__c");
+        Assert.Equal("True", cells[budget][Array.IndexOf(cells[7], "editable")]);
+        SetCell(sheet, cells, hours, "readable", true);
+        Select(sheet, hours);
+        Update(Ribbon1.metadataInfoFLS, false);
+        Assert.True(((Md.Profile)ReadOnServer("Profile", "Standard")).fieldPermissions.Single(f => f.field == "Project__c.Hours__c").readable);
+        SetCell(sheet, cells, budget, "editable", false);
+        Update(Ribbon1.metadataInfoFLS, true);
+        Assert.False(((Md.PermissionSet)ReadOnServer("PermissionSet", "Project_Manager")).fieldPermissions.Single(f => f.field == "Project__c.Budget__c").editable);
+    }
+
+    [Fact]
+    public void ObjectAccessUpdatesSelectedAndAll()
+    {
+        var sheet = DownloadSecurity(Ribbon1.metadataInfoOAS, ("nodePermissionSets", "Project_Manager"));
+        var cells = Cells(sheet);
+        int row = RowOf(cells, 7, "name", "Project_Manager", "object", "Project__c");
+        SetCell(sheet, cells, row, "allowDelete", false);
+        Select(sheet, row);
+        Update(Ribbon1.metadataInfoOAS, false);
+        Md.PermissionSetObjectPermissions Access() => ((Md.PermissionSet)ReadOnServer("PermissionSet", "Project_Manager")).objectPermissions.Single(o => o.@object == "Project__c");
+        Assert.False(Access().allowDelete);
+        SetCell(sheet, cells, row, "viewAllRecords", false);
+        Update(Ribbon1.metadataInfoOAS, true);
+        Assert.False(Access().viewAllRecords);
+    }
+
+    [Fact]
+    public void TabVisibilityUpdatesSelectedAndAll()
+    {
+        var sheet = DownloadSecurity(Ribbon1.metadataInfoOTV, ("nodeProfiles", "Standard"), ("nodePermissionSets", "Project_Manager"));
+        var cells = Cells(sheet);
+        int profile = RowOf(cells, 7, "name", "Standard", "tab", "Project__c"), permissionSet = RowOf(cells, 7, "name", "Project_Manager", "tab", "Project__c");
+        Assert.Equal("DefaultOn", cells[permissionSet][Array.IndexOf(cells[7], "visibility")]);
+        SetCell(sheet, cells, profile, "visibility", "Hidden");
+        Select(sheet, profile);
+        Update(Ribbon1.metadataInfoOTV, false);
+        Assert.Equal(Md.TabVisibility.Hidden, ((Md.Profile)ReadOnServer("Profile", "Standard")).tabVisibilities.Single(t => t.tab == "Project__c").visibility);
+        SetCell(sheet, cells, permissionSet, "visibility", "DefaultOff");
+        Update(Ribbon1.metadataInfoOTV, true);
+        Assert.Equal(Md.PermissionSetTabVisibility.Available, ((Md.PermissionSet)ReadOnServer("PermissionSet", "Project_Manager")).tabSettings.Single(t => t.tab == "Project__c").visibility);
     }
 }

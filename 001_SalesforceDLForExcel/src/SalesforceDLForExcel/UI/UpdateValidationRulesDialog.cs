@@ -14,8 +14,10 @@ namespace SalesforceDLForExcel.UI
     /// On rule, list view, flow and object field sheets each row is one component (full name from
     /// its "object" and name columns) and its other columns are the component's properties; on
     /// picklist sheets each row is one value of the picklist named in its "object" (and "field")
-    /// column. Changed components are updated; with DeleteMode the components of the rows are
-    /// deleted, and their rows removed from the sheet.
+    /// column; on security sheets (field-level security, object access, tab visibility) each row is
+    /// one entry of the profile or permission set named in its "type" and "name" columns. Changed
+    /// components are updated; with DeleteMode the components of the rows are deleted, and their rows
+    /// removed from the sheet.
     /// </summary>
     public partial class UpdateValidationRulesDialog : CustomMetadataDialogBase
     {
@@ -27,6 +29,9 @@ namespace SalesforceDLForExcel.UI
         private readonly Dictionary<string, List<RowInfo>> collectedRows = new Dictionary<string, List<RowInfo>>(StringComparer.OrdinalIgnoreCase);
 
         private bool IsPicklist => DownloadValidationRulesDialog.IsPicklistMetadataType(metadataInfo.TypeName);
+
+        // Security sheets: their rows are keyed "type:name" (a profile and a permission set may share a name).
+        private bool IsSecurity => metadataInfo.TypeName == "Profile";
 
         // Object field sheets list CustomField components.
         private string ComponentType => metadataInfo.TypeName == "CustomObject" ? "CustomField" : metadataInfo.TypeName;
@@ -108,7 +113,7 @@ namespace SalesforceDLForExcel.UI
                         continue;
                     if (!collectedRows.TryGetValue(fullName, out var list))
                         collectedRows[fullName] = list = new List<RowInfo>();
-                    else if (!IsPicklist)
+                    else if (!IsPicklist && !IsSecurity)
                     {
                         Logger.MessageBoxWarning($"{fullName} is present more than once in your data. Please, make sure there are no duplicates.");
                         ReflectLongOperation("Parsing worksheet failed. Please try again.", 100, 100, false, false, true);
@@ -149,8 +154,8 @@ namespace SalesforceDLForExcel.UI
         /// </summary>
         private string ComponentNameOf(RowInfo row)
         {
-            string Text(string column) => row.TryGetValue(column, out var v) && !string.IsNullOrWhiteSpace(v?.ToString()) ? v.ToString().Trim() : null;
-            string Join(string obj, string name) => obj == null || name == null ? null : obj + "." + name;
+            string Text(string column) => CellText(row, column);
+            string Join(string obj, string name, string separator = ".") => obj == null || name == null ? null : obj + separator + name;
             switch (metadataInfo.TypeName)
             {
                 case "GlobalValueSet":
@@ -164,14 +169,22 @@ namespace SalesforceDLForExcel.UI
                     return Text("fullName");
                 case "RestrictionRule":
                     return Text("name");
+                case "Profile":
+                    return Join(Text("type"), Text("name"), ":");
                 default:
                     return Join(Text("object"), Text("name"));
             }
         }
 
+        /// <summary>The trimmed text of the row's cell, null when empty.</summary>
+        private static string CellText(RowInfo row, string column) =>
+            row.TryGetValue(column, out var v) && !string.IsNullOrWhiteSpace(v?.ToString()) ? v.ToString().Trim() : null;
+
         protected override void readMetadataBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            var items = new Dictionary<string, List<string>> { { ComponentType, collectedRows.Keys.ToList() } };
+            var items = IsSecurity
+                ? collectedRows.Keys.GroupBy(key => key.Split(':')[0]).ToDictionary(g => g.Key, g => g.Select(key => key.Substring(g.Key.Length + 1)).ToList())
+                : new Dictionary<string, List<string>> { { ComponentType, collectedRows.Keys.ToList() } };
             e.Result = ReadMetadata(items, sender as BackgroundWorker, e);
         }
 
@@ -179,7 +192,7 @@ namespace SalesforceDLForExcel.UI
         {
             ReflectLongOperation("Getting edited data...", 100, 100, true, true);
             var existing = (mdInfo ?? new Metadata[0]).Where(md => md.fullName != null)
-                .GroupBy(md => md.fullName, StringComparer.OrdinalIgnoreCase)
+                .GroupBy(md => IsSecurity ? md.GetType().Name + ":" + md.fullName : md.fullName, StringComparer.OrdinalIgnoreCase)
                 .ToDictionary(g => g.Key, g => g.First(), StringComparer.OrdinalIgnoreCase);
             try
             {
@@ -187,15 +200,15 @@ namespace SalesforceDLForExcel.UI
                 {
                     bool isNew = !existing.TryGetValue(component.Key, out Metadata md);
                     bool changed;
-                    if (IsPicklist)
+                    if (IsPicklist || IsSecurity)
                     {
-                        // New picklists cannot be made from the sheet, only their values.
+                        // New picklists, profiles and permission sets cannot be made from the sheet, only their entries.
                         if (isNew)
                         {
                             metadataErrors.Add($"{component.Key}: not found in Salesforce.");
                             continue;
                         }
-                        changed = ApplyPicklistRows(md, component.Value);
+                        changed = IsPicklist ? ApplyPicklistRows(md, component.Value) : ApplySecurityRows(md, component.Value);
                     }
                     else
                     {
@@ -290,24 +303,59 @@ namespace SalesforceDLForExcel.UI
                 return false;
             }
 
+            return ApplyRows(holder, pi, "fullName", true, rows.Select(row => new KeyValuePair<string, RowInfo>(row.TryGetValue("fullName", out var n) ? n?.ToString().Trim() : null, row)));
+        }
+
+        // Tab settings of permission sets know other names than the profiles' tab visibilities the sheet shows.
+        private static readonly Dictionary<string, string> PermissionSetTabVisibilities = new Dictionary<string, string>
+        {
+            { "DefaultOn", "Visible" }, { "DefaultOff", "Available" }, { "Hidden", "None" }
+        };
+
+        /// <summary>
+        /// Puts the rows of a security sheet into the entries of their profile or permission set: field
+        /// permissions (matched by "object.field"), object permissions (by object) or tab settings (by tab).
+        /// </summary>
+        private bool ApplySecurityRows(Metadata md, List<RowInfo> rows)
+        {
+            bool fls = metadataInfo == Ribbon1.metadataInfoFLS, oas = metadataInfo == Ribbon1.metadataInfoOAS;
+            string key = fls ? "field" : oas ? "object" : "tab";
+            PropertyInfo pi = md.GetType().GetProperty(fls ? "fieldPermissions" : oas ? "objectPermissions" : md is Profile ? "tabVisibilities" : "tabSettings");
+            foreach (var row in rows.Where(r => !fls && !oas && md is PermissionSet))
+                if (PermissionSetTabVisibilities.TryGetValue(CellText(row, "visibility") ?? "", out var visibility))
+                    row["visibility"] = visibility;
+            return ApplyRows(md, pi, key, false, rows.Select(row => new KeyValuePair<string, RowInfo>(
+                fls ? (CellText(row, "field") == null ? null : CellText(row, "object") + "." + CellText(row, "field")) : CellText(row, key), row)));
+        }
+
+        /// <summary>
+        /// Puts each row into the entry of holder's array property whose key property is the row's name
+        /// (a new name adds an entry; with addEmpty even when its row sets nothing). True when an entry
+        /// changed or was added.
+        /// </summary>
+        private static bool ApplyRows(object holder, PropertyInfo pi, string key, bool addEmpty, IEnumerable<KeyValuePair<string, RowInfo>> rows)
+        {
             Type elementType = pi.PropertyType.GetElementType();
             var values = ((Array)pi.GetValue(holder, null))?.Cast<object>().ToList() ?? new List<object>();
             bool changed = false;
             foreach (var row in rows)
             {
-                string name = row.TryGetValue("fullName", out var n) ? n?.ToString().Trim() : null;
+                string name = row.Key;
                 if (string.IsNullOrEmpty(name))
                     continue;
-                var value = values.FirstOrDefault(v => string.Equals(v.GetType().GetProperty("fullName")?.GetValue(v, null) as string, name, StringComparison.OrdinalIgnoreCase));
-                if (value == null)
+                var value = values.FirstOrDefault(v => string.Equals(v.GetType().GetProperty(key)?.GetValue(v, null) as string, name, StringComparison.OrdinalIgnoreCase));
+                bool isNew = value == null;
+                if (isNew)
                 {
                     value = Activator.CreateInstance(elementType);
-                    SetCellValue(value, "fullName", name);
-                    values.Add(value);
-                    changed = true;
+                    SetCellValue(value, key, name);
                 }
-                foreach (var cell in row.Where(c => !KeyColumns.Contains(c.Key)))
-                    changed |= SetCellValue(value, cell.Key, cell.Value);
+                bool rowChanged = isNew && addEmpty;
+                foreach (var cell in row.Value.Where(c => !KeyColumns.Contains(c.Key)))
+                    rowChanged |= SetCellValue(value, cell.Key, cell.Value);
+                if (isNew && rowChanged)
+                    values.Add(value);
+                changed |= rowChanged;
             }
 
             if (changed)
