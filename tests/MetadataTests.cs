@@ -314,4 +314,25 @@ public class MetadataTests
         Update(Ribbon1.metadataInfoOTV, true);
         Assert.Equal(Md.PermissionSetTabVisibility.Available, ((Md.PermissionSet)ReadOnServer("PermissionSet", "Project_Manager")).tabSettings.Single(t => t.tab == "Project__c").visibility);
     }
+
+    [Fact]
+    public void FlowsDownloadUpdateAndDelete()
+    {
+        var sheet = NewSheet();
+        var cells = DownloadFor(Ribbon1.metadataInfoFL, sheet);
+        int kickoff = RowOf(cells, 7, "fullName", "Project_Kickoff"), lead = RowOf(cells, 7, "fullName", "Lead_Follow_Up");
+        Assert.True(kickoff > 0 && lead > 0, Text(sheet));
+        string Cell(int row, string header) => cells[row][Array.IndexOf(cells[7], header)];
+        Assert.Equal(new[] { "Project__c", "Active", "2", "2" }, new[] { "object", "status", "lastVersionNumber", "activeVersionNumber" }.Select(h => Cell(kickoff, h)));
+        Assert.Equal("Lead", Cell(lead, "object"));
+        SetCell(sheet, cells, lead, "description", "Calls new leads back");
+        Select(sheet, lead);
+        Update(Ribbon1.metadataInfoFL, false);
+        Assert.Equal("Calls new leads back", ((Md.Flow)ReadOnServer("Flow", "Lead_Follow_Up")).description);
+        SetCell(sheet, cells, lead, "label", "Lead Call Back");
+        Update(Ribbon1.metadataInfoFL, true);
+        Assert.Equal("Lead Call Back", ((Md.Flow)ReadOnServer("Flow", "Lead_Follow_Up")).label);
+        Delete(Ribbon1.metadataInfoFL, sheet, RowOf(cells, 7, "fullName", "Account_Rating_Update"));
+        Assert.Null(ReadOnServer("Flow", "Account_Rating_Update"));
+    }
 }

@@ -2,7 +2,7 @@
 // metadataServerUrl): describeMetadata, listMetadata, readMetadata, createMetadata, updateMetadata, upsertMetadata,
 // deleteMetadata, retrieve and checkRetrieveStatus (a zip in base64). Components are kept in memory as XML elements
 // (seeded from the seed's "metadata" section); CustomObject, CustomField and Layout components are derived from the org's
-// object schemas. Elements go out in the WSDL order (fullName, then the rest alphabetically) with xsi:type.
+// object schemas, FlowDefinition components from the Tooling store's flow definitions. Elements go out in the WSDL order (fullName, then the rest alphabetically) with xsi:type.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -86,6 +86,11 @@ namespace SalesforceServer
                 foreach (var o in s.Objects.Values) map[o.Name] = ObjectXml(s, o);
             if (type.Equals("CustomField", StringComparison.OrdinalIgnoreCase))
                 foreach (var o in s.Objects.Values) foreach (var f in o.Fields.Where(f => f.Custom)) map[o.Name + "." + f.Name] = FieldXml(o, f, o.Name + "." + f.Name);
+            if (type.Equals("FlowDefinition", StringComparison.OrdinalIgnoreCase))
+                foreach (var d in Tooling.Store.All("FlowDefinition"))
+                    map[d.Get("DeveloperName")] = new XElement("FlowDefinition", new XElement("fullName", d.Get("DeveloperName")),
+                        Tooling.Store.Find(d.Get("ActiveVersionId")) is Rec active ? new XElement("activeVersionNumber", active.Get("VersionNumber")) : null,
+                        d.Get("Description") == null ? null : new XElement("description", d.Get("Description")), new XElement("masterLabel", d.Get("MasterLabel")));
             if (type.Equals("Layout", StringComparison.OrdinalIgnoreCase))
                 foreach (var o in s.Objects.Values.Where(o => o.Createable)) map[o.Name + "-" + o.Label + " Layout"] = LayoutXml(o);
             if (components.TryGetValue(type, out var stored)) foreach (var kv in stored) map[kv.Key] = kv.Value;
@@ -156,8 +161,13 @@ namespace SalesforceServer
             return x;
         }
 
-        /// <summary>A component on the wire: metadata namespace, fullName first then the WSDL's alphabetical order, typed when asked.</summary>
-        static XElement Out(XElement c, XName name, string xsiType = null)
+        /// <summary>The members of the flow elements' base types (FlowBaseElement, FlowElement, FlowNode) in the WSDL's order; they
+        /// go out before an element's own members.</summary>
+        static readonly string[] FlowElementBase = { "processMetadataValues", "description", "name", "elementSubtype", "group", "label", "locationX", "locationY" };
+
+        /// <summary>A component on the wire: metadata namespace, fullName first then the WSDL's alphabetical order (a flow
+        /// element's base members first), typed when asked.</summary>
+        static XElement Out(XElement c, XName name, string xsiType = null, bool flowElement = false)
         {
             var x = new XElement(name);
             if (xsiType != null) x.Add(new XAttribute(SoapPartner.Xsi + "type", xsiType));
@@ -170,8 +180,9 @@ namespace SalesforceServer
                 x.Add(c.Value);
                 return x;
             }
-            foreach (var child in c.Elements().OrderBy(e => e.Name.LocalName == "fullName" ? "" : e.Name.LocalName, StringComparer.Ordinal))
-                x.Add(Out(child, M + child.Name.LocalName));
+            foreach (var child in c.Elements().OrderBy(e => flowElement && FlowElementBase.Contains(e.Name.LocalName) ? Array.IndexOf(FlowElementBase, e.Name.LocalName) : FlowElementBase.Length)
+                .ThenBy(e => e.Name.LocalName == "fullName" ? "" : e.Name.LocalName, StringComparer.Ordinal))
+                x.Add(Out(child, M + child.Name.LocalName, null, c.Parent == null && c.Name.LocalName == "Flow"));
             return x;
         }
 
@@ -236,7 +247,15 @@ namespace SalesforceServer
                     var type = c.Arg("type");
                     return new XElement("multi", c.Args("fullNames").Select(n =>
                     {
+                        if (type == "Flow" && components.TryGetValue(type, out var flows) && flows.TryGetValue(n.Value, out var flow) && V(flow, "status") == "Active")
+                            return new XElement(M + "result", Error(new SfException("DELETE_FAILED", $"You can't delete the active flow {n.Value}. Deactivate it first.", null)),
+                                new XElement(M + "fullName", n.Value), new XElement(M + "success", "false"));
                         var ok = components.TryGetValue(type, out var map) && map.Remove(n.Value) || DeleteDerived(s, type, n.Value);
+                        // A flow goes with its definition and versions.
+                        if (ok && type == "Flow")
+                            foreach (var r in Tooling.Store.All("FlowDefinition").Where(d => d.Get("DeveloperName") == n.Value)
+                                .SelectMany(d => Tooling.Store.All("Flow").Where(v => v.Get("DefinitionId") == d.Id).Concat(new[] { d })).ToList())
+                            { Tooling.Store.Purge(r); s.ById.Remove(r.Id); }
                         if (ok && type == "ValidationRule") Tooling.SyncValidationRule(n.Value, null, true);
                         return new XElement(M + "result", ok ? null : Error(new SfException("INVALID_CROSS_REFERENCE_KEY", $"In field: fullName - no {type} named {n.Value} found", null)),
                             new XElement(M + "fullName", n.Value), new XElement(M + "success", ok ? "true" : "false"));

@@ -64,6 +64,14 @@ namespace SalesforceServer
                 }
             }
             t.LoadRecords((JObject)seed["records"]);
+            // Flow definitions and their versions are queried through the partner API too: one set of records serves both.
+            foreach (var name in new[] { "FlowDefinition", "Flow" })
+            {
+                org.Objects[name] = t.Obj(name);
+                if (!t.Records.ContainsKey(name)) t.Records[name] = new List<Rec>();
+                org.Records[name] = t.Records[name];
+                foreach (var r in t.All(name)) org.ById[r.Id] = r;
+            }
         }
 
         /// <summary>Adds a ValidationRule row for a Metadata component (called by the Metadata store as it loads and saves).</summary>

@@ -2364,9 +2364,27 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FilterScope {
         
-        // The schema values of this enum are not named anywhere in this code; this one member only keeps
-        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
-        Unspecified,
+        Everything,
+        
+        Mine,
+        
+        MineAndMyGroups,
+        
+        Queue,
+        
+        Delegated,
+        
+        MyTerritory,
+        
+        MyTeamTerritory,
+        
+        Team,
+        
+        SalesTeam,
+        
+        AssignedToMe,
+        
+        ScheduledCapacity,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2648,9 +2666,67 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowProcessType {
         
-        // The schema values of this enum are not named anywhere in this code; this one member only keeps
-        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
-        Unspecified,
+        AutoLaunchedFlow,
+        
+        Flow,
+        
+        Workflow,
+        
+        CustomEvent,
+        
+        InvocableProcess,
+        
+        LoginFlow,
+        
+        ActionPlan,
+        
+        JourneyBuilderIntegration,
+        
+        UserProvisioningFlow,
+        
+        Survey,
+        
+        SurveyEnrich,
+        
+        Appointments,
+        
+        FSCLending,
+        
+        DigitalForm,
+        
+        FieldServiceMobile,
+        
+        OrchestrationFlow,
+        
+        FieldServiceWeb,
+        
+        TransactionSecurityFlow,
+        
+        ContactRequestFlow,
+        
+        ActionCadenceFlow,
+        
+        ManagedContentFlow,
+        
+        CheckoutFlow,
+        
+        CartAsyncFlow,
+        
+        CustomerLifecycle,
+        
+        Journey,
+        
+        RecommendationStrategy,
+        
+        Orchestrator,
+        
+        RoutingFlow,
+        
+        ServiceCatalogItemFlow,
+        
+        EvaluationFlow,
+        
+        LoyaltyManagementFlow,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
@@ -2904,9 +2980,13 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum FlowVersionStatus {
         
-        // The schema values of this enum are not named anywhere in this code; this one member only keeps
-        // XmlSerializer able to reflect the types that use it. Add the WSDL values here when they are needed.
-        Unspecified,
+        Active,
+        
+        Draft,
+        
+        Obsolete,
+        
+        InvalidDraft,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
