@@ -335,4 +335,26 @@ public class MetadataTests
         Delete(Ribbon1.metadataInfoFL, sheet, RowOf(cells, 7, "fullName", "Account_Rating_Update"));
         Assert.Null(ReadOnServer("Flow", "Account_Rating_Update"));
     }
+
+    [Fact]
+    public void ListViewsDownloadUpdateAndDelete()
+    {
+        var sheet = NewSheet();
+        var cells = DownloadFor(Ribbon1.metadataInfoLV, sheet);
+        string Cell(string obj, string name, string header) => cells[RowOf(cells, 7, "object", obj, "name", name)][Array.IndexOf(cells[7], header)];
+        Assert.Equal("Mine", Cell("Opportunity", "MyOpportunities", "filterScope"));
+        Assert.Equal("Industry equals Technology", Cell("Account", "TechnologyAccounts", "filters"));
+        int all = RowOf(cells, 7, "object", "Account", "name", "AllAccounts"), projects = RowOf(cells, 7, "object", "Project__c", "name", "ActiveProjects");
+        SetCell(sheet, cells, all, "label", "Every Account");
+        Select(sheet, all);
+        Update(Ribbon1.metadataInfoLV, false);
+        Assert.Equal("Every Account", ((Md.ListView)ReadOnServer("ListView", "Account.AllAccounts")).label);
+        // One source: the REST list views show the change too.
+        Assert.Contains(fixture.ServerRest("GET", "sobjects/Account/listviews")["listviews"], v => (string)v["label"] == "Every Account");
+        SetCell(sheet, cells, projects, "columns", "Name\nPhase__c");
+        Update(Ribbon1.metadataInfoLV, true);
+        Assert.Equal(new[] { "Name", "Phase__c" }, ((Md.ListView)ReadOnServer("ListView", "Project__c.ActiveProjects")).columns);
+        Delete(Ribbon1.metadataInfoLV, sheet, RowOf(cells, 7, "object", "Case", "name", "RecentlyViewedCases"));
+        Assert.Null(ReadOnServer("ListView", "Case.RecentlyViewedCases"));
+    }
 }

@@ -24,7 +24,7 @@ namespace SalesforceServer
             public List<JObject> Filters = new List<JObject>(); // {column, operator, value}
         }
 
-        static readonly Dictionary<string, Def> listViews = new Dictionary<string, Def>(StringComparer.OrdinalIgnoreCase);
+        internal static readonly Dictionary<string, Def> listViews = new Dictionary<string, Def>(StringComparer.OrdinalIgnoreCase);
         static readonly Dictionary<string, Def> reports = new Dictionary<string, Def>(StringComparer.OrdinalIgnoreCase);
         static readonly Dictionary<string, JObject> instances = new Dictionary<string, JObject>();
 
@@ -123,7 +123,7 @@ namespace SalesforceServer
             }
         }
 
-        static FieldDef FieldOf(Store s, ObjectDef o, string path)
+        internal static FieldDef FieldOf(Store s, ObjectDef o, string path)
         {
             var segs = path.Split('.');
             for (int i = 0; i < segs.Length - 1 && o != null; i++) { var rel = o.Relationship(segs[i]); o = rel == null ? null : s.Obj(rel.ReferenceTo[0]); }

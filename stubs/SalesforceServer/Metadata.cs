@@ -2,7 +2,8 @@
 // metadataServerUrl): describeMetadata, listMetadata, readMetadata, createMetadata, updateMetadata, upsertMetadata,
 // deleteMetadata, retrieve and checkRetrieveStatus (a zip in base64). Components are kept in memory as XML elements
 // (seeded from the seed's "metadata" section); CustomObject, CustomField and Layout components are derived from the org's
-// object schemas, FlowDefinition components from the Tooling store's flow definitions. Elements go out in the WSDL order (fullName, then the rest alphabetically) with xsi:type.
+// object schemas, FlowDefinition components from the Tooling store's flow definitions, ListView components from the org's
+// list views (the REST list views' records and definitions). Elements go out in the WSDL order (fullName, then the rest alphabetically) with xsi:type.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -91,6 +92,9 @@ namespace SalesforceServer
                     map[d.Get("DeveloperName")] = new XElement("FlowDefinition", new XElement("fullName", d.Get("DeveloperName")),
                         Tooling.Store.Find(d.Get("ActiveVersionId")) is Rec active ? new XElement("activeVersionNumber", active.Get("VersionNumber")) : null,
                         d.Get("Description") == null ? null : new XElement("description", d.Get("Description")), new XElement("masterLabel", d.Get("MasterLabel")));
+            if (type.Equals("ListView", StringComparison.OrdinalIgnoreCase))
+                foreach (var v in s.All("ListView").Where(v => !v.Deleted && Analytics.listViews.ContainsKey(v.Id)))
+                    map[v.Get("SobjectType") + "." + v.Get("DeveloperName")] = ListViewXml(v, Analytics.listViews[v.Id]);
             if (type.Equals("Layout", StringComparison.OrdinalIgnoreCase))
                 foreach (var o in s.Objects.Values.Where(o => o.Createable)) map[o.Name + "-" + o.Label + " Layout"] = LayoutXml(o);
             if (components.TryGetValue(type, out var stored)) foreach (var kv in stored) map[kv.Key] = kv.Value;
@@ -103,6 +107,36 @@ namespace SalesforceServer
             new XElement("layoutSections", new XElement("label", "Information"), new XElement("style", "OneColumn"), new XElement("layoutColumns",
                 o.Fields.Where(f => !f.System && f.Name != "Id").Select(f => new XElement("layoutItems", new XElement("behavior",
                     !f.Updateable || f.Calculated || f.AutoNumber ? "Readonly" : !f.Nillable && f.Type != "boolean" ? "Required" : "Edit"), new XElement("field", f.Name))))));
+
+        /// <summary>A list view of the org (its record and definition, which the REST list views serve too) as a component.</summary>
+        static XElement ListViewXml(Rec v, Analytics.Def d) => new XElement("ListView", new XElement("fullName", v.Get("SobjectType") + "." + v.Get("DeveloperName")),
+            d.BooleanFilter == null ? null : new XElement("booleanFilter", d.BooleanFilter), d.Columns.Select(c => new XElement("columns", c)),
+            new XElement("filterScope", d.Scope == "mine" || d.Scope == "user" ? "Mine" : "Everything"),
+            d.Filters.Select(f => new XElement("filters", new XElement("field", (string)f["column"]), new XElement("operation", (string)f["operator"]), new XElement("value", (string)f["value"]))),
+            new XElement("label", v.Get("Name")));
+
+        /// <summary>Keeps a list view component as the org's list view record and definition (made when new); its columns and
+        /// filter fields must name fields of the object.</summary>
+        static void SaveListView(Store s, string name, XElement comp)
+        {
+            var dot = name.IndexOf('.');
+            var o = dot > 0 ? s.Obj(name.Substring(0, dot)) : null;
+            if (o == null) throw new SfException("INVALID_CROSS_REFERENCE_KEY", $"In field: fullName - no CustomObject named {name.Split('.')[0]} found", null, "fullName");
+            if (string.IsNullOrEmpty(V(comp, "label"))) throw new SfException("REQUIRED_FIELD_MISSING", "Required field is missing: label", null, "label");
+            var scope = V(comp, "filterScope");
+            if (scope != "Everything" && scope != "Mine") throw new SfException("FIELD_INTEGRITY_EXCEPTION", $"This server keeps list views of the scopes Everything and Mine, not {scope}", null, "filterScope");
+            var columns = comp.Elements("columns").Select(c => c.Value).ToList();
+            var filters = comp.Elements("filters").Select(f => new JObject { ["column"] = V(f, "field"), ["operator"] = V(f, "operation"), ["value"] = V(f, "value") }).ToList();
+            foreach (var path in columns.Concat(filters.Select(f => (string)f["column"])))
+                if (Analytics.FieldOf(s, o, path ?? "") == null) throw new SfException("INVALID_FIELD", $"No such column '{path}' on entity '{o.Name}'", null, "columns");
+            var dev = name.Substring(dot + 1);
+            var view = s.All("ListView").FirstOrDefault(v => !v.Deleted && v.Get("SobjectType") == o.Name && v.Get("DeveloperName") == dev)
+                ?? s.Add(new Rec("ListView") { ["DeveloperName"] = dev, ["SobjectType"] = o.Name, ["IsSoqlCompatible"] = "true" });
+            view["Name"] = V(comp, "label");
+            Analytics.listViews.TryGetValue(view.Id, out var old);
+            Analytics.listViews[view.Id] = new Analytics.Def { Object = o.Name, Columns = columns, Filters = filters, Scope = scope == "Mine" ? "mine" : "organization",
+                BooleanFilter = V(comp, "booleanFilter"), Sort = old?.Sort, SortDesc = old?.SortDesc == true };
+        }
 
         static XElement ObjectXml(Store s, ObjectDef o)
         {
@@ -288,11 +322,19 @@ namespace SalesforceServer
             }
         }
 
-        /// <summary>Deletes a component derived from the org: a custom field leaves its object's schema and the Tooling rows.</summary>
+        /// <summary>Deletes a component derived from the org: a custom field leaves its object's schema and the Tooling rows, a
+        /// list view its record and definition.</summary>
         static bool DeleteDerived(Store s, string type, string name)
         {
             var parts = name.Split('.');
             var o = s.Obj(parts[0]);
+            if (type.Equals("ListView", StringComparison.OrdinalIgnoreCase))
+            {
+                var view = s.All("ListView").FirstOrDefault(v => !v.Deleted && v.Get("SobjectType") == o?.Name && parts.Length > 1 && v.Get("DeveloperName") == parts[1]);
+                if (view == null) return false;
+                s.Purge(view); Analytics.listViews.Remove(view.Id);
+                return true;
+            }
             var f = type.Equals("CustomField", StringComparison.OrdinalIgnoreCase) ? o?.Field(parts.Length > 1 ? parts[1] : null) : null;
             if (f == null || !f.Custom) return false;
             o.Fields.Remove(f); o.ByName.Remove(f.Name);
@@ -365,6 +407,9 @@ namespace SalesforceServer
                         f.Picklist = values.Select(v => new PickVal { Value = V(v, "fullName"), Label = V(v, "label") ?? V(v, "fullName"), Default = V(v, "default") == "true",
                             ValidFor = f.Picklist.FirstOrDefault(p => p.Value == V(v, "fullName"))?.ValidFor }).ToList();
                     return; // the schema is the component
+                case "ListView":
+                    SaveListView(s, name, comp);
+                    return;
                 case "CustomObject":
                     if (s.Obj(name) != null) throw new SfException("INVALID_OPERATION", "This server changes object schemas through CustomField only", null);
                     break;
