@@ -224,9 +224,11 @@ public class MetadataTests
     }
 
     /// <summary>The download dialog of info with the object (or picklist) chosen in its second list.</summary>
-    private string[][] DownloadFor(MetadataInfo info, Worksheet sheet, string item = null)
+    private string[][] DownloadFor(MetadataInfo info, Worksheet sheet, string item = null) => DownloadFor(() => new DownloadValidationRulesDialog(info), sheet, item);
+
+    private string[][] DownloadFor(Func<DownloadValidationRulesDialog> create, Worksheet sheet, string item = null)
     {
-        Run(() => new DownloadValidationRulesDialog(info), "downloadButton",
+        Run(create, "downloadButton",
             item == null ? null : (Action<Form>)(form => Field<ComboBox>(form, "customMetadataTypesComboBox").SelectedValue = item));
         return Cells(sheet);
     }
@@ -356,5 +358,40 @@ public class MetadataTests
         Assert.Equal(new[] { "Name", "Phase__c" }, ((Md.ListView)ReadOnServer("ListView", "Project__c.ActiveProjects")).columns);
         Delete(Ribbon1.metadataInfoLV, sheet, RowOf(cells, 7, "object", "Case", "name", "RecentlyViewedCases"));
         Assert.Null(ReadOnServer("ListView", "Case.RecentlyViewedCases"));
+    }
+
+    [Fact]
+    public void RestrictionRulesDownloadUpdateAndDelete()
+    {
+        var sheet = NewSheet();
+        var cells = DownloadFor(Ribbon1.metadataInfoRR, sheet);
+        int owner = RowOf(cells, 7, "name", "Project_Owner_Only"), customers = RowOf(cells, 7, "name", "Customer_Accounts_Scope");
+        Assert.Equal("OwnerId = $User.Id", cells[owner][Array.IndexOf(cells[7], "recordFilter")]);
+        SetCell(sheet, cells, owner, "description", "Only owners see their projects");
+        Select(sheet, owner);
+        Update(Ribbon1.metadataInfoRR, false);
+        Assert.Equal("Only owners see their projects", ((Md.RestrictionRule)ReadOnServer("RestrictionRule", "Project_Owner_Only")).description);
+        SetCell(sheet, cells, customers, "active", true);
+        Update(Ribbon1.metadataInfoRR, true);
+        Assert.True(((Md.RestrictionRule)ReadOnServer("RestrictionRule", "Customer_Accounts_Scope")).active);
+        Delete(Ribbon1.metadataInfoRR, sheet, RowOf(cells, 7, "name", "Open_Cases_Only"));
+        Assert.Null(ReadOnServer("RestrictionRule", "Open_Cases_Only"));
+    }
+
+    [Fact]
+    public void StandardPicklistsDownloadAndUpdateSelectedAndAll()
+    {
+        var sheet = NewSheet();
+        var cells = DownloadFor(() => new DownloadValidationRulesDialog(new[] { Ribbon1.metadataInfoGP, Ribbon1.metadataInfoCP, Ribbon1.metadataInfoSP }, 2), sheet, "");
+        Assert.True(RowOf(cells, 7, "object", "Industry", "fullName", "Technology") > 0, Text(sheet));
+        int web = RowOf(cells, 7, "object", "CaseOrigin", "fullName", "Web");
+        SetCell(sheet, cells, web, "label", "Website");
+        Select(sheet, web);
+        Update(Ribbon1.metadataInfoSP, false);
+        Md.StandardValue Value(string name) => ((Md.StandardValueSet)ReadOnServer("StandardValueSet", "CaseOrigin")).standardValue.FirstOrDefault(v => v.fullName == name);
+        Assert.Equal("Website", Value("Web").label);
+        SetCell(sheet, cells, RowOf(cells, 7, "object", "CaseOrigin", "fullName", "Email"), "label", "E-mail");
+        Update(Ribbon1.metadataInfoSP, true);
+        Assert.Equal("E-mail", Value("Email").label);
     }
 }

@@ -2,8 +2,8 @@
 // metadataServerUrl): describeMetadata, listMetadata, readMetadata, createMetadata, updateMetadata, upsertMetadata,
 // deleteMetadata, retrieve and checkRetrieveStatus (a zip in base64). Components are kept in memory as XML elements
 // (seeded from the seed's "metadata" section); CustomObject, CustomField and Layout components are derived from the org's
-// object schemas, FlowDefinition components from the Tooling store's flow definitions, ListView components from the org's
-// list views (the REST list views' records and definitions). Elements go out in the WSDL order (fullName, then the rest alphabetically) with xsi:type.
+// object schemas, StandardValueSet components from their standard picklist fields, FlowDefinition components from the
+// Tooling store's flow definitions, ListView components from the org's list views (the REST list views' records and definitions). Elements go out in the WSDL order (fullName, then the rest alphabetically) with xsi:type.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -92,6 +92,13 @@ namespace SalesforceServer
                     map[d.Get("DeveloperName")] = new XElement("FlowDefinition", new XElement("fullName", d.Get("DeveloperName")),
                         Tooling.Store.Find(d.Get("ActiveVersionId")) is Rec active ? new XElement("activeVersionNumber", active.Get("VersionNumber")) : null,
                         d.Get("Description") == null ? null : new XElement("description", d.Get("Description")), new XElement("masterLabel", d.Get("MasterLabel")));
+            if (type.Equals("StandardValueSet", StringComparison.OrdinalIgnoreCase))
+                foreach (var set in StandardValueSets)
+                {
+                    var f = StandardValueSetFields(s, set.Key).FirstOrDefault();
+                    if (f != null) map[set.Key] = new XElement("StandardValueSet", new XElement("fullName", set.Key), new XElement("sorted", "false"),
+                        f.Picklist.Select(p => new XElement("standardValue", new XElement("fullName", p.Value), new XElement("default", p.Default ? "true" : "false"), new XElement("label", p.Label))));
+                }
             if (type.Equals("ListView", StringComparison.OrdinalIgnoreCase))
                 foreach (var v in s.All("ListView").Where(v => !v.Deleted && Analytics.listViews.ContainsKey(v.Id)))
                     map[v.Get("SobjectType") + "." + v.Get("DeveloperName")] = ListViewXml(v, Analytics.listViews[v.Id]);
@@ -107,6 +114,18 @@ namespace SalesforceServer
             new XElement("layoutSections", new XElement("label", "Information"), new XElement("style", "OneColumn"), new XElement("layoutColumns",
                 o.Fields.Where(f => !f.System && f.Name != "Id").Select(f => new XElement("layoutItems", new XElement("behavior",
                     !f.Updateable || f.Calculated || f.AutoNumber ? "Readonly" : !f.Nillable && f.Type != "boolean" ? "Required" : "Edit"), new XElement("field", f.Name))))));
+
+        /// <summary>The standard value sets and the standard picklist fields that share each one (their values are the set's).</summary>
+        static readonly Dictionary<string, string[]> StandardValueSets = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["AccountRating"] = new[] { "Account.Rating", "Lead.Rating" }, ["AccountType"] = new[] { "Account.Type" }, ["CaseOrigin"] = new[] { "Case.Origin" },
+            ["CasePriority"] = new[] { "Case.Priority" }, ["CaseStatus"] = new[] { "Case.Status" }, ["Industry"] = new[] { "Account.Industry", "Lead.Industry" },
+            ["LeadSource"] = new[] { "Lead.LeadSource", "Account.AccountSource", "Contact.LeadSource", "Opportunity.LeadSource" }, ["LeadStatus"] = new[] { "Lead.Status" },
+            ["OpportunityStage"] = new[] { "Opportunity.StageName" }, ["OpportunityType"] = new[] { "Opportunity.Type" }, ["Salutation"] = new[] { "Contact.Salutation", "Lead.Salutation" },
+        };
+
+        static IEnumerable<FieldDef> StandardValueSetFields(Store s, string name) => StandardValueSets.TryGetValue(name, out var paths)
+            ? paths.Select(p => s.Obj(p.Split('.')[0])?.Field(p.Split('.')[1])).Where(f => f != null && f.Picklist.Count > 0) : Enumerable.Empty<FieldDef>();
 
         /// <summary>A list view of the org (its record and definition, which the REST list views serve too) as a component.</summary>
         static XElement ListViewXml(Rec v, Analytics.Def d) => new XElement("ListView", new XElement("fullName", v.Get("SobjectType") + "." + v.Get("DeveloperName")),
@@ -410,6 +429,17 @@ namespace SalesforceServer
                 case "ListView":
                     SaveListView(s, name, comp);
                     return;
+                case "StandardValueSet":
+                    var standardValues = comp.Elements("standardValue").ToList();
+                    if (standardValues.Count == 0) throw new SfException("REQUIRED_FIELD_MISSING", "Required field is missing: standardValue", null, "standardValue");
+                    foreach (var field in StandardValueSetFields(s, name))
+                        field.Picklist = standardValues.Select(v => new PickVal { Value = V(v, "fullName"), Label = V(v, "label") ?? V(v, "fullName"), Default = V(v, "default") == "true",
+                            ValidFor = field.Picklist.FirstOrDefault(p => p.Value == V(v, "fullName"))?.ValidFor }).ToList();
+                    return; // the schemas are the component
+                case "RestrictionRule":
+                    foreach (var req in new[] { "targetEntity", "userCriteria", "recordFilter" })
+                        if (string.IsNullOrEmpty(V(comp, req))) throw new SfException("REQUIRED_FIELD_MISSING", $"Required field is missing: {req}", null, req);
+                    break;
                 case "CustomObject":
                     if (s.Obj(name) != null) throw new SfException("INVALID_OPERATION", "This server changes object schemas through CustomField only", null);
                     break;
