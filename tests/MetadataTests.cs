@@ -221,6 +221,11 @@ public class MetadataTests
         Run(() => new UpdateValidationRulesDialog(Ribbon1.metadataInfoGP));
         var valueSet = (Md.GlobalValueSet)ReadOnServer("GlobalValueSet", "Regions");
         Assert.Equal("Asia-Pacific", valueSet.customValue.First(v => v.fullName == "APAC").label);
+        // Update all with a new value row typed below the table.
+        AddRow(sheet, cells, "Regions", "LATAM", "Latin America");
+        Update(Ribbon1.metadataInfoGP, true);
+        valueSet = (Md.GlobalValueSet)ReadOnServer("GlobalValueSet", "Regions");
+        Assert.Equal("Latin America", valueSet.customValue.FirstOrDefault(v => v.fullName == "LATAM")?.label);
     }
 
     /// <summary>The download dialog of info with the object (or picklist) chosen in its second list.</summary>
@@ -243,6 +248,13 @@ public class MetadataTests
         fixture.BoxAnswer = DialogResult.OK;
         try { Run(() => new UpdateValidationRulesDialog(info) { DeleteMode = true }); }
         finally { fixture.BoxAnswer = DialogResult.None; }
+    }
+
+    /// <summary>Types a row of values just below the downloaded table, as a user adds a new entry.</summary>
+    private void AddRow(Worksheet sheet, string[][] cells, params string[] values)
+    {
+        int row = Enumerable.Range(8, cells.Length - 8).Last(r => !string.IsNullOrEmpty(cells[r][1])) + 1;
+        fixture.Host.Invoke(() => { for (int c = 0; c < values.Length; c++) sheet.Cells[row, c + 1].Value2 = values[c]; });
     }
 
     private void Update(MetadataInfo info, bool all) => Run(() => new UpdateValidationRulesDialog(info) { UpdateAll = all });

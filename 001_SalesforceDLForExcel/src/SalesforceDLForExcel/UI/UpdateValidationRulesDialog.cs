@@ -89,6 +89,8 @@ namespace SalesforceDLForExcel.UI
             try
             {
                 GetUsedRange(Worksheet, out int rowCount, out int colCount);
+                // Rows added below the downloaded table (new picklist values, new rules) are read too.
+                rowCount = Math.Max(rowCount, Worksheet.UsedRange.Row + Worksheet.UsedRange.Rows.Count - 1);
                 var headers = new Dictionary<int, string>();
                 for (int col = 1; col <= colCount; col++)
                 {
