@@ -28,8 +28,8 @@ public class MetadataTests
         (Worksheet)fixture.Host.Application.ActiveWorkbook.Worksheets.Add());
 
     /// <summary>Shows the form as the handler would (modeless, so the test can go on), clicks the named
-    /// button when given, and waits until the form has closed itself.</summary>
-    private void Run(Func<Form> create, string button = null, Action<Form> prepare = null)
+    /// button when given, and waits until the form has closed itself, or until stop holds (then closes it).</summary>
+    private void Run(Func<Form> create, string button = null, Action<Form> prepare = null, Func<Form, bool> stop = null)
     {
         // The ribbon handlers open the form after the licence check, then Salesforce.CheckMetadataApiAvailable(true).
         Form form = fixture.Host.Invoke(() => { Assert.True(Salesforce.CheckMetadataApiAvailable(true)); var f = create(); f.Show(); return f; });
@@ -42,16 +42,20 @@ public class MetadataTests
         }
         try
         {
-            WaitFor(() => fixture.Host.Invoke(() => form.IsDisposed || !form.Visible), "the form to close");
+            WaitFor(() => fixture.Host.Invoke(() => form.IsDisposed || !form.Visible || stop?.Invoke(form) == true), "the form to close");
+            if (stop != null) fixture.Host.Invoke(() => { if (!form.IsDisposed) form.Close(); });
         }
         catch (TimeoutException)
         {
-            string status = fixture.Host.Invoke(() => ((ToolStripStatusLabel)form.GetType().GetProperty("MProgressLabel",
-                BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text);
+            string status = fixture.Host.Invoke(() => Status(form));
             fixture.Host.Invoke(form.Close);
             throw new TimeoutException("The form stayed open: " + status);
         }
     }
+
+    /// <summary>The text of the form's status line.</summary>
+    private static string Status(Form form) =>
+        ((ToolStripStatusLabel)form.GetType().GetProperty("MProgressLabel", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text;
 
     private static T Field<T>(object target, string name)
     {
@@ -405,5 +409,28 @@ public class MetadataTests
         SetCell(sheet, cells, RowOf(cells, 7, "object", "CaseOrigin", "fullName", "Email"), "label", "E-mail");
         Update(Ribbon1.metadataInfoSP, true);
         Assert.Equal("E-mail", Value("Email").label);
+    }
+
+    [Fact]
+    public void MetadataMistakesGetTheirOwnMessages()
+    {
+        // A security download with no profile or permission set chosen.
+        var boxes = fixture.BoxesOf(() => Run(() => new DownloadFieldLevelSecurityDialog(Ribbon1.metadataInfoFLS), "downloadButton", stop: _ => !fixture.Boxes.IsEmpty));
+        Assert.Contains("Please select at least one profile or permission set.", boxes);
+        var sheet = NewSheet();
+        var cells = DownloadFor(Ribbon1.metadataInfoLV, sheet);
+        // An update with only the header row selected.
+        Select(sheet, 7);
+        string status = null;
+        Run(() => new UpdateValidationRulesDialog(Ribbon1.metadataInfoLV), stop: form => (status = Status(form)).StartsWith("Nothing to update"));
+        Assert.Equal("Nothing to update: no rows are selected.", status);
+        // A list view column the object does not have: the row gets the server's error, the rest stays.
+        int row = RowOf(cells, 7, "object", "Opportunity", "name", "MyOpportunities");
+        SetCell(sheet, cells, row, "columns", "Name\nNo_Such__c");
+        Select(sheet, row);
+        boxes = fixture.BoxesOf(() => Update(Ribbon1.metadataInfoLV, false));
+        Assert.Contains(boxes, b => b.StartsWith("There were errors during the operation."));
+        Assert.Contains(Cells(sheet)[row], c => c != null && c.Contains("No such column 'No_Such__c'"));
+        Assert.Contains("StageName", ((Md.ListView)ReadOnServer("ListView", "Opportunity.MyOpportunities")).columns);
     }
 }

@@ -123,7 +123,7 @@ namespace SalesforceServer
             }
         }
 
-        internal static FieldDef FieldOf(Store s, ObjectDef o, string path)
+        static FieldDef FieldOf(Store s, ObjectDef o, string path)
         {
             var segs = path.Split('.');
             for (int i = 0; i < segs.Length - 1 && o != null; i++) { var rel = o.Relationship(segs[i]); o = rel == null ? null : s.Obj(rel.ReferenceTo[0]); }

@@ -146,8 +146,8 @@ namespace SalesforceServer
             if (scope != "Everything" && scope != "Mine") throw new SfException("FIELD_INTEGRITY_EXCEPTION", $"This server keeps list views of the scopes Everything and Mine, not {scope}", null, "filterScope");
             var columns = comp.Elements("columns").Select(c => c.Value).ToList();
             var filters = comp.Elements("filters").Select(f => new JObject { ["column"] = V(f, "field"), ["operator"] = V(f, "operation"), ["value"] = V(f, "value") }).ToList();
-            foreach (var path in columns.Concat(filters.Select(f => (string)f["column"])))
-                if (Analytics.FieldOf(s, o, path ?? "") == null) throw new SfException("INVALID_FIELD", $"No such column '{path}' on entity '{o.Name}'", null, "columns");
+            // The columns and filter fields must be fields of the object, as a query of them shows.
+            Soql.Run(s, "SELECT " + string.Join(", ", new[] { "Id" }.Concat(columns).Concat(filters.Select(f => (string)f["column"])).Distinct(StringComparer.OrdinalIgnoreCase)) + " FROM " + o.Name + " LIMIT 1", false);
             var dev = name.Substring(dot + 1);
             var view = s.All("ListView").FirstOrDefault(v => !v.Deleted && v.Get("SobjectType") == o.Name && v.Get("DeveloperName") == dev)
                 ?? s.Add(new Rec("ListView") { ["DeveloperName"] = dev, ["SobjectType"] = o.Name, ["IsSoqlCompatible"] = "true" });
