@@ -261,6 +261,14 @@ public class MetadataTests
         fixture.Host.Invoke(() => { for (int c = 0; c < values.Length; c++) sheet.Cells[row, c + 1].Value2 = values[c]; });
     }
 
+    /// <summary>Puts value into the row's cell under header, then updates the selected row, or with all the whole sheet.</summary>
+    private void Edit(MetadataInfo info, Worksheet sheet, string[][] cells, int row, string header, object value, bool all = false)
+    {
+        SetCell(sheet, cells, row, header, value);
+        if (!all) Select(sheet, row);
+        Update(info, all);
+    }
+
     private void Update(MetadataInfo info, bool all) => Run(() => new UpdateValidationRulesDialog(info) { UpdateAll = all });
 
     [Fact]
@@ -271,12 +279,9 @@ public class MetadataTests
         int budget = RowOf(cells, 7, "fullName", "Budget__c"), hours = RowOf(cells, 7, "fullName", "Hours__c");
         Assert.True(budget > 0 && hours > 0, Text(sheet));
         Assert.Equal("Ada Admin", cells[budget][Array.IndexOf(cells[7], "createdBy")]);
-        SetCell(sheet, cells, budget, "label", "Budget (EUR)");
-        Select(sheet, budget);
-        Update(Ribbon1.metadataInfoFLD, false);
+        Edit(Ribbon1.metadataInfoFLD, sheet, cells, budget, "label", "Budget (EUR)");
         Assert.Equal("Budget (EUR)", ((Md.CustomField)ReadOnServer("CustomField", "Project__c.Budget__c")).label);
-        SetCell(sheet, cells, hours, "label", "Hours spent");
-        Update(Ribbon1.metadataInfoFLD, true);
+        Edit(Ribbon1.metadataInfoFLD, sheet, cells, hours, "label", "Hours spent", true);
         Assert.Equal("Hours spent", ((Md.CustomField)ReadOnServer("CustomField", "Project__c.Hours__c")).label);
         Delete(Ribbon1.metadataInfoFLD, sheet, RowOf(cells, 7, "fullName", "Kickoff__c"));
         Assert.Null(ReadOnServer("CustomField", "Project__c.Kickoff__c"));
@@ -292,12 +297,9 @@ public class MetadataTests
         Assert.Single(cells.Skip(8).Where(r => r[2] == "Project_Manager" && r[4] == "Budget__c"));
         int hours = RowOf(cells, 7, "name", "Standard", "field", "Hours__c"), budget = RowOf(cells, 7, "name", "Project_Manager", "field", "Budget__c");
         Assert.Equal("True", cells[budget][Array.IndexOf(cells[7], "editable")]);
-        SetCell(sheet, cells, hours, "readable", true);
-        Select(sheet, hours);
-        Update(Ribbon1.metadataInfoFLS, false);
+        Edit(Ribbon1.metadataInfoFLS, sheet, cells, hours, "readable", true);
         Assert.True(((Md.Profile)ReadOnServer("Profile", "Standard")).fieldPermissions.Single(f => f.field == "Project__c.Hours__c").readable);
-        SetCell(sheet, cells, budget, "editable", false);
-        Update(Ribbon1.metadataInfoFLS, true);
+        Edit(Ribbon1.metadataInfoFLS, sheet, cells, budget, "editable", false, true);
         Assert.False(((Md.PermissionSet)ReadOnServer("PermissionSet", "Project_Manager")).fieldPermissions.Single(f => f.field == "Project__c.Budget__c").editable);
     }
 
@@ -307,13 +309,10 @@ public class MetadataTests
         var sheet = DownloadSecurity(Ribbon1.metadataInfoOAS, ("nodePermissionSets", "Project_Manager"));
         var cells = Cells(sheet);
         int row = RowOf(cells, 7, "name", "Project_Manager", "object", "Project__c");
-        SetCell(sheet, cells, row, "allowDelete", false);
-        Select(sheet, row);
-        Update(Ribbon1.metadataInfoOAS, false);
+        Edit(Ribbon1.metadataInfoOAS, sheet, cells, row, "allowDelete", false);
         Md.PermissionSetObjectPermissions Access() => ((Md.PermissionSet)ReadOnServer("PermissionSet", "Project_Manager")).objectPermissions.Single(o => o.@object == "Project__c");
         Assert.False(Access().allowDelete);
-        SetCell(sheet, cells, row, "viewAllRecords", false);
-        Update(Ribbon1.metadataInfoOAS, true);
+        Edit(Ribbon1.metadataInfoOAS, sheet, cells, row, "viewAllRecords", false, true);
         Assert.False(Access().viewAllRecords);
     }
 
@@ -324,12 +323,9 @@ public class MetadataTests
         var cells = Cells(sheet);
         int profile = RowOf(cells, 7, "name", "Standard", "tab", "Project__c"), permissionSet = RowOf(cells, 7, "name", "Project_Manager", "tab", "Project__c");
         Assert.Equal("DefaultOn", cells[permissionSet][Array.IndexOf(cells[7], "visibility")]);
-        SetCell(sheet, cells, profile, "visibility", "Hidden");
-        Select(sheet, profile);
-        Update(Ribbon1.metadataInfoOTV, false);
+        Edit(Ribbon1.metadataInfoOTV, sheet, cells, profile, "visibility", "Hidden");
         Assert.Equal(Md.TabVisibility.Hidden, ((Md.Profile)ReadOnServer("Profile", "Standard")).tabVisibilities.Single(t => t.tab == "Project__c").visibility);
-        SetCell(sheet, cells, permissionSet, "visibility", "DefaultOff");
-        Update(Ribbon1.metadataInfoOTV, true);
+        Edit(Ribbon1.metadataInfoOTV, sheet, cells, permissionSet, "visibility", "DefaultOff", true);
         Assert.Equal(Md.PermissionSetTabVisibility.Available, ((Md.PermissionSet)ReadOnServer("PermissionSet", "Project_Manager")).tabSettings.Single(t => t.tab == "Project__c").visibility);
     }
 
@@ -343,12 +339,9 @@ public class MetadataTests
         string Cell(int row, string header) => cells[row][Array.IndexOf(cells[7], header)];
         Assert.Equal(new[] { "Project__c", "Active", "2", "2" }, new[] { "object", "status", "lastVersionNumber", "activeVersionNumber" }.Select(h => Cell(kickoff, h)));
         Assert.Equal("Lead", Cell(lead, "object"));
-        SetCell(sheet, cells, lead, "description", "Calls new leads back");
-        Select(sheet, lead);
-        Update(Ribbon1.metadataInfoFL, false);
+        Edit(Ribbon1.metadataInfoFL, sheet, cells, lead, "description", "Calls new leads back");
         Assert.Equal("Calls new leads back", ((Md.Flow)ReadOnServer("Flow", "Lead_Follow_Up")).description);
-        SetCell(sheet, cells, lead, "label", "Lead Call Back");
-        Update(Ribbon1.metadataInfoFL, true);
+        Edit(Ribbon1.metadataInfoFL, sheet, cells, lead, "label", "Lead Call Back", true);
         Assert.Equal("Lead Call Back", ((Md.Flow)ReadOnServer("Flow", "Lead_Follow_Up")).label);
         Delete(Ribbon1.metadataInfoFL, sheet, RowOf(cells, 7, "fullName", "Account_Rating_Update"));
         Assert.Null(ReadOnServer("Flow", "Account_Rating_Update"));
@@ -363,14 +356,11 @@ public class MetadataTests
         Assert.Equal("Mine", Cell("Opportunity", "MyOpportunities", "filterScope"));
         Assert.Equal("Industry equals Technology", Cell("Account", "TechnologyAccounts", "filters"));
         int all = RowOf(cells, 7, "object", "Account", "name", "AllAccounts"), projects = RowOf(cells, 7, "object", "Project__c", "name", "ActiveProjects");
-        SetCell(sheet, cells, all, "label", "Every Account");
-        Select(sheet, all);
-        Update(Ribbon1.metadataInfoLV, false);
+        Edit(Ribbon1.metadataInfoLV, sheet, cells, all, "label", "Every Account");
         Assert.Equal("Every Account", ((Md.ListView)ReadOnServer("ListView", "Account.AllAccounts")).label);
         // One source: the REST list views show the change too.
         Assert.Contains(fixture.ServerRest("GET", "sobjects/Account/listviews")["listviews"], v => (string)v["label"] == "Every Account");
-        SetCell(sheet, cells, projects, "columns", "Name\nPhase__c");
-        Update(Ribbon1.metadataInfoLV, true);
+        Edit(Ribbon1.metadataInfoLV, sheet, cells, projects, "columns", "Name\nPhase__c", true);
         Assert.Equal(new[] { "Name", "Phase__c" }, ((Md.ListView)ReadOnServer("ListView", "Project__c.ActiveProjects")).columns);
         Delete(Ribbon1.metadataInfoLV, sheet, RowOf(cells, 7, "object", "Case", "name", "RecentlyViewedCases"));
         Assert.Null(ReadOnServer("ListView", "Case.RecentlyViewedCases"));
@@ -383,12 +373,9 @@ public class MetadataTests
         var cells = DownloadFor(Ribbon1.metadataInfoRR, sheet);
         int owner = RowOf(cells, 7, "name", "Project_Owner_Only"), customers = RowOf(cells, 7, "name", "Customer_Accounts_Scope");
         Assert.Equal("OwnerId = $User.Id", cells[owner][Array.IndexOf(cells[7], "recordFilter")]);
-        SetCell(sheet, cells, owner, "description", "Only owners see their projects");
-        Select(sheet, owner);
-        Update(Ribbon1.metadataInfoRR, false);
+        Edit(Ribbon1.metadataInfoRR, sheet, cells, owner, "description", "Only owners see their projects");
         Assert.Equal("Only owners see their projects", ((Md.RestrictionRule)ReadOnServer("RestrictionRule", "Project_Owner_Only")).description);
-        SetCell(sheet, cells, customers, "active", true);
-        Update(Ribbon1.metadataInfoRR, true);
+        Edit(Ribbon1.metadataInfoRR, sheet, cells, customers, "active", true, true);
         Assert.True(((Md.RestrictionRule)ReadOnServer("RestrictionRule", "Customer_Accounts_Scope")).active);
         Delete(Ribbon1.metadataInfoRR, sheet, RowOf(cells, 7, "name", "Open_Cases_Only"));
         Assert.Null(ReadOnServer("RestrictionRule", "Open_Cases_Only"));
@@ -401,13 +388,10 @@ public class MetadataTests
         var cells = DownloadFor(() => new DownloadValidationRulesDialog(new[] { Ribbon1.metadataInfoGP, Ribbon1.metadataInfoCP, Ribbon1.metadataInfoSP }, 2), sheet, "");
         Assert.True(RowOf(cells, 7, "object", "Industry", "fullName", "Technology") > 0, Text(sheet));
         int web = RowOf(cells, 7, "object", "CaseOrigin", "fullName", "Web");
-        SetCell(sheet, cells, web, "label", "Website");
-        Select(sheet, web);
-        Update(Ribbon1.metadataInfoSP, false);
+        Edit(Ribbon1.metadataInfoSP, sheet, cells, web, "label", "Website");
         Md.StandardValue Value(string name) => ((Md.StandardValueSet)ReadOnServer("StandardValueSet", "CaseOrigin")).standardValue.FirstOrDefault(v => v.fullName == name);
         Assert.Equal("Website", Value("Web").label);
-        SetCell(sheet, cells, RowOf(cells, 7, "object", "CaseOrigin", "fullName", "Email"), "label", "E-mail");
-        Update(Ribbon1.metadataInfoSP, true);
+        Edit(Ribbon1.metadataInfoSP, sheet, cells, RowOf(cells, 7, "object", "CaseOrigin", "fullName", "Email"), "label", "E-mail", true);
         Assert.Equal("E-mail", Value("Email").label);
     }
 

@@ -67,6 +67,8 @@ namespace SalesforceDLForExcel
 
         private static readonly Dictionary<Type, XmlSerializer> Serializers = new Dictionary<Type, XmlSerializer>();
 
+        private static readonly object SharedClientLock = new object();
+        private static Md.MetadataPortTypeClient sharedClient;
         private readonly Md.MetadataPortTypeClient client;
 
         /// <summary>Full names listed per metadata type.</summary>
@@ -89,15 +91,26 @@ namespace SalesforceDLForExcel
                 return;
             }
             var uri = new Uri(ThisAddIn.MetadataServerURI);
-            var binding = new BasicHttpBinding(uri.Scheme == Uri.UriSchemeHttps ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None)
+            var timeout = TimeSpan.FromMilliseconds(Math.Max(Properties.Settings.Default.sForceServiceTimeout, 60000));
+            lock (SharedClientLock)
             {
-                MaxReceivedMessageSize = int.MaxValue,
-                SendTimeout = TimeSpan.FromMilliseconds(Math.Max(Properties.Settings.Default.sForceServiceTimeout, 60000)),
-                ReceiveTimeout = TimeSpan.FromMilliseconds(Math.Max(Properties.Settings.Default.sForceServiceTimeout, 60000))
-            };
-            binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
-            binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
-            client = new Md.MetadataPortTypeClient(binding, new EndpointAddress(uri));
+                // A client serves every dialog while the server and timeout stay: making one builds the message
+                // serializers of the Metadata types, which takes seconds.
+                if (sharedClient == null || sharedClient.State == CommunicationState.Faulted || sharedClient.Endpoint.Address.Uri != uri
+                    || sharedClient.Endpoint.Binding.SendTimeout != timeout)
+                {
+                    var binding = new BasicHttpBinding(uri.Scheme == Uri.UriSchemeHttps ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None)
+                    {
+                        MaxReceivedMessageSize = int.MaxValue,
+                        SendTimeout = timeout,
+                        ReceiveTimeout = timeout
+                    };
+                    binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
+                    binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
+                    sharedClient = new Md.MetadataPortTypeClient(binding, new EndpointAddress(uri));
+                }
+                client = sharedClient;
+            }
         }
 
         private static Md.SessionHeader Session => new Md.SessionHeader { sessionId = ThisAddIn.sForceService.SessionHeaderValue.sessionId };
