@@ -3,7 +3,8 @@
 // deleteMetadata, retrieve and checkRetrieveStatus (a zip in base64). Components are kept in memory as XML elements
 // (seeded from the seed's "metadata" section); CustomObject, CustomField and Layout components are derived from the org's
 // object schemas, StandardValueSet components from their standard picklist fields, FlowDefinition components from the
-// Tooling store's flow definitions, ListView components from the org's list views (the REST list views' records and definitions). Elements go out in the WSDL order (fullName, then the rest alphabetically) with xsi:type.
+// Tooling store's flow definitions, ListView components from the org's list views (the REST list views' records and
+// definitions). Elements go out in the WSDL order (fullName, then the rest alphabetically) with xsi:type.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -423,8 +424,7 @@ namespace SalesforceServer
                     if (V(comp, "label") != null) f.Label = V(comp, "label");
                     var values = comp.Element("valueSet")?.Element("valueSetDefinition")?.Elements("value").ToList();
                     if (values != null && values.Count > 0 && f.Picklist.Count > 0)
-                        f.Picklist = values.Select(v => new PickVal { Value = V(v, "fullName"), Label = V(v, "label") ?? V(v, "fullName"), Default = V(v, "default") == "true",
-                            ValidFor = f.Picklist.FirstOrDefault(p => p.Value == V(v, "fullName"))?.ValidFor }).ToList();
+                        f.Picklist = PickVals(f, values);
                     return; // the schema is the component
                 case "ListView":
                     SaveListView(s, name, comp);
@@ -433,8 +433,7 @@ namespace SalesforceServer
                     var standardValues = comp.Elements("standardValue").ToList();
                     if (standardValues.Count == 0) throw new SfException("REQUIRED_FIELD_MISSING", "Required field is missing: standardValue", null, "standardValue");
                     foreach (var field in StandardValueSetFields(s, name))
-                        field.Picklist = standardValues.Select(v => new PickVal { Value = V(v, "fullName"), Label = V(v, "label") ?? V(v, "fullName"), Default = V(v, "default") == "true",
-                            ValidFor = field.Picklist.FirstOrDefault(p => p.Value == V(v, "fullName"))?.ValidFor }).ToList();
+                        field.Picklist = PickVals(field, standardValues);
                     return; // the schemas are the component
                 case "RestrictionRule":
                     foreach (var req in new[] { "targetEntity", "userCriteria", "recordFilter" })
@@ -449,6 +448,10 @@ namespace SalesforceServer
             }
             Put(s, type, comp);
         }
+
+        /// <summary>A picklist field's values from value elements (fullName, label, default); dependencies stay with their values.</summary>
+        static List<PickVal> PickVals(FieldDef f, IEnumerable<XElement> values) => values.Select(v => new PickVal { Value = V(v, "fullName"),
+            Label = V(v, "label") ?? V(v, "fullName"), Default = V(v, "default") == "true", ValidFor = f.Picklist.FirstOrDefault(p => p.Value == V(v, "fullName"))?.ValidFor }).ToList();
 
         static readonly string[] Keys = { "field", "object", "apexClass", "apexPage", "tab", "application", "recordType", "layout", "name", "fullName", "value", "masterLabel", "label" };
 

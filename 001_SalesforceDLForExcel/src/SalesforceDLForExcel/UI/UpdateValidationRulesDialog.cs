@@ -305,7 +305,7 @@ namespace SalesforceDLForExcel.UI
                 return false;
             }
 
-            return ApplyRows(holder, pi, "fullName", true, rows.Select(row => new KeyValuePair<string, RowInfo>(row.TryGetValue("fullName", out var n) ? n?.ToString().Trim() : null, row)));
+            return ApplyRows(holder, pi, "fullName", true, rows.Select(row => new KeyValuePair<string, RowInfo>(CellText(row, "fullName"), row)));
         }
 
         // Tab settings of permission sets know other names than the profiles' tab visibilities the sheet shows.
@@ -323,9 +323,10 @@ namespace SalesforceDLForExcel.UI
             bool fls = metadataInfo == Ribbon1.metadataInfoFLS, oas = metadataInfo == Ribbon1.metadataInfoOAS;
             string key = fls ? "field" : oas ? "object" : "tab";
             PropertyInfo pi = md.GetType().GetProperty(fls ? "fieldPermissions" : oas ? "objectPermissions" : md is Profile ? "tabVisibilities" : "tabSettings");
-            foreach (var row in rows.Where(r => !fls && !oas && md is PermissionSet))
-                if (PermissionSetTabVisibilities.TryGetValue(CellText(row, "visibility") ?? "", out var visibility))
-                    row["visibility"] = visibility;
+            if (!fls && !oas && md is PermissionSet)
+                foreach (var row in rows)
+                    if (PermissionSetTabVisibilities.TryGetValue(CellText(row, "visibility") ?? "", out var visibility))
+                        row["visibility"] = visibility;
             return ApplyRows(md, pi, key, false, rows.Select(row => new KeyValuePair<string, RowInfo>(
                 fls ? (CellText(row, "field") == null ? null : CellText(row, "object") + "." + CellText(row, "field")) : CellText(row, key), row)));
         }
