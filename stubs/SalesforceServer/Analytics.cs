@@ -25,7 +25,7 @@ namespace SalesforceServer
             public JObject DateFilter; // a report's standard date filter {column, durationValue, endDate, startDate}; null: all time
         }
 
-        static readonly Dictionary<string, Def> listViews = new Dictionary<string, Def>(StringComparer.OrdinalIgnoreCase);
+        internal static readonly Dictionary<string, Def> listViews = new Dictionary<string, Def>(StringComparer.OrdinalIgnoreCase);
         static readonly Dictionary<string, Def> reports = new Dictionary<string, Def>(StringComparer.OrdinalIgnoreCase);
         static readonly Dictionary<string, JObject> instances = new Dictionary<string, JObject>();
 

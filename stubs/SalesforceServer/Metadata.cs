@@ -2,7 +2,9 @@
 // metadataServerUrl): describeMetadata, listMetadata, readMetadata, createMetadata, updateMetadata, upsertMetadata,
 // deleteMetadata, retrieve and checkRetrieveStatus (a zip in base64). Components are kept in memory as XML elements
 // (seeded from the seed's "metadata" section); CustomObject, CustomField and Layout components are derived from the org's
-// object schemas. Elements go out in the WSDL order (fullName, then the rest alphabetically) with xsi:type.
+// object schemas, StandardValueSet components from their standard picklist fields, FlowDefinition components from the
+// Tooling store's flow definitions, ListView components from the org's list views (the REST list views' records and
+// definitions). Elements go out in the WSDL order (fullName, then the rest alphabetically) with xsi:type.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -86,6 +88,21 @@ namespace SalesforceServer
                 foreach (var o in s.Objects.Values) map[o.Name] = ObjectXml(s, o);
             if (type.Equals("CustomField", StringComparison.OrdinalIgnoreCase))
                 foreach (var o in s.Objects.Values) foreach (var f in o.Fields.Where(f => f.Custom)) map[o.Name + "." + f.Name] = FieldXml(o, f, o.Name + "." + f.Name);
+            if (type.Equals("FlowDefinition", StringComparison.OrdinalIgnoreCase))
+                foreach (var d in Tooling.Store.All("FlowDefinition"))
+                    map[d.Get("DeveloperName")] = new XElement("FlowDefinition", new XElement("fullName", d.Get("DeveloperName")),
+                        Tooling.Store.Find(d.Get("ActiveVersionId")) is Rec active ? new XElement("activeVersionNumber", active.Get("VersionNumber")) : null,
+                        d.Get("Description") == null ? null : new XElement("description", d.Get("Description")), new XElement("masterLabel", d.Get("MasterLabel")));
+            if (type.Equals("StandardValueSet", StringComparison.OrdinalIgnoreCase))
+                foreach (var set in StandardValueSets)
+                {
+                    var f = StandardValueSetFields(s, set.Key).FirstOrDefault();
+                    if (f != null) map[set.Key] = new XElement("StandardValueSet", new XElement("fullName", set.Key), new XElement("sorted", "false"),
+                        f.Picklist.Select(p => new XElement("standardValue", new XElement("fullName", p.Value), new XElement("default", p.Default ? "true" : "false"), new XElement("label", p.Label))));
+                }
+            if (type.Equals("ListView", StringComparison.OrdinalIgnoreCase))
+                foreach (var v in s.All("ListView").Where(v => !v.Deleted && Analytics.listViews.ContainsKey(v.Id)))
+                    map[v.Get("SobjectType") + "." + v.Get("DeveloperName")] = ListViewXml(v, Analytics.listViews[v.Id]);
             if (type.Equals("Layout", StringComparison.OrdinalIgnoreCase))
                 foreach (var o in s.Objects.Values.Where(o => o.Createable)) map[o.Name + "-" + o.Label + " Layout"] = LayoutXml(o);
             if (components.TryGetValue(type, out var stored)) foreach (var kv in stored) map[kv.Key] = kv.Value;
@@ -98,6 +115,48 @@ namespace SalesforceServer
             new XElement("layoutSections", new XElement("label", "Information"), new XElement("style", "OneColumn"), new XElement("layoutColumns",
                 o.Fields.Where(f => !f.System && f.Name != "Id").Select(f => new XElement("layoutItems", new XElement("behavior",
                     !f.Updateable || f.Calculated || f.AutoNumber ? "Readonly" : !f.Nillable && f.Type != "boolean" ? "Required" : "Edit"), new XElement("field", f.Name))))));
+
+        /// <summary>The standard value sets and the standard picklist fields that share each one (their values are the set's).</summary>
+        static readonly Dictionary<string, string[]> StandardValueSets = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["AccountRating"] = new[] { "Account.Rating", "Lead.Rating" }, ["AccountType"] = new[] { "Account.Type" }, ["CaseOrigin"] = new[] { "Case.Origin" },
+            ["CasePriority"] = new[] { "Case.Priority" }, ["CaseStatus"] = new[] { "Case.Status" }, ["Industry"] = new[] { "Account.Industry", "Lead.Industry" },
+            ["LeadSource"] = new[] { "Lead.LeadSource", "Account.AccountSource", "Contact.LeadSource", "Opportunity.LeadSource" }, ["LeadStatus"] = new[] { "Lead.Status" },
+            ["OpportunityStage"] = new[] { "Opportunity.StageName" }, ["OpportunityType"] = new[] { "Opportunity.Type" }, ["Salutation"] = new[] { "Contact.Salutation", "Lead.Salutation" },
+        };
+
+        static IEnumerable<FieldDef> StandardValueSetFields(Store s, string name) => StandardValueSets.TryGetValue(name, out var paths)
+            ? paths.Select(p => s.Obj(p.Split('.')[0])?.Field(p.Split('.')[1])).Where(f => f != null && f.Picklist.Count > 0) : Enumerable.Empty<FieldDef>();
+
+        /// <summary>A list view of the org (its record and definition, which the REST list views serve too) as a component.</summary>
+        static XElement ListViewXml(Rec v, Analytics.Def d) => new XElement("ListView", new XElement("fullName", v.Get("SobjectType") + "." + v.Get("DeveloperName")),
+            d.BooleanFilter == null ? null : new XElement("booleanFilter", d.BooleanFilter), d.Columns.Select(c => new XElement("columns", c)),
+            new XElement("filterScope", d.Scope == "mine" || d.Scope == "user" ? "Mine" : "Everything"),
+            d.Filters.Select(f => new XElement("filters", new XElement("field", (string)f["column"]), new XElement("operation", (string)f["operator"]), new XElement("value", (string)f["value"]))),
+            new XElement("label", v.Get("Name")));
+
+        /// <summary>Keeps a list view component as the org's list view record and definition (made when new); its columns and
+        /// filter fields must name fields of the object.</summary>
+        static void SaveListView(Store s, string name, XElement comp)
+        {
+            var dot = name.IndexOf('.');
+            var o = dot > 0 ? s.Obj(name.Substring(0, dot)) : null;
+            if (o == null) throw new SfException("INVALID_CROSS_REFERENCE_KEY", $"In field: fullName - no CustomObject named {name.Split('.')[0]} found", null, "fullName");
+            if (string.IsNullOrEmpty(V(comp, "label"))) throw new SfException("REQUIRED_FIELD_MISSING", "Required field is missing: label", null, "label");
+            var scope = V(comp, "filterScope");
+            if (scope != "Everything" && scope != "Mine") throw new SfException("FIELD_INTEGRITY_EXCEPTION", $"This server keeps list views of the scopes Everything and Mine, not {scope}", null, "filterScope");
+            var columns = comp.Elements("columns").Select(c => c.Value).ToList();
+            var filters = comp.Elements("filters").Select(f => new JObject { ["column"] = V(f, "field"), ["operator"] = V(f, "operation"), ["value"] = V(f, "value") }).ToList();
+            // The columns and filter fields must be fields of the object, as a query of them shows.
+            Soql.Run(s, "SELECT " + string.Join(", ", new[] { "Id" }.Concat(columns).Concat(filters.Select(f => (string)f["column"])).Distinct(StringComparer.OrdinalIgnoreCase)) + " FROM " + o.Name + " LIMIT 1", false);
+            var dev = name.Substring(dot + 1);
+            var view = s.All("ListView").FirstOrDefault(v => !v.Deleted && v.Get("SobjectType") == o.Name && v.Get("DeveloperName") == dev)
+                ?? s.Add(new Rec("ListView") { ["DeveloperName"] = dev, ["SobjectType"] = o.Name, ["IsSoqlCompatible"] = "true" });
+            view["Name"] = V(comp, "label");
+            Analytics.listViews.TryGetValue(view.Id, out var old);
+            Analytics.listViews[view.Id] = new Analytics.Def { Object = o.Name, Columns = columns, Filters = filters, Scope = scope == "Mine" ? "mine" : "organization",
+                BooleanFilter = V(comp, "booleanFilter"), Sort = old?.Sort, SortDesc = old?.SortDesc == true };
+        }
 
         static XElement ObjectXml(Store s, ObjectDef o)
         {
@@ -156,8 +215,13 @@ namespace SalesforceServer
             return x;
         }
 
-        /// <summary>A component on the wire: metadata namespace, fullName first then the WSDL's alphabetical order, typed when asked.</summary>
-        static XElement Out(XElement c, XName name, string xsiType = null)
+        /// <summary>The members of the flow elements' base types (FlowBaseElement, FlowElement, FlowNode) in the WSDL's order; they
+        /// go out before an element's own members.</summary>
+        static readonly string[] FlowElementBase = { "processMetadataValues", "description", "name", "elementSubtype", "group", "label", "locationX", "locationY" };
+
+        /// <summary>A component on the wire: metadata namespace, fullName first then the WSDL's alphabetical order (a flow
+        /// element's base members first), typed when asked.</summary>
+        static XElement Out(XElement c, XName name, string xsiType = null, bool flowElement = false)
         {
             var x = new XElement(name);
             if (xsiType != null) x.Add(new XAttribute(SoapPartner.Xsi + "type", xsiType));
@@ -170,8 +234,9 @@ namespace SalesforceServer
                 x.Add(c.Value);
                 return x;
             }
-            foreach (var child in c.Elements().OrderBy(e => e.Name.LocalName == "fullName" ? "" : e.Name.LocalName, StringComparer.Ordinal))
-                x.Add(Out(child, M + child.Name.LocalName));
+            foreach (var child in c.Elements().OrderBy(e => flowElement && FlowElementBase.Contains(e.Name.LocalName) ? Array.IndexOf(FlowElementBase, e.Name.LocalName) : FlowElementBase.Length)
+                .ThenBy(e => e.Name.LocalName == "fullName" ? "" : e.Name.LocalName, StringComparer.Ordinal))
+                x.Add(Out(child, M + child.Name.LocalName, null, c.Parent == null && c.Name.LocalName == "Flow"));
             return x;
         }
 
@@ -236,7 +301,15 @@ namespace SalesforceServer
                     var type = c.Arg("type");
                     return new XElement("multi", c.Args("fullNames").Select(n =>
                     {
-                        var ok = components.TryGetValue(type, out var map) && map.Remove(n.Value);
+                        if (type == "Flow" && components.TryGetValue(type, out var flows) && flows.TryGetValue(n.Value, out var flow) && V(flow, "status") == "Active")
+                            return new XElement(M + "result", Error(new SfException("DELETE_FAILED", $"You can't delete the active flow {n.Value}. Deactivate it first.", null)),
+                                new XElement(M + "fullName", n.Value), new XElement(M + "success", "false"));
+                        var ok = components.TryGetValue(type, out var map) && map.Remove(n.Value) || DeleteDerived(s, type, n.Value);
+                        // A flow goes with its definition and versions.
+                        if (ok && type == "Flow")
+                            foreach (var r in Tooling.Store.All("FlowDefinition").Where(d => d.Get("DeveloperName") == n.Value)
+                                .SelectMany(d => Tooling.Store.All("Flow").Where(v => v.Get("DefinitionId") == d.Id).Concat(new[] { d })).ToList())
+                            { Tooling.Store.Purge(r); s.ById.Remove(r.Id); }
                         if (ok && type == "ValidationRule") Tooling.SyncValidationRule(n.Value, null, true);
                         return new XElement(M + "result", ok ? null : Error(new SfException("INVALID_CROSS_REFERENCE_KEY", $"In field: fullName - no {type} named {n.Value} found", null)),
                             new XElement(M + "fullName", n.Value), new XElement(M + "success", ok ? "true" : "false"));
@@ -267,6 +340,29 @@ namespace SalesforceServer
                 default:
                     throw new SfException("UNKNOWN_EXCEPTION", $"The Metadata operation {c.Op.Name.LocalName} is not supported by this server");
             }
+        }
+
+        /// <summary>Deletes a component derived from the org: a custom field leaves its object's schema and the Tooling rows, a
+        /// list view its record and definition.</summary>
+        static bool DeleteDerived(Store s, string type, string name)
+        {
+            var parts = name.Split('.');
+            var o = s.Obj(parts[0]);
+            if (type.Equals("ListView", StringComparison.OrdinalIgnoreCase))
+            {
+                var view = s.All("ListView").FirstOrDefault(v => !v.Deleted && v.Get("SobjectType") == o?.Name && parts.Length > 1 && v.Get("DeveloperName") == parts[1]);
+                if (view == null) return false;
+                s.Purge(view); Analytics.listViews.Remove(view.Id);
+                return true;
+            }
+            var f = type.Equals("CustomField", StringComparison.OrdinalIgnoreCase) ? o?.Field(parts.Length > 1 ? parts[1] : null) : null;
+            if (f == null || !f.Custom) return false;
+            o.Fields.Remove(f); o.ByName.Remove(f.Name);
+            var ent = Tooling.Store.All("EntityDefinition").FirstOrDefault(e => e.Get("QualifiedApiName") == o.Name);
+            foreach (var r in Tooling.Store.All("CustomField").Where(r => r.Get("FullName") == o.Name + "." + f.Name)
+                .Concat(Tooling.Store.All("FieldDefinition").Where(r => r.Get("EntityDefinitionId") == ent?.Id && r.Get("QualifiedApiName") == f.Name)).ToList())
+                Tooling.Store.Purge(r);
+            return true;
         }
 
         static XElement Nil(string name) => SoapPartner.Nil(M + name);
@@ -328,9 +424,21 @@ namespace SalesforceServer
                     if (V(comp, "label") != null) f.Label = V(comp, "label");
                     var values = comp.Element("valueSet")?.Element("valueSetDefinition")?.Elements("value").ToList();
                     if (values != null && values.Count > 0 && f.Picklist.Count > 0)
-                        f.Picklist = values.Select(v => new PickVal { Value = V(v, "fullName"), Label = V(v, "label") ?? V(v, "fullName"), Default = V(v, "default") == "true",
-                            ValidFor = f.Picklist.FirstOrDefault(p => p.Value == V(v, "fullName"))?.ValidFor }).ToList();
+                        f.Picklist = PickVals(f, values);
                     return; // the schema is the component
+                case "ListView":
+                    SaveListView(s, name, comp);
+                    return;
+                case "StandardValueSet":
+                    var standardValues = comp.Elements("standardValue").ToList();
+                    if (standardValues.Count == 0) throw new SfException("REQUIRED_FIELD_MISSING", "Required field is missing: standardValue", null, "standardValue");
+                    foreach (var field in StandardValueSetFields(s, name))
+                        field.Picklist = PickVals(field, standardValues);
+                    return; // the schemas are the component
+                case "RestrictionRule":
+                    foreach (var req in new[] { "targetEntity", "userCriteria", "recordFilter" })
+                        if (string.IsNullOrEmpty(V(comp, req))) throw new SfException("REQUIRED_FIELD_MISSING", $"Required field is missing: {req}", null, req);
+                    break;
                 case "CustomObject":
                     if (s.Obj(name) != null) throw new SfException("INVALID_OPERATION", "This server changes object schemas through CustomField only", null);
                     break;
@@ -340,6 +448,10 @@ namespace SalesforceServer
             }
             Put(s, type, comp);
         }
+
+        /// <summary>A picklist field's values from value elements (fullName, label, default); dependencies stay with their values.</summary>
+        static List<PickVal> PickVals(FieldDef f, IEnumerable<XElement> values) => values.Select(v => new PickVal { Value = V(v, "fullName"),
+            Label = V(v, "label") ?? V(v, "fullName"), Default = V(v, "default") == "true", ValidFor = f.Picklist.FirstOrDefault(p => p.Value == V(v, "fullName"))?.ValidFor }).ToList();
 
         static readonly string[] Keys = { "field", "object", "apexClass", "apexPage", "tab", "application", "recordType", "layout", "name", "fullName", "value", "masterLabel", "label" };
 
