@@ -325,7 +325,7 @@ namespace SalesforceDLForExcel
             if (comboBoxMappingHistory.SelectedIndex < gmi.Count)
             {
                 CurrentGetMap = gmi[comboBoxMappingHistory.SelectedIndex];
-                PopulateControls(false);
+                _ = FillControlsWithCurrentMapping();
             }
         }
 

@@ -27,7 +27,7 @@ namespace SalesforceDLForExcel
                 {
                     SetOperationGoing(true);
 
-                    string obj = cmbObject.SelectedValue as string;
+                    string obj = ((dynamic)cmbObject.SelectedItem).name;
                     SetProgressBar(@"Getting all " + obj + " fields...", 1, true);
 
                     dynamic fields;
@@ -201,7 +201,7 @@ namespace SalesforceDLForExcel
                     dataMappedColumns.ReadOnly = true;
                 }
 
-                PopulateControls(true);
+                _ = FillControlsWithCurrentMapping(true);
 
                 GlobalOperationCancel.UiDialogOpened();
             }));

@@ -375,7 +375,7 @@ namespace SalesforceDLForExcel {
                     // parsing throws, the current map stays as it was.
                     CurrentGetMap = GetMap.Deserialize(text);
 
-                    PopulateControls(false);
+                    _ = FillControlsWithCurrentMapping();
 
                 } catch (Exception ex) {
 
