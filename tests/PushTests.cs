@@ -14,7 +14,7 @@ using Settings = SalesforceDLForExcel.Properties.Settings;
 /// handlers open it behind their licence check; delete / undelete through DeleteData.
 /// </summary>
 [Collection("Addin")]
-public class PushTests
+public class PushTests : IDisposable
 {
     private readonly AddinFixture fixture;
     /// <summary>The handler's call: the dialog is modal, so it returns when the dialog closes.</summary>
@@ -27,6 +27,10 @@ public class PushTests
         // A user who has read the tips: the insert/update tips and the mapping warning no longer show.
         fixture.Host.Invoke(() => { var s = Settings.Default; s.ShowTipOnInsert = s.ShowTipOnUpdate = s.ShowTipOnMapping = false; ThisAddIn.SaveSettings(); });
     }
+
+    /// <summary>A dialog a failed test left open is closed, so that the next test's handler opens its own.</summary>
+    public void Dispose() =>
+        fixture.Host.Invoke(() => { foreach (var form in Application.OpenForms.OfType<MapColumns>().ToList()) form.Close(); });
 
     private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
 
@@ -67,12 +71,16 @@ public class PushTests
     }
 
     /// <summary>Picks the object in the dialog and lets it map the columns again (Re-automap).</summary>
-    private void Map(MapColumns form, string objectName) => fixture.Host.Invoke(() =>
+    private void Map(MapColumns form, string objectName)
     {
-        var objects = Field<ComboBox>(form, "cmbObject");
-        objects.SelectedItem = objects.Items.Cast<dynamic>().Single(o => o.name == objectName);
-        Field<Button>(form, "btnReAutoMap").PerformClick();
-    });
+        fixture.Host.Invoke(() =>
+        {
+            var objects = Field<ComboBox>(form, "cmbObject");
+            objects.SelectedItem = objects.Items.Cast<dynamic>().Single(o => o.name == objectName);
+            Field<Button>(form, "btnReAutoMap").PerformClick();
+        });
+        Shown(() => form);
+    }
 
     /// <summary>Presses the dialog's run button (Insert, Update...), waits for the run; returns the boxes it showed.</summary>
     private string[] Run(MapColumns form) => fixture.BoxesOf(() =>
@@ -108,7 +116,7 @@ public class PushTests
 
         var form = Open(Salesforce.DMLOperation.Insert, false);
         Map(form, "Project__c");
-        Assert.Empty(Run(form));
+        Assert.Equal(new string[0], Run(form));
         Close(form);
 
         // Results go next to the data: status, Id, time, one column after the step's columns.
@@ -119,5 +127,144 @@ public class PushTests
         Assert.Equal(names[1], (string)record["Name"]);
         Assert.Equal(1500m, (decimal)record["Budget__c"]);
         Assert.Equal(names[2], (string)Record((string)Cell(ws, 4, 5))["Name"]);
+    }
+
+    [Fact]
+    public void UpdateTwiceOnTheSameSheetKeepsTheStepAndPushesNoHeader()
+    {
+        string[] ids = { Create("Project__c", new JObject { ["Name"] = Unique("Upd") }), Create("Project__c", new JObject { ["Name"] = Unique("Upd") }) };
+        string[] names = { Unique("Renamed"), Unique("Renamed") };
+        var ws = Sheet("A2", new object[] { "Id", "Name" }, new object[] { ids[0], names[0] }, new object[] { ids[1], names[1] });
+
+        var form = Open(Salesforce.DMLOperation.Update, true);
+        Map(form, "Project__c");
+        Assert.Equal(new string[0], Run(form));
+        Close(form);
+        Assert.Equal(names, ids.Select(id => (string)Record(id)["Name"]));
+
+        // The second time the dialog shows the step the first one saved in the sheet.
+        names = new[] { Unique("Again"), Unique("Again") };
+        fixture.Host.Invoke(() => { ws.Cells[2, 2].Value = names[0]; ws.Cells[3, 2].Value = names[1]; ws.Range["B3"].Select(); });
+        form = Open(Salesforce.DMLOperation.Update, true);
+        Assert.Equal(new object[] { "Project__c", "A1", true }, fixture.Host.Invoke(() =>
+            new object[] { Field<ComboBox>(form, "cmbObject").Text, Field<TextBox>(form, "txtStartCell").Text, Field<CheckBox>(form, "chkHasHeaders").Checked }));
+        Assert.Equal(new string[0], Run(form));
+        Close(form);
+
+        Assert.Equal(names, ids.Select(id => (string)Record(id)["Name"]));
+        Assert.Equal(new object[] { null, "Success", "Success" }, new[] { Cell(ws, 1, 4), Cell(ws, 2, 4), Cell(ws, 3, 4) });
+    }
+
+    [Fact]
+    public void UpsertUpdatesByTheChosenExternalIdAndCreatesTheRest()
+    {
+        string ext1 = Unique("X"), ext2 = Unique("X");
+        Create("Project__c", new JObject { ["Name"] = "Old", ["External_Id__c"] = ext1 });
+        var ws = Sheet("A2", new object[] { "Name", "External Id" }, new object[] { "New", ext1 }, new object[] { "Other", ext2 });
+
+        var form = Open(Salesforce.DMLOperation.Upsert, true);
+        Map(form, "Project__c");
+        fixture.Host.Invoke(() => { var ext = Field<ComboBox>(form, "cmbExtId"); ext.SelectedItem = ext.Items.Cast<ColumnNameIdPair>().Single(c => c.ColumnName == "External Id"); });
+        Assert.Equal(new string[0], Run(form));
+        Close(form);
+
+        Assert.Equal(new object[] { "Updated", "Created" }, new[] { Cell(ws, 2, 4), Cell(ws, 3, 4) });
+        Assert.Equal("New", (string)Records("External_Id__c", ext1).Single()["Name"]);
+        Assert.Equal("Other", (string)Records("External_Id__c", ext2).Single()["Name"]);
+    }
+
+    [Fact]
+    public void QueryRowsFillsTheIdsOfTheSelectedRows()
+    {
+        string[] names = { Unique("Qry"), Unique("Qry") };
+        string[] ids = names.Select(n => Create("Project__c", new JObject { ["Name"] = n })).ToArray();
+        var ws = Sheet("A2:B3", new object[] { "Name", "Id" }, new object[] { names[0], null }, new object[] { names[1], null });
+
+        var form = Open(Salesforce.DMLOperation.QueryRows, false);
+        Map(form, "Project__c");
+        Assert.Equal(new string[0], Run(form));
+        Close(form);
+
+        Assert.Equal(ids, new[] { Cell(ws, 2, 2), Cell(ws, 3, 2) });
+    }
+
+    [Fact]
+    public void LookupColumnsGivenByNameBecomeIdsAndUnknownNamesAreRowErrors()
+    {
+        string account = Unique("Acc"), found = Unique("Lk"), missing = Unique("Lk");
+        string accountId = Create("Account", new JObject { ["Name"] = account });
+        var ws = Sheet("A2", new object[] { "Name", "Account" }, new object[] { found, account }, new object[] { missing, Unique("NoSuch") });
+
+        var form = Open(Salesforce.DMLOperation.Insert, true);
+        Map(form, "Project__c");
+        Assert.Equal("Name", fixture.Host.Invoke(() => form.DataMappedColumns.Rows[1].Cells["MatchBy"].Value));
+        Assert.Equal(new[] { "Create: 1 of 2 rows failed." }, Run(form));
+        Close(form);
+
+        Assert.Equal(accountId, (string)Records("Name", found).Single()["Account__c"]);
+        Assert.Contains("is not found in Account.Name", (string)Cell(ws, 3, 4));
+        Assert.Empty(Records("Name", missing));
+    }
+
+    [Fact]
+    public void BulkApiInsertWritesTheIds()
+    {
+        string[] names = { Unique("Blk"), Unique("Blk") };
+        var ws = Sheet("A2", new object[] { "Name" }, new object[] { names[0] }, new object[] { names[1] });
+
+        var form = Open(Salesforce.DMLOperation.Insert, true);
+        Map(form, "Project__c");
+        fixture.Host.Invoke(() => Field<CheckBox>(form, "checkBoxUseBulkApi").Checked = true);
+        Assert.Equal(new string[0], Run(form));
+        Close(form);
+
+        Assert.Equal(new object[] { "Success", "Success" }, new[] { Cell(ws, 2, 3), Cell(ws, 3, 3) });
+        Assert.Equal(names, new[] { Cell(ws, 2, 4), Cell(ws, 3, 4) }.Select(id => (string)Record((string)id)["Name"]));
+    }
+
+    [Fact]
+    public void HarmlessMistakesAreReportedAndTheOtherRowsGoIn()
+    {
+        string id = Create("Project__c", new JObject { ["Name"] = Unique("Mis") }), renamed = Unique("Renamed");
+        var ws = Sheet("A2", new object[] { "Id", "Name", "Notes" }, new object[] { null, Unique("X") }, new object[] { id, renamed });
+        var form = Open(Salesforce.DMLOperation.Update, true);
+        Map(form, "Project__c");
+
+        // A column marked Use but mapped to no field stops the run before anything is sent.
+        fixture.Host.Invoke(() => form.DataMappedColumns.Rows[2].Cells["Use"].Value = true);
+        Assert.Equal(new[] { "You need to map all the columns before you can proceed. If you don't intend to use some of the columns, uncheck the 'Use' checkbox in the corresponding row." }, Run(form));
+        Assert.Null(Cell(ws, 3, 5));
+
+        // An empty Id is that row's error; the other rows are updated.
+        fixture.Host.Invoke(() => form.DataMappedColumns.Rows[2].Cells["Use"].Value = false);
+        Assert.Equal(new[] { "Update: 1 of 2 rows failed." }, Run(form));
+        Close(form);
+        Assert.NotEqual("Success", Cell(ws, 2, 5));
+        Assert.Equal("Success", Cell(ws, 3, 5));
+        Assert.Equal(renamed, (string)Record(id)["Name"]);
+    }
+
+    [Fact]
+    public void DeleteThenUndeleteRestoresTheRecords()
+    {
+        string[] ids = { Create("Project__c", new JObject { ["Name"] = Unique("Del") }), Create("Project__c", new JObject { ["Name"] = Unique("Del") }) };
+        var ws = Sheet("A2", new object[] { "Id" }, new object[] { ids[0] }, new object[] { ids[1] });
+        var map = fixture.Host.Invoke(() => DocumentProperties.SetDMLOperationForMap(
+            ExcelClass.QuickCreateGetMap("A1", 1, "push", true, "Project__c", "1:Id", "1:true"), Salesforce.DMLOperation.Delete));
+
+        RunDeleteData(ws, map, false);
+        Assert.All(ids, id => Assert.True((bool)Record(id)["IsDeleted"]));
+
+        RunDeleteData(ws, map, true);
+        Assert.All(ids, id => Assert.False((bool)Record(id)["IsDeleted"]));
+    }
+
+    private void RunDeleteData(Worksheet ws, GetMap map, bool undelete)
+    {
+        fixture.Host.Invoke(() =>
+        {
+            using (var dd = new DeleteData(map, true, undelete) { Range = ExcelClass.SelectUsedRange(map, ws) })
+                dd.ShowDialog();
+        });
     }
 }
