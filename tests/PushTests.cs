@@ -153,6 +153,12 @@ public class PushTests : IDisposable
 
         Assert.Equal(names, ids.Select(id => (string)Record(id)["Name"]));
         Assert.Equal(new object[] { null, "Success", "Success" }, new[] { Cell(ws, 1, 4), Cell(ws, 2, 4), Cell(ws, 3, 4) });
+
+        // The step the dialog made is an enabled flow step: "run flows in this sheet" runs it.
+        names = new[] { Unique("Flow"), Unique("Flow") };
+        fixture.Host.Invoke(() => { ws.Cells[2, 2].Value = names[0]; ws.Cells[3, 2].Value = names[1]; });
+        Assert.Equal("", fixture.Host.Invoke(() => { ThisAddIn.SalesforceEnablerRibbon.RunFlow(ws, true, out string error); return error; }));
+        Assert.Equal(names, ids.Select(id => (string)Record(id)["Name"]));
     }
 
     [Fact]

@@ -517,6 +517,7 @@ namespace SalesforceDLForExcel
 				map.Name = "New Flow Step at " + map.StartCell + " - Created by " + DMLOperationName + " operation";
 
 				map.HasHeader = true;
+				map.Enabled = true;
 
 				var lastCol = ExcelClass.GetLastAndStartColumns(worksheet, map, out startCellAttributes);
 
