@@ -229,6 +229,40 @@ public class PushTests : IDisposable
     }
 
     [Fact]
+    public void MergeMapsItsColumnsInTheDialogThenMerges()
+    {
+        string master = Create("Account", new JObject { ["Name"] = Unique("Master") }), loser = Create("Account", new JObject { ["Name"] = Unique("Loser") });
+        string contact = Create("Contact", new JObject { ["LastName"] = "Merge Child", ["AccountId"] = loser });
+        var ws = Sheet("A2", new object[] { "Id", "Loser" }, new object[] { master, loser });
+        // What btnMerge_Click does after the licence check.
+        var merge = Task.Factory.StartNew(() => fixture.Host.Invoke(() =>
+        {
+            using (var form = new SalesforceDLForExcel.UI.MergeRecordsBulk(ws, DocumentProperties.SetDMLOperationForMap(ExcelClass.WhichGetMapAmIIn(), Salesforce.DMLOperation.Merge)))
+                form.ShowDialog(ThisAddIn.GetExcelWindow());
+        }), TaskCreationOptions.LongRunning);
+        var mergeForm = fixture.WaitFor(() => Application.OpenForms.OfType<SalesforceDLForExcel.UI.MergeRecordsBulk>().FirstOrDefault(f => Field<ComboBox>(f, "cmbLosers").Items.Count > 0), "the merge dialog did not open");
+        fixture.Host.Invoke(() =>
+        {
+            Field<ComboBox>(mergeForm, "cmbColumns").SelectedValue = 1;
+            Field<ComboBox>(mergeForm, "cmbLosers").SelectedValue = 2;
+            Field<CheckBox>(mergeForm, "chkAlreadyMapped").Checked = false;
+        });
+        // Go opens the mapping dialog modally and merges once it closes with OK.
+        var go = Task.Factory.StartNew(() => fixture.Host.Invoke(() => Field<Button>(mergeForm, "btnGo").PerformClick()), TaskCreationOptions.LongRunning);
+
+        var form = Shown(() => Application.OpenForms.OfType<MapColumns>().FirstOrDefault());
+        Assert.Equal(new[] { "Id", "" }, fixture.Host.Invoke(() => form.DataMappedColumns.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["Field in Salesforce"].Value)).ToArray()));
+        fixture.Host.Invoke(() => Field<Button>(form, "btnOK").PerformClick());
+        Assert.True(go.Wait(30000) && merge.Wait(30000), "the merge dialog did not close");
+        // Go closes the dialog (its DialogResult) while the merge goes on.
+        fixture.WaitFor(() => Cell(ws, 2, 4) != null, "the merge did not write its result");
+
+        Assert.Equal(new object[] { "Success", loser }, new[] { Cell(ws, 2, 3), Cell(ws, 2, 4) });
+        Assert.Equal(master, (string)fixture.ServerRecords($"SELECT AccountId FROM Contact WHERE Id = '{contact}'").Single()["AccountId"]);
+        Assert.True((bool)fixture.ServerRecords($"SELECT IsDeleted FROM Account WHERE Id = '{loser}'").Single()["IsDeleted"]);
+    }
+
+    [Fact]
     public void HarmlessMistakesAreReportedAndTheOtherRowsGoIn()
     {
         string id = Create("Project__c", new JObject { ["Name"] = Unique("Mis") }), renamed = Unique("Renamed");

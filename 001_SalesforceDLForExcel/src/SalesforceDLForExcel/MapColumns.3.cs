@@ -69,10 +69,11 @@ namespace SalesforceDLForExcel
                 dynamic dml = new SelectObjectTypeForDML(CurrentGetMap, Globals.ThisAddIn.Application.ActiveSheet, this);
                 switch (CurrentGetMap.DmlOperation)
                 {
-                    // Delete closes the form with OK, so the caller runs the delete. Nothing is
-                    // started here, although the timer is already running.
+                    // Delete and merge close the form with OK, so the caller runs the operation.
+                    // Nothing is started here, although the timer is already running.
                     case Salesforce.DMLOperation.Delete:
                     case Salesforce.DMLOperation.DeleteFilteredRows:
+                    case Salesforce.DMLOperation.Merge:
                         CloseForm(DialogResult.OK);
                         break;
 

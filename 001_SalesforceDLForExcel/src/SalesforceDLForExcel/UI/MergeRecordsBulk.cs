@@ -55,6 +55,8 @@ namespace SalesforceDLForExcel.UI
         }
         private void SetProgressBar(string text, int value, bool indefinite)
         {
+            // As in SetOperationGoing: a run goes on after Go has closed the modal form.
+            if (!IsHandleCreated) return;
             if (InvokeRequired)
             {
                 Invoke(new Action(() => SetProgressBar(text, value, indefinite)));
