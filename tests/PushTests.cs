@@ -263,6 +263,39 @@ public class PushTests : IDisposable
     }
 
     [Fact]
+    public void FlowStepEditorSetMappingsMakesAPushStepThatRuns()
+    {
+        string[] names = { Unique("Step"), Unique("Step") };
+        var ws = Sheet("A1", new object[] { "Name", "Budget" }, new object[] { names[0], 10 }, new object[] { names[1], 20 });
+        // What btnViewTemplate_Click does after the licence check: the flow editor, modeless; then its new step.
+        var flows = fixture.Host.Invoke(() => { var f = new SalesforceDLForExcel.UI.MultiMap(); f.Show(ThisAddIn.GetExcelWindow()); return f; });
+        fixture.Host.Invoke(() => Field<ToolStripButton>(flows, "btnAddMapping").PerformClick());
+        var step = fixture.WaitFor(() => Application.OpenForms.OfType<SalesforceDLForExcel.UI.NewGetMap>().FirstOrDefault(), "the step editor did not open");
+        fixture.Host.Invoke(() =>
+        {
+            Field<TextBox>(step, "txtName").Text = names[0];
+            Field<NumericUpDown>(step, "numNoOfColumns").Value = 2;
+            var objects = Field<ComboBox>(step, "cmbObject");
+            objects.SelectedItem = objects.Items.Cast<dynamic>().Single(o => o.name == "Project__c");
+            Field<TabControl>(step, "tabs").SelectedTab = Field<TabPage>(step, "tabDML");
+            Field<RadioButton>(step, "radioInsert").Checked = Field<RadioButton>(step, "radioAllRows").Checked = true;
+            Field<Button>(step, "btnSetMappings").PerformClick();
+        });
+
+        // The dialog maps the step's columns by their headers; Save hands them back to the step editor.
+        var form = Shown(() => Application.OpenForms.OfType<MapColumns>().FirstOrDefault());
+        fixture.Host.Invoke(() => Field<Button>(form, "btnOK").PerformClick());
+        fixture.WaitFor(() => form.IsDisposed, "the mapping dialog did not close");
+        fixture.Host.Invoke(() => { Field<Button>(step, "btnOk").PerformClick(); Field<Button>(flows, "btnOk").PerformClick(); });
+
+        Assert.Equal("", fixture.Host.Invoke(() => { ThisAddIn.SalesforceEnablerRibbon.RunFlow(ws, true, out string error); return error; }));
+        Assert.Equal(new object[] { "Success", "Success" }, new[] { Cell(ws, 2, 4), Cell(ws, 3, 4) });
+        var record = Record((string)Cell(ws, 3, 5));
+        Assert.Equal(names[1], (string)record["Name"]);
+        Assert.Equal(20m, (decimal)record["Budget__c"]);
+    }
+
+    [Fact]
     public void HarmlessMistakesAreReportedAndTheOtherRowsGoIn()
     {
         string id = Create("Project__c", new JObject { ["Name"] = Unique("Mis") }), renamed = Unique("Renamed");
