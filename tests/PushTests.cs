@@ -116,6 +116,8 @@ public class PushTests : IDisposable
 
         var form = Open(Salesforce.DMLOperation.Insert, false);
         Map(form, "Project__c");
+        // "Show labels" shows the picked object by its label.
+        Assert.Equal("Project", fixture.Host.Invoke(() => { Field<CheckBox>(form, "chkLabel").Checked = true; return Field<ComboBox>(form, "cmbObject").Text; }));
         Assert.Equal(new string[0], Run(form));
         Close(form);
 

@@ -66,6 +66,13 @@ namespace SalesforceDLForExcel.UI.Controls
                     var val = SelectedItem;
                     base.DisplayMember = value;
                     SelectedItem = val;
+                    // Mono keeps showing the selected item's text under the old display member.
+                    if (val != null && Text != GetItemText(val))
+                    {
+                        ignoreOnTextChanged = true;
+                        Text = GetItemText(val);
+                        ignoreOnTextChanged = false;
+                    }
                 }
             }
         }
