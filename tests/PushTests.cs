@@ -11,7 +11,8 @@ using Settings = SalesforceDLForExcel.Properties.Settings;
 
 /// <summary>
 /// Insert / update / upsert / query rows through the column-mapping dialog (MapColumns), opened as the ribbon's
-/// handlers open it behind their licence check; delete / undelete through DeleteData.
+/// handlers open it behind their licence check; the same dialog from Merge and from the flow step editor's Set mappings;
+/// delete / undelete through DeleteData.
 /// </summary>
 [Collection("Addin")]
 public class PushTests : IDisposable
@@ -314,7 +315,7 @@ public class PushTests : IDisposable
         fixture.Host.Invoke(() => form.DataMappedColumns.Rows[2].Cells["Use"].Value = false);
         Assert.Equal(new[] { "Update: 1 of 2 rows failed." }, Run(form));
         Close(form);
-        Assert.NotEqual("Success", Cell(ws, 2, 5));
+        Assert.Equal("Id not specified in an update call", Cell(ws, 2, 5));
         Assert.Equal("Success", Cell(ws, 3, 5));
         Assert.Equal(renamed, (string)Record(id)["Name"]);
     }
