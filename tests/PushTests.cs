@@ -1,66 +1,102 @@
 using System;
 using System.Linq;
-using System.Net;
+using System.Reflection;
+using System.Threading.Tasks;
+using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
-using Microsoft.Office.Interop.Excel;
+using Worksheet = Microsoft.Office.Interop.Excel.Worksheet;
 using SalesforceDLForExcel;
 using Xunit;
+using Settings = SalesforceDLForExcel.Properties.Settings;
 
 /// <summary>
-/// Insert / update / upsert / delete / undelete / query rows, started behind the ribbon's licence check the way the
-/// flows start them (SelectObjectTypeForDML without user interaction, DeleteData with bypassUI, QueryRows.Run).
+/// Insert / update / upsert / query rows through the column-mapping dialog (MapColumns), opened as the ribbon's
+/// handlers open it behind their licence check; the same dialog from Merge and from the flow step editor's Set mappings;
+/// delete / undelete through DeleteData.
 /// </summary>
 [Collection("Addin")]
-public class PushTests
+public class PushTests : IDisposable
 {
     private readonly AddinFixture fixture;
+    /// <summary>The handler's call: the dialog is modal, so it returns when the dialog closes.</summary>
+    private Task handler;
 
     public PushTests(AddinFixture fixture)
     {
         this.fixture = fixture;
         fixture.EnsureLoggedIn();
+        // A user who has read the tips: the insert/update tips and the mapping warning no longer show.
+        fixture.Host.Invoke(() => { var s = Settings.Default; s.ShowTipOnInsert = s.ShowTipOnUpdate = s.ShowTipOnMapping = false; ThisAddIn.SaveSettings(); });
     }
+
+    /// <summary>A dialog a failed test left open is closed, so that the next test's handler opens its own.</summary>
+    public void Dispose() =>
+        fixture.Host.Invoke(() => { foreach (var form in Application.OpenForms.OfType<MapColumns>().ToList()) form.Close(); });
 
     private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-    /// <summary>A new sheet holding rows (the first one is the header) and the step that maps its columns.</summary>
-    private Worksheet Sheet(object[][] rows, string fields, Salesforce.DMLOperation op, out GetMap map)
+    /// <summary>A new active sheet holding rows (the first one is the header), with cells selected.</summary>
+    private Worksheet Sheet(string selected, params object[][] rows) => fixture.Host.Invoke(() =>
     {
-        Worksheet ws = null;
-        GetMap m = null;
-        fixture.Host.Invoke(() =>
-        {
-            ws = (Worksheet)Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets.Add();
-            for (int r = 0; r < rows.Length; r++)
-                for (int c = 0; c < rows[r].Length; c++)
-                    ws.Cells[r + 1, c + 1].Value = rows[r][c];
-            int n = rows[0].Length;
-            string selections = string.Join(";", Enumerable.Range(1, n).Select(i => i + ":true"));
-            m = ExcelClass.QuickCreateGetMap("A1", n, "push", true, "Project__c", fields, selections);
-            m = DocumentProperties.SetDMLOperationForMap(m, op);
-            m.PushModeValue = GetMap.PushMode.AllRows;
-        });
-        map = m;
+        var ws = (Worksheet)Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets.Add();
+        for (int r = 0; r < rows.Length; r++)
+            for (int c = 0; c < rows[r].Length; c++)
+                ws.Cells[r + 1, c + 1].Value = rows[r][c];
+        ws.Activate();
+        ws.Range[selected].Select();
         return ws;
+    });
+
+    /// <summary>What the ribbon's insert/update/upsert/query-rows handlers do after the licence check: the step under the
+    /// selection (a new one when there is none) with the job's operation; for "all rows" the step's rows selected; then
+    /// Ribbon1.ShowUpdateDialog. The dialog is returned once it shows its step.</summary>
+    private MapColumns Open(Salesforce.DMLOperation op, bool allRows)
+    {
+        handler = Task.Factory.StartNew(() => fixture.Host.Invoke(() =>
+        {
+            var map = DocumentProperties.SetDMLOperationForMap(ExcelClass.WhichGetMapAmIIn(), op);
+            if (allRows) ExcelClass.SelectUsedRange(map);
+            typeof(Ribbon1).GetMethod("ShowUpdateDialog", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(ThisAddIn.SalesforceEnablerRibbon, new object[] { map, op });
+        }), TaskCreationOptions.LongRunning);
+        return Shown(() => Application.OpenForms.OfType<MapColumns>().FirstOrDefault());
     }
 
-    /// <summary>What a flow step does for "all rows" (Ribbon1.UploadSelectedNoUserInteraction).</summary>
-    private string Push(Worksheet ws, GetMap map)
+    /// <summary>The dialog find gives, once it has filled its controls from its step.</summary>
+    private MapColumns Shown(Func<MapColumns> find)
     {
-        string error = null;
+        var form = fixture.WaitFor(find, "the mapping dialog did not open");
+        fixture.WaitFor(() => form.DataMappedColumns.Rows.Count > 0 && Field<int>(form, "threads") == 0 && Field<Button>(form, "btnOK").Enabled,
+            "the mapping dialog did not show its step");
+        return form;
+    }
+
+    /// <summary>Picks the object in the dialog and lets it map the columns again (Re-automap).</summary>
+    private void Map(MapColumns form, string objectName)
+    {
         fixture.Host.Invoke(() =>
         {
-            var dml = new SelectObjectTypeForDML(map, ws, null) { BypassUI = true, FromVBA = false };
-            dml.CurrentSelection = ExcelClass.SelectUsedRange(map, ws);
-            dml.RunDMLOperation(out error);
+            var objects = Field<ComboBox>(form, "cmbObject");
+            objects.SelectedItem = objects.Items.Cast<dynamic>().Single(o => o.name == objectName);
+            Field<Button>(form, "btnReAutoMap").PerformClick();
         });
-        return error;
+        Shown(() => form);
+    }
+
+    /// <summary>Presses the dialog's run button (Insert, Update...), waits for the run; returns the boxes it showed.</summary>
+    private string[] Run(MapColumns form) => fixture.BoxesOf(() =>
+    {
+        fixture.Host.Invoke(() => Field<Button>(form, "btnOK").PerformClick());
+        fixture.WaitFor(() => Field<Task>(form, "taskDmlOperation") == null, "the run did not end");
+    });
+
+    private void Close(MapColumns form)
+    {
+        fixture.Host.Invoke(() => Field<Button>(form, "btnCancel").PerformClick());
+        Assert.True(handler.Wait(30000), "the dialog did not close");
     }
 
     private object Cell(Worksheet ws, int row, int col) => fixture.Host.Invoke(() => (object)ws.Cells[row, col].Value);
-
-    /// <summary>Results go next to the data: status, id, time, one column after the step's columns.</summary>
-    private static int StatusColumn(GetMap map) => map.NoOfColumns + 2;
 
     /// <summary>The server's Project__c records (deleted ones too) where field equals value, read through its REST queryAll.</summary>
     private JObject[] Records(string field, string value) =>
@@ -68,73 +104,229 @@ public class PushTests
 
     private JObject Record(string id) => Records("Id", id).Single();
 
-    private string CreateAccount(string name) =>
-        (string)fixture.ServerRest("POST", "sobjects/Account", new JObject { ["Name"] = name })["id"];
+    private string Create(string type, JObject fields) => (string)fixture.ServerRest("POST", "sobjects/" + type, fields)["id"];
 
-    private string[] Insert(params string[] names)
+    private static T Field<T>(object o, string name) =>
+        (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+    [Fact]
+    public void InsertPushesTheSelectedRowsAndWritesTheirIds()
     {
-        var rows = new[] { new object[] { "Name" } }.Concat(names.Select(n => new object[] { n })).ToArray();
-        var ws = Sheet(rows, "1:Name", Salesforce.DMLOperation.Insert, out var map);
-        Assert.Equal("", Push(ws, map) ?? "");
-        return names.Select((n, i) => (string)Cell(ws, i + 2, StatusColumn(map) + 1)).ToArray();
+        string[] names = { Unique("Ins"), Unique("Ins"), Unique("Ins") };
+        var ws = Sheet("A3:B4", new object[] { "Name", "Budget" }, new object[] { names[0], 1 }, new object[] { names[1], 1500 }, new object[] { names[2], 3 });
+
+        var form = Open(Salesforce.DMLOperation.Insert, false);
+        Map(form, "Project__c");
+        // "Show labels" shows the picked object by its label.
+        Assert.Equal("Project", fixture.Host.Invoke(() => { Field<CheckBox>(form, "chkLabel").Checked = true; return Field<ComboBox>(form, "cmbObject").Text; }));
+        Assert.Equal(new string[0], Run(form));
+        Close(form);
+
+        // Results go next to the data: status, Id, time, one column after the step's columns.
+        Assert.Null(Cell(ws, 2, 4));
+        Assert.Empty(Records("Name", names[0]));
+        Assert.Equal(new object[] { "Success", "Success" }, new[] { Cell(ws, 3, 4), Cell(ws, 4, 4) });
+        var record = Record((string)Cell(ws, 3, 5));
+        Assert.Equal(names[1], (string)record["Name"]);
+        Assert.Equal(1500m, (decimal)record["Budget__c"]);
+        Assert.Equal(names[2], (string)Record((string)Cell(ws, 4, 5))["Name"]);
     }
 
     [Fact]
-    public void InsertWritesNewIdsToTheSheet()
+    public void UpdateTwiceOnTheSameSheetKeepsTheStepAndPushesNoHeader()
     {
-        string name = Unique("Ins");
-        var ws = Sheet(new[] { new object[] { "Name", "Budget" }, new object[] { name, 1500 } },
-            "1:Name;2:Budget__c", Salesforce.DMLOperation.Insert, out var map);
+        string[] ids = { Create("Project__c", new JObject { ["Name"] = Unique("Upd") }), Create("Project__c", new JObject { ["Name"] = Unique("Upd") }) };
+        string[] names = { Unique("Renamed"), Unique("Renamed") };
+        var ws = Sheet("A2", new object[] { "Id", "Name" }, new object[] { ids[0], names[0] }, new object[] { ids[1], names[1] });
 
-        Assert.Equal("", Push(ws, map) ?? "");
+        var form = Open(Salesforce.DMLOperation.Update, true);
+        Map(form, "Project__c");
+        Assert.Equal(new string[0], Run(form));
+        Close(form);
+        Assert.Equal(names, ids.Select(id => (string)Record(id)["Name"]));
 
-        Assert.Equal("Success", Cell(ws, 2, StatusColumn(map)));
-        string id = (string)Cell(ws, 2, StatusColumn(map) + 1);
-        Assert.Equal(name, (string)Record(id)["Name"]);
-        Assert.Equal(1500m, (decimal)Record(id)["Budget__c"]);
+        // The second time the dialog shows the step the first one saved in the sheet.
+        names = new[] { Unique("Again"), Unique("Again") };
+        fixture.Host.Invoke(() => { ws.Cells[2, 2].Value = names[0]; ws.Cells[3, 2].Value = names[1]; ws.Range["B3"].Select(); });
+        form = Open(Salesforce.DMLOperation.Update, true);
+        Assert.Equal(new object[] { "Project__c", "A1", true }, fixture.Host.Invoke(() =>
+            new object[] { Field<ComboBox>(form, "cmbObject").Text, Field<TextBox>(form, "txtStartCell").Text, Field<CheckBox>(form, "chkHasHeaders").Checked }));
+        Assert.Equal(new string[0], Run(form));
+        Close(form);
+
+        Assert.Equal(names, ids.Select(id => (string)Record(id)["Name"]));
+        Assert.Equal(new object[] { null, "Success", "Success" }, new[] { Cell(ws, 1, 4), Cell(ws, 2, 4), Cell(ws, 3, 4) });
+
+        // The step the dialog made is an enabled flow step: "run flows in this sheet" runs it.
+        names = new[] { Unique("Flow"), Unique("Flow") };
+        fixture.Host.Invoke(() => { ws.Cells[2, 2].Value = names[0]; ws.Cells[3, 2].Value = names[1]; });
+        Assert.Equal("", fixture.Host.Invoke(() => { ThisAddIn.SalesforceEnablerRibbon.RunFlow(ws, true, out string error); return error; }));
+        Assert.Equal(names, ids.Select(id => (string)Record(id)["Name"]));
     }
 
     [Fact]
-    public void UpdateChangesTheRecordsByTheirIds()
-    {
-        string id = Insert(Unique("Upd"))[0];
-        string renamed = Unique("Renamed");
-        var ws = Sheet(new[] { new object[] { "Id", "Name" }, new object[] { id, renamed } },
-            "1:Id;2:Name", Salesforce.DMLOperation.Update, out var map);
-
-        Assert.Equal("", Push(ws, map) ?? "");
-
-        Assert.Equal("Success", Cell(ws, 2, StatusColumn(map)));
-        Assert.Equal(renamed, (string)Record(id)["Name"]);
-    }
-
-    [Fact]
-    public void UpsertUpdatesByExternalIdAndCreatesTheRest()
+    public void UpsertUpdatesByTheChosenExternalIdAndCreatesTheRest()
     {
         string ext1 = Unique("X"), ext2 = Unique("X");
-        var first = Sheet(new[] { new object[] { "Ext", "Name" }, new object[] { ext1, "Old" } },
-            "1:External_Id__c;2:Name", Salesforce.DMLOperation.Upsert, out var map1);
-        map1.ExternalIDColumn = new ColumnNameIdPair { ColumnIndex = 1 };
-        Assert.Equal("", Push(first, map1) ?? "");
-        Assert.Equal("Created", Cell(first, 2, StatusColumn(map1)));
+        Create("Project__c", new JObject { ["Name"] = "Old", ["External_Id__c"] = ext1 });
+        var ws = Sheet("A2", new object[] { "Name", "External Id" }, new object[] { "New", ext1 }, new object[] { "Other", ext2 });
 
-        var ws = Sheet(new[] { new object[] { "Ext", "Name" }, new object[] { ext1, "New" }, new object[] { ext2, "Other" } },
-            "1:External_Id__c;2:Name", Salesforce.DMLOperation.Upsert, out var map);
-        map.ExternalIDColumn = new ColumnNameIdPair { ColumnIndex = 1 };
-        Assert.Equal("", Push(ws, map) ?? "");
+        var form = Open(Salesforce.DMLOperation.Upsert, true);
+        Map(form, "Project__c");
+        fixture.Host.Invoke(() => { var ext = Field<ComboBox>(form, "cmbExtId"); ext.SelectedItem = ext.Items.Cast<ColumnNameIdPair>().Single(c => c.ColumnName == "External Id"); });
+        Assert.Equal(new string[0], Run(form));
+        Close(form);
 
-        Assert.Equal("Updated", Cell(ws, 2, StatusColumn(map)));
-        Assert.Equal("Created", Cell(ws, 3, StatusColumn(map)));
+        Assert.Equal(new object[] { "Updated", "Created" }, new[] { Cell(ws, 2, 4), Cell(ws, 3, 4) });
         Assert.Equal("New", (string)Records("External_Id__c", ext1).Single()["Name"]);
-        Assert.Single(Records("External_Id__c", ext2));
+        Assert.Equal("Other", (string)Records("External_Id__c", ext2).Single()["Name"]);
+    }
+
+    [Fact]
+    public void QueryRowsFillsTheIdsOfTheSelectedRows()
+    {
+        string[] names = { Unique("Qry"), Unique("Qry") };
+        string[] ids = names.Select(n => Create("Project__c", new JObject { ["Name"] = n })).ToArray();
+        var ws = Sheet("A2:B3", new object[] { "Name", "Id" }, new object[] { names[0], null }, new object[] { names[1], null });
+
+        var form = Open(Salesforce.DMLOperation.QueryRows, false);
+        Map(form, "Project__c");
+        Assert.Equal(new string[0], Run(form));
+        Close(form);
+
+        Assert.Equal(ids, new[] { Cell(ws, 2, 2), Cell(ws, 3, 2) });
+    }
+
+    [Fact]
+    public void LookupColumnsGivenByNameBecomeIdsAndUnknownNamesAreRowErrors()
+    {
+        string account = Unique("Acc"), found = Unique("Lk"), missing = Unique("Lk");
+        string accountId = Create("Account", new JObject { ["Name"] = account });
+        var ws = Sheet("A2", new object[] { "Name", "Account" }, new object[] { found, account }, new object[] { missing, Unique("NoSuch") });
+
+        var form = Open(Salesforce.DMLOperation.Insert, true);
+        Map(form, "Project__c");
+        Assert.Equal("Name", fixture.Host.Invoke(() => form.DataMappedColumns.Rows[1].Cells["MatchBy"].Value));
+        Assert.Equal(new[] { "Create: 1 of 2 rows failed." }, Run(form));
+        Close(form);
+
+        Assert.Equal(accountId, (string)Records("Name", found).Single()["Account__c"]);
+        Assert.Contains("is not found in Account.Name", (string)Cell(ws, 3, 4));
+        Assert.Empty(Records("Name", missing));
+    }
+
+    [Fact]
+    public void BulkApiInsertWritesTheIds()
+    {
+        string[] names = { Unique("Blk"), Unique("Blk") };
+        var ws = Sheet("A2", new object[] { "Name" }, new object[] { names[0] }, new object[] { names[1] });
+
+        var form = Open(Salesforce.DMLOperation.Insert, true);
+        Map(form, "Project__c");
+        fixture.Host.Invoke(() => Field<CheckBox>(form, "checkBoxUseBulkApi").Checked = true);
+        Assert.Equal(new string[0], Run(form));
+        Close(form);
+
+        Assert.Equal(new object[] { "Success", "Success" }, new[] { Cell(ws, 2, 3), Cell(ws, 3, 3) });
+        Assert.Equal(names, new[] { Cell(ws, 2, 4), Cell(ws, 3, 4) }.Select(id => (string)Record((string)id)["Name"]));
+    }
+
+    [Fact]
+    public void MergeMapsItsColumnsInTheDialogThenMerges()
+    {
+        string master = Create("Account", new JObject { ["Name"] = Unique("Master") }), loser = Create("Account", new JObject { ["Name"] = Unique("Loser") });
+        string contact = Create("Contact", new JObject { ["LastName"] = "Merge Child", ["AccountId"] = loser });
+        var ws = Sheet("A2", new object[] { "Id", "Loser" }, new object[] { master, loser });
+        // What btnMerge_Click does after the licence check.
+        var merge = Task.Factory.StartNew(() => fixture.Host.Invoke(() =>
+        {
+            using (var form = new SalesforceDLForExcel.UI.MergeRecordsBulk(ws, DocumentProperties.SetDMLOperationForMap(ExcelClass.WhichGetMapAmIIn(), Salesforce.DMLOperation.Merge)))
+                form.ShowDialog(ThisAddIn.GetExcelWindow());
+        }), TaskCreationOptions.LongRunning);
+        var mergeForm = fixture.WaitFor(() => Application.OpenForms.OfType<SalesforceDLForExcel.UI.MergeRecordsBulk>().FirstOrDefault(f => Field<ComboBox>(f, "cmbLosers").Items.Count > 0), "the merge dialog did not open");
+        fixture.Host.Invoke(() =>
+        {
+            Field<ComboBox>(mergeForm, "cmbColumns").SelectedValue = 1;
+            Field<ComboBox>(mergeForm, "cmbLosers").SelectedValue = 2;
+            Field<CheckBox>(mergeForm, "chkAlreadyMapped").Checked = false;
+        });
+        // Go opens the mapping dialog modally and merges once it closes with OK.
+        var go = Task.Factory.StartNew(() => fixture.Host.Invoke(() => Field<Button>(mergeForm, "btnGo").PerformClick()), TaskCreationOptions.LongRunning);
+
+        var form = Shown(() => Application.OpenForms.OfType<MapColumns>().FirstOrDefault());
+        Assert.Equal(new[] { "Id", "" }, fixture.Host.Invoke(() => form.DataMappedColumns.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["Field in Salesforce"].Value)).ToArray()));
+        fixture.Host.Invoke(() => Field<Button>(form, "btnOK").PerformClick());
+        Assert.True(go.Wait(30000) && merge.Wait(30000), "the merge dialog did not close");
+        // Go closes the dialog (its DialogResult) while the merge goes on.
+        fixture.WaitFor(() => Cell(ws, 2, 4) != null, "the merge did not write its result");
+
+        Assert.Equal(new object[] { "Success", loser }, new[] { Cell(ws, 2, 3), Cell(ws, 2, 4) });
+        Assert.Equal(master, (string)fixture.ServerRecords($"SELECT AccountId FROM Contact WHERE Id = '{contact}'").Single()["AccountId"]);
+        Assert.True((bool)fixture.ServerRecords($"SELECT IsDeleted FROM Account WHERE Id = '{loser}'").Single()["IsDeleted"]);
+    }
+
+    [Fact]
+    public void FlowStepEditorSetMappingsMakesAPushStepThatRuns()
+    {
+        string[] names = { Unique("Step"), Unique("Step") };
+        var ws = Sheet("A1", new object[] { "Name", "Budget" }, new object[] { names[0], 10 }, new object[] { names[1], 20 });
+        // What btnViewTemplate_Click does after the licence check: the flow editor, modeless; then its new step.
+        var flows = fixture.Host.Invoke(() => { var f = new SalesforceDLForExcel.UI.MultiMap(); f.Show(ThisAddIn.GetExcelWindow()); return f; });
+        fixture.Host.Invoke(() => Field<ToolStripButton>(flows, "btnAddMapping").PerformClick());
+        var step = fixture.WaitFor(() => Application.OpenForms.OfType<SalesforceDLForExcel.UI.NewGetMap>().FirstOrDefault(), "the step editor did not open");
+        fixture.Host.Invoke(() =>
+        {
+            Field<TextBox>(step, "txtName").Text = names[0];
+            Field<NumericUpDown>(step, "numNoOfColumns").Value = 2;
+            var objects = Field<ComboBox>(step, "cmbObject");
+            objects.SelectedItem = objects.Items.Cast<dynamic>().Single(o => o.name == "Project__c");
+            Field<TabControl>(step, "tabs").SelectedTab = Field<TabPage>(step, "tabDML");
+            Field<RadioButton>(step, "radioInsert").Checked = Field<RadioButton>(step, "radioAllRows").Checked = true;
+            Field<Button>(step, "btnSetMappings").PerformClick();
+        });
+
+        // The dialog maps the step's columns by their headers; Save hands them back to the step editor.
+        var form = Shown(() => Application.OpenForms.OfType<MapColumns>().FirstOrDefault());
+        fixture.Host.Invoke(() => Field<Button>(form, "btnOK").PerformClick());
+        fixture.WaitFor(() => form.IsDisposed, "the mapping dialog did not close");
+        fixture.Host.Invoke(() => { Field<Button>(step, "btnOk").PerformClick(); Field<Button>(flows, "btnOk").PerformClick(); });
+
+        Assert.Equal("", fixture.Host.Invoke(() => { ThisAddIn.SalesforceEnablerRibbon.RunFlow(ws, true, out string error); return error; }));
+        Assert.Equal(new object[] { "Success", "Success" }, new[] { Cell(ws, 2, 4), Cell(ws, 3, 4) });
+        var record = Record((string)Cell(ws, 3, 5));
+        Assert.Equal(names[1], (string)record["Name"]);
+        Assert.Equal(20m, (decimal)record["Budget__c"]);
+    }
+
+    [Fact]
+    public void HarmlessMistakesAreReportedAndTheOtherRowsGoIn()
+    {
+        string id = Create("Project__c", new JObject { ["Name"] = Unique("Mis") }), renamed = Unique("Renamed");
+        var ws = Sheet("A2", new object[] { "Id", "Name", "Notes" }, new object[] { null, Unique("X") }, new object[] { id, renamed });
+        var form = Open(Salesforce.DMLOperation.Update, true);
+        Map(form, "Project__c");
+
+        // A column marked Use but mapped to no field stops the run before anything is sent.
+        fixture.Host.Invoke(() => form.DataMappedColumns.Rows[2].Cells["Use"].Value = true);
+        Assert.Equal(new[] { "You need to map all the columns before you can proceed. If you don't intend to use some of the columns, uncheck the 'Use' checkbox in the corresponding row." }, Run(form));
+        Assert.Null(Cell(ws, 3, 5));
+
+        // An empty Id is that row's error; the other rows are updated.
+        fixture.Host.Invoke(() => form.DataMappedColumns.Rows[2].Cells["Use"].Value = false);
+        Assert.Equal(new[] { "Update: 1 of 2 rows failed." }, Run(form));
+        Close(form);
+        Assert.Equal("Id not specified in an update call", Cell(ws, 2, 5));
+        Assert.Equal("Success", Cell(ws, 3, 5));
+        Assert.Equal(renamed, (string)Record(id)["Name"]);
     }
 
     [Fact]
     public void DeleteThenUndeleteRestoresTheRecords()
     {
-        string[] ids = Insert(Unique("Del"), Unique("Del"));
-        var ws = Sheet(new[] { new object[] { "Id" }, new object[] { ids[0] }, new object[] { ids[1] } },
-            "1:Id", Salesforce.DMLOperation.Delete, out var map);
+        string[] ids = { Create("Project__c", new JObject { ["Name"] = Unique("Del") }), Create("Project__c", new JObject { ["Name"] = Unique("Del") }) };
+        var ws = Sheet("A2", new object[] { "Id" }, new object[] { ids[0] }, new object[] { ids[1] });
+        var map = fixture.Host.Invoke(() => DocumentProperties.SetDMLOperationForMap(
+            ExcelClass.QuickCreateGetMap("A1", 1, "push", true, "Project__c", "1:Id", "1:true"), Salesforce.DMLOperation.Delete));
 
         RunDeleteData(ws, map, false);
         Assert.All(ids, id => Assert.True((bool)Record(id)["IsDeleted"]));
@@ -150,65 +342,5 @@ public class PushTests
             using (var dd = new DeleteData(map, true, undelete) { Range = ExcelClass.SelectUsedRange(map, ws) })
                 dd.ShowDialog();
         });
-    }
-
-    [Fact]
-    public void QueryRowsFillsTheIdsOfMatchingRecords()
-    {
-        string name = Unique("Qry");
-        string id = Insert(name)[0];
-        var ws = Sheet(new[] { new object[] { "Name", "Id" }, new object[] { name, null } },
-            "1:Name;2:Id", Salesforce.DMLOperation.QueryRows, out var map);
-
-        fixture.Host.Invoke(() => new QueryRows(ws, map, GetMap.PushMode.AllRows).Run());
-
-        Assert.Equal(id, Cell(ws, 2, 2));
-    }
-
-    [Fact]
-    public void BulkInsertGoesThroughBulkApi()
-    {
-        string name = Unique("Blk");
-        var ws = Sheet(new[] { new object[] { "Name" }, new object[] { name } }, "1:Name", Salesforce.DMLOperation.Insert, out var map);
-        map.UseBulkApi = true;
-
-        Assert.Equal("", Push(ws, map) ?? "");
-
-        Assert.Equal("Success", Cell(ws, 2, StatusColumn(map)));
-        string id = (string)Cell(ws, 2, StatusColumn(map) + 1);
-        Assert.Equal(name, (string)Record(id)["Name"]);
-    }
-
-    [Fact]
-    public void RowErrorsStayOnTheirRowsAndTheOtherRowsGoIn()
-    {
-        string name = Unique("Ok");
-        var ws = Sheet(new[] { new object[] { "Name", "Budget" }, new object[] { null, 1 }, new object[] { name, 2 } },
-            "1:Name;2:Budget__c", Salesforce.DMLOperation.Insert, out var map);
-        Assert.Equal("", Push(ws, map) ?? "");
-        Assert.Contains("Name", (string)Cell(ws, 2, StatusColumn(map)));
-        Assert.Equal("Success", Cell(ws, 3, StatusColumn(map)));
-        Assert.Single(Records("Name", name));
-
-        var upd = Sheet(new[] { new object[] { "Id", "Name" }, new object[] { "a01000000000000BAD", "X" }, new object[] { (string)Cell(ws, 3, StatusColumn(map) + 1), name + "2" } },
-            "1:Id;2:Name", Salesforce.DMLOperation.Update, out var umap);
-        Assert.Equal("", Push(upd, umap) ?? "");
-        Assert.NotEqual("Success", Cell(upd, 2, StatusColumn(umap)));
-        Assert.Equal("Success", Cell(upd, 3, StatusColumn(umap)));
-    }
-
-    [Fact]
-    public void LookupNamesBecomeIdsAndUnknownNamesAreRowErrors()
-    {
-        string account = Unique("Acc"), found = Unique("Lk"), missing = Unique("Lk");
-        string accountId = CreateAccount(account);
-        var ws = Sheet(new[] { new object[] { "Name", "Account" }, new object[] { found, account }, new object[] { missing, Unique("NoSuch") } },
-            "1:Name;2:Account__c", Salesforce.DMLOperation.Insert, out var map);
-
-        Assert.Equal("", Push(ws, map) ?? "");
-
-        Assert.Equal(accountId, (string)Records("Name", found).Single()["Account__c"]);
-        Assert.Contains("is not found in Account.Name", (string)Cell(ws, 3, StatusColumn(map)));
-        Assert.Empty(Records("Name", missing));
     }
 }
