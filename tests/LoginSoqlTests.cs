@@ -49,10 +49,32 @@ public class LoginSoqlTests
         // The saved login opens the login dialog on its alias, which logs in by itself.
         var click = Task.Factory.StartNew(() => fixture.Host.Click("btnQuickTokenLogin1"), TaskCreationOptions.LongRunning);
         fixture.WaitFor(() => ThisAddIn.LoggedIn, "the saved login did not log in");
-        fixture.Host.Invoke(() => { if (Loggingin.Instance.Visible) Loggingin.Instance.Close(); });
-        Assert.True(click.Wait(30000));
+        Assert.True(click.Wait(30000), "the login dialog stayed open");
         Assert.True(ThisAddIn.LoggedIn);
         fixture.EnsureLoggedIn();
+    }
+
+    [Fact]
+    public void TwoLoginsInARowEachCloseTheLoginDialog()
+    {
+        fixture.EnsureLoggedIn();
+        for (int i = 0; i < 2; i++)
+        {
+            fixture.Host.Click("btnLogOut");
+            // The ribbon's user name/password entry opens the login dialog (modal: the click returns when it closes).
+            var click = Task.Factory.StartNew(() => fixture.Host.Click("btnTokenLogin"), TaskCreationOptions.LongRunning);
+            var form = fixture.WaitFor(() => Loggingin.Instance.Visible ? Loggingin.Instance : null, "no login dialog");
+            fixture.Host.Invoke(() =>
+            {
+                ((RadioButton)Find(form, "radioCustom")).Checked = true;
+                Find(form, "textServer").Text = fixture.ServerUrl;
+                Find(form, "cmbUserName").Text = AddinFixture.UserName;
+                Find(form, "txtPassword").Text = AddinFixture.Password;
+                ((Button)Find(form, "btnLogin")).PerformClick();
+            });
+            Assert.True(click.Wait(30000), $"login {i + 1}: the login dialog stayed open");
+            fixture.WaitFor(() => ThisAddIn.LoggedIn, "not logged in");
+        }
     }
 
     [Fact]

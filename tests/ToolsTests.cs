@@ -172,6 +172,9 @@ public class ToolsTests
             fixture.Host.Invoke(() =>
             {
                 var grid = (DataGridView)Find(form, "grdLogins");
+                // Passwords and tokens are not shown; the columns have their own headers.
+                Assert.False(grid.Columns["Password"].Visible || grid.Columns["Token"].Visible);
+                Assert.Equal("Login Name", grid.Columns["UserName"].HeaderText);
                 grid.ClearSelection();
                 grid.Rows.Cast<DataGridViewRow>().Single(r => ((UserLogin)r.DataBoundItem).Alias == "tools").Selected = true;
             });

@@ -164,10 +164,11 @@ namespace SalesforceDLForExcel
 
                     SetUIItemsLoginSuccess();
 
-                    // connect was successfull, close login dialog
+                    // connect was successfull, close login dialog: by its result, which ends the modal loop also
+                    // while a message box over it (the licence check's) disables it; Mono ignores Close on a disabled form
                     this.BeginInvoke(new Action(() =>
                     {
-                        this.Close();
+                        this.DialogResult = DialogResult.OK;
                     }));
                 }
             }

@@ -616,6 +616,9 @@ namespace SalesforceDLForExcel
         private void RefreshDataGrid()
         {
             int iDisIdx = 0;
+            // The grid's window is made first: Mono's grid binds its columns again when it makes it (on the tab's first
+            // display), which would drop the settings below.
+            _ = grdLogins.Handle;
             grdLogins.DataSource = new BindingSource(GridDataSource, null);
             grdLogins.Columns["ShowInLoginMenu"].HeaderText = "Login menu";
             //Reset Display Index since it changes after setting header text....
