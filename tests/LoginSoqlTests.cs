@@ -113,8 +113,23 @@ public class LoginSoqlTests
         Assert.Null(fixture.Host.Invoke(() => ((Excel.Range)sheet.Cells[2, 1]).Value2));
     }
 
-    /// <summary>Runs soql through the query dialog into a new sheet, as the ribbon's Get Data does; returns the sheet.</summary>
-    private Excel.Worksheet RunQueryDialog(string soql)
+    [Fact]
+    public void ToolingQueryFillsTheSheet()
+    {
+        var sheet = RunQueryDialog("SELECT Name, ApiVersion, IsValid FROM ApexClass", form =>
+        {
+            fixture.Host.Invoke(() => ((CheckBox)Find(form, "chkUsingToolingAPI")).Checked = true);
+            fixture.WaitFor(() => ((ComboBox)Find(form, "cmbObjects")).Items.Cast<object>().Any(o => (string)o.GetType().GetProperty("name").GetValue(o) == "ApexClass"), "the Tooling objects did not load");
+        });
+        Func<int, int, object> cell = (row, col) => fixture.Host.Invoke(() => ((Excel.Range)sheet.Cells[row, col]).Value2);
+        Assert.Equal("Name", cell(1, 1));
+        Assert.Equal("ProjectService", cell(2, 1));
+        Assert.Equal(67.0, Convert.ToDouble(cell(2, 2)));
+    }
+
+    /// <summary>Runs soql through the query dialog into a new sheet, as the ribbon's Get Data does; returns the sheet.
+    /// setUp works the dialog once its object list has loaded.</summary>
+    private Excel.Worksheet RunQueryDialog(string soql, Action<Form> setUp = null)
     {
         fixture.EnsureLoggedIn();
         fixture.Host.Invoke(() => fixture.Host.Application.ActiveWorkbook.Worksheets.Add());
@@ -122,12 +137,13 @@ public class LoginSoqlTests
         var click = Task.Factory.StartNew(() => fixture.Host.Click("btnQueryGet"), TaskCreationOptions.LongRunning);
         var form = fixture.WaitFor(() => SalesforceDLForExcel.UI.Get_SOQL.Instance.Visible ? SalesforceDLForExcel.UI.Get_SOQL.Instance : null, "no query dialog");
         fixture.WaitFor(() => ((ComboBox)Find(form, "cmbObjects")).Items.Count > 0, "the object list did not load");
+        setUp?.Invoke(form);
         fixture.Host.Invoke(() =>
         {
             Find(form, "txtQuery").Text = soql;
             ((Button)Find(form, "btnOK")).PerformClick();
         });
-        Assert.True(click.Wait(30000), "the query did not finish");
+        Assert.True(click.Wait(30000), "the query did not finish: " + string.Join(" | ", fixture.Boxes));
         return fixture.Host.Invoke(() => (Excel.Worksheet)fixture.Host.Application.ActiveSheet);
     }
 

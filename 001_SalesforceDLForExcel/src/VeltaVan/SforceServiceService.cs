@@ -2562,6 +2562,26 @@ namespace VeltaVan {
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="ApexClass", Namespace="urn:sobject.tooling.soap.sforce.com")]
     public partial class ApexClass1 : sObject {
         
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> ApiVersion { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Body { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> IsValid { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> LengthWithoutComments { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Name { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string NamespacePrefix { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Status { get; set; }
     }
     
     /// <remarks/>
