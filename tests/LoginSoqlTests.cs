@@ -114,6 +114,74 @@ public class LoginSoqlTests
     }
 
     [Fact]
+    public void FilterRowsPickedFromTheFieldTreeFilterTheRows()
+    {
+        var sheet = RunQueryDialog(null, form =>
+        {
+            var objects = (ComboBox)Find(form, "cmbObjects");
+            var tree = (TreeView)Find(form, "treeFields");
+            fixture.Host.Invoke(() => objects.SelectedItem = objects.Items.Cast<DescribeGlobalSObjectResult>().Single(o => o.name == "Project__c"));
+            fixture.WaitFor(() => tree.Nodes.Count > 0, "no fields in the tree");
+            fixture.Host.Invoke(() =>
+            {
+                foreach (TreeNode node in tree.Nodes)
+                    node.Checked = node.Text == "Name" || node.Text == "Budget__c";
+                ((Button)Find(form, "btnRefreshQuery")).PerformClick();
+            });
+            // The filter dialog opens modal over the query dialog.
+            form.BeginInvoke(new Action(() => ((Button)Find(form, "buttonFilters")).PerformClick()));
+            var filter = fixture.WaitFor(() => Application.OpenForms.OfType<SalesforceDLForExcel.UI.SoqlCondition>().FirstOrDefault(), "no filter dialog");
+            var grid = (DataGridView)Find(filter, "dataMappedColumns");
+            // (Name = 'Mercury' OR Name LIKE '%pol%') AND Budget__c > 10000: Mercury's budget is 9,999.99.
+            string[][] rows =
+            {
+                new[] { "(", null, null, null }, new[] { "Name", "equals", "Mercury", "OR" }, new[] { "Name", "contains", "pol", "" },
+                new[] { ")", null, null, "AND" }, new[] { "Budget__c", "greater than", "10000", null },
+            };
+            fixture.Host.Invoke(() =>
+            {
+                foreach (var row in rows)
+                {
+                    int index = grid.NewRowIndex;
+                    // Each cell is entered as a click enters it (EditOnEnter; Mono's grid adds the row rather than
+                    // edit when its new row is entered), and its editor takes the value.
+                    Func<string, Control> enter = column =>
+                    {
+                        grid.CurrentCell = grid.Rows[index].Cells[column];
+                        if (!grid.IsCurrentCellInEditMode) grid.BeginEdit(true);
+                        return grid.EditingControl;
+                    };
+                    // A pick from a list is committed at once, as the grid's combo cells commit it.
+                    Action<string, string> pick = (column, item) =>
+                    {
+                        ((ComboBox)enter(column)).SelectedItem = item;
+                        grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                    };
+                    var fields = (DropDownControls.ComboTreeBox)enter("Field");
+                    fields.SelectedNode = fields.AllNodes.First(n => n.Text == row[0]);
+                    if (row[1] != null)
+                    {
+                        pick("Condition", row[1]);
+                        enter("Value").Text = row[2];
+                        grid.NotifyCurrentCellDirty(true);
+                    }
+                    if (row[3] != null)
+                        pick("Operator", row[3]);
+                    // Tab back to the row's Not cell (Mono's grid adds the next new row only once a cell is left).
+                    grid.CurrentCell = grid.Rows[index].Cells["Not"];
+                }
+                grid.EndEdit(); // as leaving the grid for OK does
+                ((Button)Find(filter, "btnOk")).PerformClick();
+            });
+            fixture.WaitFor(() => filter.IsDisposed, "the filter dialog did not close: " + string.Join(" | ", fixture.Boxes));
+        });
+        Func<int, int, object> cell = (row, col) => fixture.Host.Invoke(() => ((Excel.Range)sheet.Cells[row, col]).Value2);
+        Assert.Equal("Name", cell(1, 2));
+        Assert.Equal("Apollo", cell(2, 2));
+        Assert.Null(cell(3, 2));
+    }
+
+    [Fact]
     public void ToolingQueryFillsTheSheet()
     {
         var sheet = RunQueryDialog("SELECT Name, ApiVersion, IsValid FROM ApexClass", form =>
@@ -140,7 +208,7 @@ public class LoginSoqlTests
         setUp?.Invoke(form);
         fixture.Host.Invoke(() =>
         {
-            Find(form, "txtQuery").Text = soql;
+            if (soql != null) Find(form, "txtQuery").Text = soql;
             ((Button)Find(form, "btnOK")).PerformClick();
         });
         Assert.True(click.Wait(30000), "the query did not finish: " + string.Join(" | ", fixture.Boxes));

@@ -236,6 +236,9 @@ namespace SalesforceDLForExcel.UI
             dataMappedColumns.AlternatingRowsDefaultCellStyle.SelectionForeColor = rowSelectionForeColor;
 
             InitRowStyles();
+            // Mono's grid rebinds its rows when the form's binding context is first made (the first combo cell's
+            // Items asks for it), which adds an empty row beside the row being entered; it is made before any row.
+            _ = dataMappedColumns.BindingContext;
         }
 
         /// <summary>
@@ -1124,7 +1127,8 @@ namespace SalesforceDLForExcel.UI
                 return;
             }
             var row = dataMappedColumns.Rows[e.RowIndex];
-            string field = row.Cells[ColumnField.Index].Value?.ToString();
+            // The edited value: Mono's grid gives the new row's default for each Value until the row is left.
+            string field = row.Cells[ColumnField.Index].EditedFormattedValue?.ToString();
 
             if (e.ColumnIndex == ColumnField.Index)
             {
@@ -1265,6 +1269,18 @@ namespace SalesforceDLForExcel.UI
             }
         }
 
+        /// <summary>
+        /// Puts cell in place of the row's cell at index. Mono's cell collection inserts on an index
+        /// set, so the old cell is then taken out where the row holds more cells than columns.
+        /// </summary>
+        private void ReplaceCell(DataGridViewRow row, int index, DataGridViewCell cell)
+        {
+            DataGridViewCell old = row.Cells[index];
+            row.Cells[index] = cell;
+            if (row.Cells.Count > dataMappedColumns.ColumnCount)
+                row.Cells.Remove(old);
+        }
+
         private void ReplaceWithTextCell(DataGridViewRow row)
         {
             int index = ColumnValue.Index;
@@ -1272,7 +1288,7 @@ namespace SalesforceDLForExcel.UI
             DataGridViewTextBoxCell cell = new DataGridViewTextBoxCell();
             cell.Value = old.Value;
             cell.Style = old.Style;
-            row.Cells[index] = cell;
+            ReplaceCell(row, index, cell);
         }
 
         private void ReplaceWithNumericCell(DataGridViewRow row)
@@ -1285,7 +1301,7 @@ namespace SalesforceDLForExcel.UI
             // The Tag marks the cell so that EditingControlShowing attaches the numeric key
             // filter. The time cell does the same with "time".
             cell.Tag = "numeric";
-            row.Cells[index] = cell;
+            ReplaceCell(row, index, cell);
         }
 
         private void ReplaceWithTimeCell(DataGridViewRow row)
@@ -1296,7 +1312,7 @@ namespace SalesforceDLForExcel.UI
             cell.Value = old.Value;
             cell.Style = old.Style;
             cell.Tag = "time";
-            row.Cells[index] = cell;
+            ReplaceCell(row, index, cell);
         }
 
         private void ReplaceWithBoolCombo(DataGridViewRow row)
@@ -1308,7 +1324,7 @@ namespace SalesforceDLForExcel.UI
             combo.Items.Add("false");
             combo.Value = old.Value;
             combo.DisplayStyle = DataGridViewComboBoxDisplayStyle.DropDownButton;
-            row.Cells[index] = combo;
+            ReplaceCell(row, index, combo);
         }
 
         private void ReplaceWithPicklistCombo(DataGridViewRow row, dynamic field)
@@ -1347,7 +1363,7 @@ namespace SalesforceDLForExcel.UI
             {
                 combo.Value = old.Value;
             }
-            row.Cells[index] = combo;
+            ReplaceCell(row, index, combo);
         }
 
         private void ReplaceWithPicklistCheckBoxCombo(DataGridViewRow row, dynamic field)
@@ -1381,7 +1397,7 @@ namespace SalesforceDLForExcel.UI
                 Options = items.ToArray()
             };
 
-            row.Cells[index] = combo;
+            ReplaceCell(row, index, combo);
         }
                 
         private void ReplaceWithDateCell(DataGridViewRow row)
@@ -1425,7 +1441,7 @@ namespace SalesforceDLForExcel.UI
                     }
                 }
             }
-            row.Cells[index] = cell;
+            ReplaceCell(row, index, cell);
         }
 
         private void ReplaceWithDateTimeCell(DataGridViewRow row)
@@ -1467,7 +1483,7 @@ namespace SalesforceDLForExcel.UI
                     }
                 }
             }
-            row.Cells[index] = cell;
+            ReplaceCell(row, index, cell);
         }
 
         /// <summary>
@@ -1831,19 +1847,17 @@ namespace SalesforceDLForExcel.UI
         private bool IsHiddenCell(int colIndex, int rowIndex)
         {
             var row = dataMappedColumns.Rows[rowIndex];
-            if (row.IsNewRow)
-            {
-                return CanHideColumn(colIndex);
-            }
-            if (IsBracket(row.Cells[ColumnField.Index].Value))
+            // A bracket picked on Mono's new row, which stays the new row until it is left, is told by its edited value.
+            object field = row.Cells[ColumnField.Index].EditedFormattedValue;
+            if (IsBracket(field))
             {
                 if (colIndex == ColumnOperator.Index)
                 {
-                    return (row.Cells[ColumnField.Index].Value as string) == "(";
+                    return (field as string) == "(";
                 }
                 return CanHideColumn(colIndex);
             }
-            return false;
+            return row.IsNewRow && CanHideColumn(colIndex);
         }
 
         private bool CanHideColumn(int c)

@@ -49,7 +49,10 @@ namespace SalesforceDLForExcel.UI.Controls
         /// </summary>
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle cellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, cellStyle);
+            // .NET's base hosts the editor in the grid's editing panel; Mono's grid hosts it already and
+            // its text box cell would put (and keep) its own text box in the editor's place.
+            if (Type.GetType("Mono.Runtime") == null)
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, cellStyle);
             var editor = (DataGridViewComboTreeEditingControl)DataGridView.EditingControl;
 
             // A delegate set by the owning column takes precedence; the branches below apply when
