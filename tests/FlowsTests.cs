@@ -121,14 +121,23 @@ public class FlowsTests
         AddProject(name);
         // Pull the record by SOQL into A:B, then push A:C (C holds the new budget) back as an update.
         var ws = NewSheet();
-        Save(ws, PullStep("Pull", 1, $"SELECT Id, Name FROM Project__c WHERE Name = '{name}'"), PushStep("Push", 2, "A1", "1:Id;2:Name;3:Budget__c", Salesforce.DMLOperation.Update));
-
-        // The flow list's "Export Flow to Salesforce".
-        var list = OpenFlowList();
-        var save = Modal<SaveFlowStepToSalesforce>(() => Item(list, "saveMappingsToSalesforceToolStripMenuItem").PerformClick(), out var saving);
-        fixture.Host.Invoke(() => { Field<TextBox>(save, "txtName").Text = flow; Field<Button>(save, "btnExport").PerformClick(); });
-        Assert.True(saving.Wait(30000), "the flow was not saved");
-        fixture.Host.Invoke(() => list.Close());
+        var pull = PullStep("Pull", 1, $"SELECT Id, Name FROM Project__c WHERE Name = '{name}'");
+        // The flow list's "Export Flow to Salesforce": the pull alone first, then the whole flow over it (Overwrite? Yes).
+        foreach (var steps in new[] { new[] { pull }, new[] { pull, PushStep("Push", 2, "A1", "1:Id;2:Name;3:Budget__c", Salesforce.DMLOperation.Update) } })
+        {
+            Save(ws, steps);
+            var list = OpenFlowList();
+            var save = Modal<SaveFlowStepToSalesforce>(() => Item(list, "saveMappingsToSalesforceToolStripMenuItem").PerformClick(), out var saving);
+            fixture.BoxAnswer = DialogResult.Yes;
+            var saved = fixture.BoxesOf(() =>
+            {
+                fixture.Host.Invoke(() => { Field<TextBox>(save, "txtName").Text = flow; Field<Button>(save, "btnExport").PerformClick(); });
+                Assert.True(saving.Wait(30000), "the flow was not saved");
+            });
+            fixture.BoxAnswer = DialogResult.None;
+            Assert.Equal(steps.Length == 2, saved.Contains($"Flow with name {flow} already exists. Overwrite?"));
+            fixture.Host.Invoke(() => list.Close());
+        }
 
         // Another workbook, the ribbon's "Import Flow from Salesforce".
         var other = NewBook(new object[] { null, null, "Budget" }, new object[] { null, null, 4200 });
