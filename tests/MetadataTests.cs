@@ -281,8 +281,14 @@ public class MetadataTests
         Assert.Equal("Ada Admin", cells[budget][Array.IndexOf(cells[7], "createdBy")]);
         Edit(Ribbon1.metadataInfoFLD, sheet, cells, budget, "label", "Budget (EUR)");
         Assert.Equal("Budget (EUR)", ((Md.CustomField)ReadOnServer("CustomField", "Project__c.Budget__c")).label);
-        Edit(Ribbon1.metadataInfoFLD, sheet, cells, hours, "label", "Hours spent", true);
+        // Update All also deletes, once confirmed, the custom fields whose rows were taken off the sheet.
+        fixture.Host.Invoke(() => sheet.Rows[RowOf(cells, 7, "fullName", "Website__c")].EntireRow.Delete());
+        cells = Cells(sheet);
+        fixture.BoxAnswer = DialogResult.OK;
+        try { Edit(Ribbon1.metadataInfoFLD, sheet, cells, RowOf(cells, 7, "fullName", "Hours__c"), "label", "Hours spent", true); }
+        finally { fixture.BoxAnswer = DialogResult.None; }
         Assert.Equal("Hours spent", ((Md.CustomField)ReadOnServer("CustomField", "Project__c.Hours__c")).label);
+        Assert.Null(ReadOnServer("CustomField", "Project__c.Website__c"));
         Delete(Ribbon1.metadataInfoFLD, sheet, RowOf(cells, 7, "fullName", "Kickoff__c"));
         Assert.Null(ReadOnServer("CustomField", "Project__c.Kickoff__c"));
         Assert.Equal(0, RowOf(Cells(sheet), 7, "fullName", "Kickoff__c"));

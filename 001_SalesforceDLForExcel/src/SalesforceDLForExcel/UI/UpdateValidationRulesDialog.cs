@@ -187,6 +187,10 @@ namespace SalesforceDLForExcel.UI
             var items = IsSecurity
                 ? collectedRows.Keys.GroupBy(key => key.Split(':')[0]).ToDictionary(g => g.Key, g => g.Select(key => key.Substring(g.Key.Length + 1)).ToList())
                 : new Dictionary<string, List<string>> { { ComponentType, collectedRows.Keys.ToList() } };
+            // Update All on an object field sheet deletes the custom fields whose rows were removed (as the
+            // sheet's notes say), so the sheet's objects are read for their fields too.
+            if (UpdateAll && ComponentType == "CustomField")
+                items["CustomObject"] = collectedRows.Keys.Select(key => key.Split('.')[0]).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
             e.Result = ReadMetadata(items, sender as BackgroundWorker, e);
         }
 
@@ -227,13 +231,17 @@ namespace SalesforceDLForExcel.UI
                     if (changed)
                         component.Value.ForEach(row => AddNeedUpdateData(md, row));
                 }
+                foreach (var obj in (mdInfo ?? new Metadata[0]).OfType<CustomObject>())
+                    foreach (var field in (obj.fields ?? new CustomField[0]).Where(f => f.fullName.EndsWith("__c", StringComparison.OrdinalIgnoreCase)))
+                        if (!collectedRows.ContainsKey(obj.fullName + "." + field.fullName))
+                            _needDeleteData[obj.fullName + "." + field.fullName] = null;
 
                 if (_needUpdateData.Any())
                 {
                     updatingState = MetadataFormState.UpdatingMetadata;
                     updateMetadataBackgroundWorker.RunWorkerAsync(_needUpdateData);
                 }
-                else
+                else if (!CheckDeleteData())
                 {
                     UpdateMetadataCompleted(new BackgroundWorkerDoWorkResult { IsSuccess = true, Error = string.Empty }, MetadataFormState.ReadingMetadata);
                 }
@@ -386,7 +394,8 @@ namespace SalesforceDLForExcel.UI
                 UpdateMetadataCompleted(new BackgroundWorkerDoWorkResult { IsSuccess = false, Error = e.Error.Message }, MetadataFormState.UpdatingMetadata);
             else if (e.Cancelled)
                 CloseForm();
-            else
+            // After an update the fields left off the sheet are deleted (CheckDeleteData takes over when there are any).
+            else if (updatingState != MetadataFormState.UpdatingMetadata || !CheckDeleteData())
                 // Updated: the results go next to the rows, or in delete mode the rows are removed.
                 UpdateMetadataCompleted((BackgroundWorkerDoWorkResult)e.Result, MetadataFormState.Updated);
         }
