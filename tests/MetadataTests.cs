@@ -347,6 +347,11 @@ public class MetadataTests
         Assert.Equal("Lead", Cell(lead, "object"));
         Edit(Ribbon1.metadataInfoFL, sheet, cells, lead, "description", "Calls new leads back");
         Assert.Equal("Calls new leads back", ((Md.Flow)ReadOnServer("Flow", "Lead_Follow_Up")).description);
+        // Its active version number set to its last version activates it; 0 deactivates the active one.
+        Edit(Ribbon1.metadataInfoFL, sheet, cells, lead, "activeVersionNumber", 1);
+        Assert.Equal(new object[] { 1, Md.FlowVersionStatus.Active }, new object[] { ((Md.FlowDefinition)ReadOnServer("FlowDefinition", "Lead_Follow_Up")).activeVersionNumber, ((Md.Flow)ReadOnServer("Flow", "Lead_Follow_Up")).status });
+        Edit(Ribbon1.metadataInfoFL, sheet, cells, kickoff, "activeVersionNumber", 0);
+        Assert.Equal(Md.FlowVersionStatus.Obsolete, ((Md.Flow)ReadOnServer("Flow", "Project_Kickoff")).status);
         Edit(Ribbon1.metadataInfoFL, sheet, cells, lead, "label", "Lead Call Back", true);
         Assert.Equal("Lead Call Back", ((Md.Flow)ReadOnServer("Flow", "Lead_Follow_Up")).label);
         Delete(Ribbon1.metadataInfoFL, sheet, RowOf(cells, 7, "fullName", "Account_Rating_Update"));

@@ -3,7 +3,7 @@
 // deleteMetadata, retrieve and checkRetrieveStatus (a zip in base64). Components are kept in memory as XML elements
 // (seeded from the seed's "metadata" section); CustomObject, CustomField and Layout components are derived from the org's
 // object schemas, StandardValueSet components from their standard picklist fields, FlowDefinition components from the
-// Tooling store's flow definitions, ListView components from the org's list views (the REST list views' records and
+// Tooling store's flow definitions (an update sets the active version), ListView components from the org's list views (the REST list views' records and
 // definitions). Elements go out in the WSDL order (fullName, then the rest alphabetically) with xsi:type.
 using System;
 using System.Collections.Generic;
@@ -439,6 +439,19 @@ namespace SalesforceServer
                     foreach (var req in new[] { "targetEntity", "userCriteria", "recordFilter" })
                         if (string.IsNullOrEmpty(V(comp, req))) throw new SfException("REQUIRED_FIELD_MISSING", $"Required field is missing: {req}", null, req);
                     break;
+                case "FlowDefinition":
+                    // The flow's version of that number becomes its active one (none for 0); the versions' and the flow's status follow.
+                    var definition = Tooling.Store.All("FlowDefinition").FirstOrDefault(d => d.Get("DeveloperName") == name) ?? throw new SfException("INVALID_CROSS_REFERENCE_KEY", $"In field: fullName - no Flow named {name} found", null, "fullName");
+                    var versions = Tooling.Store.All("Flow").Where(v => v.Get("DefinitionId") == definition.Id).ToList();
+                    var number = V(comp, "activeVersionNumber") ?? "0";
+                    var active = versions.FirstOrDefault(v => v.Get("VersionNumber") == number);
+                    if (active == null && number != "0") throw new SfException("FIELD_INTEGRITY_EXCEPTION", $"The flow {name} has no version {number}", null, "activeVersionNumber");
+                    foreach (var v in versions.Where(v => v.Get("Status") == "Active")) v["Status"] = "Obsolete";
+                    if (active != null) active["Status"] = "Active";
+                    definition["ActiveVersionId"] = active?.Id;
+                    if (components.TryGetValue("Flow", out var flows) && flows.TryGetValue(name, out var flow) && flow.Elements().FirstOrDefault(e => e.Name.LocalName == "status") is XElement status)
+                        status.Value = Tooling.Store.Find(definition.Get("LatestVersionId"))?.Get("Status") ?? status.Value;
+                    return; // the flow's records are the component
                 case "CustomObject":
                     if (s.Obj(name) != null) throw new SfException("INVALID_OPERATION", "This server changes object schemas through CustomField only", null);
                     break;

@@ -191,13 +191,16 @@ namespace SalesforceDLForExcel.UI
             // sheet's notes say), so the sheet's objects are read for their fields too.
             if (UpdateAll && ComponentType == "CustomField")
                 items["CustomObject"] = collectedRows.Keys.Select(key => key.Split('.')[0]).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
+            // A flow is activated or deactivated through its definition's active version (the sheet's notes).
+            if (ComponentType == "Flow")
+                items["FlowDefinition"] = collectedRows.Keys.ToList();
             e.Result = ReadMetadata(items, sender as BackgroundWorker, e);
         }
 
         protected override void ReadMetadataCompleted(Metadata[] mdInfo)
         {
             ReflectLongOperation("Getting edited data...", 100, 100, true, true);
-            var existing = (mdInfo ?? new Metadata[0]).Where(md => md.fullName != null)
+            var existing = (mdInfo ?? new Metadata[0]).Where(md => md.fullName != null && !(md is FlowDefinition))
                 .GroupBy(md => IsSecurity ? md.GetType().Name + ":" + md.fullName : md.fullName, StringComparer.OrdinalIgnoreCase)
                 .ToDictionary(g => g.Key, g => g.First(), StringComparer.OrdinalIgnoreCase);
             try
@@ -231,6 +234,9 @@ namespace SalesforceDLForExcel.UI
                     if (changed)
                         component.Value.ForEach(row => AddNeedUpdateData(md, row));
                 }
+                foreach (var definition in (mdInfo ?? new Metadata[0]).OfType<FlowDefinition>())
+                    if (collectedRows.TryGetValue(definition.fullName, out var rows) && SetCellValue(definition, "activeVersionNumber", rows[0]["activeVersionNumber"]))
+                        AddNeedUpdateData(definition, rows[0]);
                 foreach (var obj in (mdInfo ?? new Metadata[0]).OfType<CustomObject>())
                     foreach (var field in (obj.fields ?? new CustomField[0]).Where(f => f.fullName.EndsWith("__c", StringComparison.OrdinalIgnoreCase)))
                         if (!collectedRows.ContainsKey(obj.fullName + "." + field.fullName))
