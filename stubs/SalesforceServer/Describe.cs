@@ -79,6 +79,7 @@ namespace SalesforceServer
                 ["type"] = f.Type, ["unique"] = f.Unique, ["updateable"] = f.Updateable, ["writeRequiresMasterRead"] = false,
             };
             if (f.ControllerName != null) v["controllerName"] = f.ControllerName;
+            if (f.InlineHelpText != null) v["inlineHelpText"] = f.InlineHelpText;
             if (f.Type == "reference") { v["relationshipName"] = f.RelationshipName; if (f.CascadeDelete) v["relationshipOrder"] = 0; }
             v["referenceTo"] = f.ReferenceTo.Select(r => c.E("referenceTo", r)).ToArray();
             v["picklistValues"] = f.Picklist.Select(p => Sorted(c, "picklistValues", new Dictionary<string, object>

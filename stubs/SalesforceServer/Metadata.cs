@@ -193,7 +193,9 @@ namespace SalesforceServer
         {
             var x = new XElement(name, new XElement("fullName", fullName), new XElement("label", f.Label), new XElement("type", MdType(f)),
                 new XElement("externalId", f.ExternalId ? "true" : "false"), new XElement("required", !f.Nillable && f.Type != "boolean" ? "true" : "false"));
-            if (f.Type == "boolean") x.Add(new XElement("defaultValue", f.DefaultValue ?? "false"));
+            if (f.Type == "boolean" || f.DefaultValue != null && f.Picklist.Count == 0) x.Add(new XElement("defaultValue", f.DefaultValue ?? "false"));
+            if (f.Description != null) x.Add(new XElement("description", f.Description));
+            if (f.InlineHelpText != null) x.Add(new XElement("inlineHelpText", f.InlineHelpText));
             if (f.SoapType == "xsd:string" && f.Type != "picklist" && f.Type != "multipicklist" && f.Type != "email" && f.Type != "phone" && f.Type != "url") x.Add(new XElement("length", f.Length));
             if (f.IsNumber && f.Type != "int") x.Add(new XElement("precision", f.Precision), new XElement("scale", f.Scale));
             if (f.Type == "int") x.Add(new XElement("precision", f.Digits), new XElement("scale", 0));
@@ -358,12 +360,14 @@ namespace SalesforceServer
             var f = type.Equals("CustomField", StringComparison.OrdinalIgnoreCase) ? o?.Field(parts.Length > 1 ? parts[1] : null) : null;
             if (f == null || !f.Custom) return false;
             o.Fields.Remove(f); o.ByName.Remove(f.Name);
-            var ent = Tooling.Store.All("EntityDefinition").FirstOrDefault(e => e.Get("QualifiedApiName") == o.Name);
+            var ent = Entity(o);
             foreach (var r in Tooling.Store.All("CustomField").Where(r => r.Get("FullName") == o.Name + "." + f.Name)
                 .Concat(Tooling.Store.All("FieldDefinition").Where(r => r.Get("EntityDefinitionId") == ent?.Id && r.Get("QualifiedApiName") == f.Name)).ToList())
                 Tooling.Store.Purge(r);
             return true;
         }
+
+        static Rec Entity(ObjectDef o) => Tooling.Store.All("EntityDefinition").FirstOrDefault(e => e.Get("QualifiedApiName") == o.Name);
 
         static XElement Nil(string name) => SoapPartner.Nil(M + name);
 
@@ -419,13 +423,21 @@ namespace SalesforceServer
                 case "CustomField":
                     var parts = name.Split('.');
                     var o = s.Obj(parts[0]);
-                    var f = o?.Field(parts.Length > 1 ? parts[1] : "");
-                    if (f == null || !f.Custom) throw new SfException("INVALID_CROSS_REFERENCE_KEY", $"In field: fullName - no CustomField named {name} found (this server changes existing custom fields only)", null, "fullName");
-                    if (V(comp, "label") != null) f.Label = V(comp, "label");
-                    var values = comp.Element("valueSet")?.Element("valueSetDefinition")?.Elements("value").ToList();
-                    if (values != null && values.Count > 0 && f.Picklist.Count > 0)
-                        f.Picklist = PickVals(f, values);
+                    if (o == null || parts.Length != 2 || !parts[1].EndsWith("__c", StringComparison.OrdinalIgnoreCase))
+                        throw new SfException("INVALID_CROSS_REFERENCE_KEY", $"In field: fullName - no CustomObject named {parts[0]} found, or {name} names no custom field (Object.Name__c)", null, "fullName");
+                    var existing = o.Field(parts[1]);
+                    var f = FieldOf(o, parts[1], comp, existing);
+                    if (existing != null) { o.Fields[o.Fields.IndexOf(existing)] = f; o.ByName[f.Name] = f; return; }
+                    o.Add(f);
+                    // A new field joins its object's schema and the Tooling CustomField rows.
+                    var ent = Entity(o);
+                    Tooling.Store.Add(new Rec("CustomField") { ["DeveloperName"] = f.Name.Substring(0, f.Name.Length - 3), ["TableEnumOrId"] = o.Custom ? ent?.Id : o.Name,
+                        ["EntityDefinitionId"] = ent?.Id, ["FullName"] = name, ["ManageableState"] = "unmanaged" });
                     return; // the schema is the component
+                case "WorkflowRule":
+                    if (s.Obj(name.Split('.')[0]) == null || !name.Contains(".")) throw new SfException("INVALID_CROSS_REFERENCE_KEY", $"In field: fullName - no CustomObject named {name.Split('.')[0]} found", null, "fullName");
+                    if (string.IsNullOrEmpty(V(comp, "formula")) && comp.Element("criteriaItems") == null) throw new SfException("REQUIRED_FIELD_MISSING", "Required field is missing: formula", null, "formula");
+                    break;
                 case "ListView":
                     SaveListView(s, name, comp);
                     return;
@@ -460,6 +472,56 @@ namespace SalesforceServer
                     break;
             }
             Put(s, type, comp);
+        }
+
+        /// <summary>The custom field types this server keeps: the schema's type and the attributes a new field of the type needs.</summary>
+        static readonly Dictionary<string, (string Type, string[] Needs)> FieldTypes = new Dictionary<string, (string, string[])>
+        {
+            ["Text"] = ("string", new[] { "length" }), ["TextArea"] = ("textarea", new string[0]), ["LongTextArea"] = ("textarea", new[] { "length" }), ["Html"] = ("textarea", new[] { "length" }),
+            ["Number"] = ("double", new[] { "precision", "scale" }), ["Currency"] = ("currency", new[] { "precision", "scale" }), ["Percent"] = ("percent", new[] { "precision", "scale" }),
+            ["Checkbox"] = ("boolean", new[] { "defaultValue" }), ["Date"] = ("date", new string[0]), ["DateTime"] = ("datetime", new string[0]), ["Time"] = ("time", new string[0]),
+            ["Email"] = ("email", new string[0]), ["Phone"] = ("phone", new string[0]), ["Url"] = ("url", new string[0]),
+            ["Picklist"] = ("picklist", new[] { "valueSet" }), ["MultiselectPicklist"] = ("multipicklist", new[] { "valueSet" }),
+        };
+
+        /// <summary>A custom field's schema from its component: a new field of the type, label and attributes its type needs, or
+        /// a copy of the existing one; then the attributes the schema holds (label, length, precision, scale, required, unique,
+        /// externalId, description, inlineHelpText, defaultValue, picklist values). Any other attribute sent must be as the
+        /// schema has it (flags left out are false), else the field is refused.</summary>
+        static FieldDef FieldOf(ObjectDef o, string name, XElement comp, FieldDef old)
+        {
+            string A(string n) => V(comp, n);
+            int N(string n, int value) => int.TryParse(A(n), out var i) ? i : value;
+            var f = old?.Copy();
+            if (f == null)
+            {
+                foreach (var req in new[] { "label", "type" })
+                    if (string.IsNullOrEmpty(A(req))) throw new SfException("REQUIRED_FIELD_MISSING", $"Required field is missing: {req}", null, req);
+                if (!FieldTypes.TryGetValue(A("type"), out var kind))
+                    throw new SfException("FIELD_INTEGRITY_EXCEPTION", $"This server creates custom fields of the types {string.Join(", ", FieldTypes.Keys)}, not {A("type")}", null, "type");
+                var need = kind.Needs.FirstOrDefault(n => comp.Element(n) == null);
+                if (need != null) throw new SfException("REQUIRED_FIELD_MISSING", $"Must specify '{need}' for a CustomField of type {A("type")}", null, need);
+                f = new FieldDef { Name = name, Type = kind.Type, HtmlFormatted = A("type") == "Html", Nillable = kind.Type != "boolean", DefaultedOnCreate = kind.Type == "boolean" };
+                f.Length = f.SoapType == "xsd:string" ? 255 : 0;
+            }
+            f.Label = A("label") ?? f.Label;
+            f.Length = N("length", f.Length);
+            if (f.Type == "int") f.Digits = N("precision", f.Digits); else { f.Precision = N("precision", f.Precision); f.Scale = N("scale", f.Scale); }
+            if (f.Type != "boolean") f.Nillable = A("required") != "true";
+            f.ExternalId = A("externalId") == "true";
+            f.IdLookup |= f.ExternalId;
+            f.Unique = A("unique") == "true";
+            f.Description = A("description");
+            f.InlineHelpText = A("inlineHelpText");
+            if (f.Picklist.Count == 0) f.DefaultValue = A("defaultValue") ?? (f.Type == "boolean" ? "false" : null);
+            var values = comp.Element("valueSet")?.Element("valueSetDefinition")?.Elements("value").ToList();
+            if (values != null && values.Count > 0 && f.Type.EndsWith("picklist"))
+                f.Picklist = PickVals(f, values);
+            var kept = FieldXml(o, f, o.Name + "." + name);
+            var unkept = comp.Elements().FirstOrDefault(e => !e.HasElements && e.Name.LocalName != "fullName" && (V(kept, e.Name.LocalName) ?? "false") != e.Value);
+            if (unkept != null)
+                throw new SfException("FIELD_INTEGRITY_EXCEPTION", $"This server can't set {unkept.Name.LocalName} to {unkept.Value} on the custom field {o.Name}.{name}", null, unkept.Name.LocalName);
+            return f;
         }
 
         /// <summary>A picklist field's values from value elements (fullName, label, default); dependencies stay with their values.</summary>

@@ -354,12 +354,13 @@ namespace SalesforceDLForExcel
 
         #region update, delete, create
 
-        /// <summary>updateMetadata in chunks; e.Result gets a BackgroundWorkerDoWorkResult with the rows of each component.</summary>
+        /// <summary>upsertMetadata in chunks (changed components are updated, new ones created); e.Result gets a
+        /// BackgroundWorkerDoWorkResult with the rows of each component.</summary>
         public void UpdateMetadata(Dictionary<Md.Metadata, List<RowInfo>> metadata, BackgroundWorker worker, DoWorkEventArgs e)
         {
             var keys = metadata.Keys.ToList();
             e.Result = Save(keys, MetadataFormState.UpdatingMetadata, worker, e,
-                chunk => client.updateMetadata(Session, null, null, chunk),
+                chunk => client.upsertMetadata(Session, null, null, chunk).Select(r => new Md.SaveResult { errors = r.errors, fullName = r.fullName, success = r.success }).ToArray(),
                 index => metadata[keys[index]]);
         }
 
