@@ -254,11 +254,12 @@ public class MetadataTests
         finally { fixture.BoxAnswer = DialogResult.None; }
     }
 
-    /// <summary>Types a row of values just below the downloaded table, as a user adds a new entry.</summary>
-    private void AddRow(Worksheet sheet, string[][] cells, params string[] values)
+    /// <summary>Types a row of values just below the downloaded table, as a user adds a new entry; its row.</summary>
+    private int AddRow(Worksheet sheet, string[][] cells, params string[] values)
     {
         int row = Enumerable.Range(8, cells.Length - 8).Last(r => !string.IsNullOrEmpty(cells[r][1])) + 1;
         fixture.Host.Invoke(() => { for (int c = 0; c < values.Length; c++) sheet.Cells[row, c + 1].Value2 = values[c]; });
+        return row;
     }
 
     /// <summary>Puts value into the row's cell under header, then updates the selected row, or with all the whole sheet.</summary>
@@ -281,14 +282,32 @@ public class MetadataTests
         Assert.Equal("Ada Admin", cells[budget][Array.IndexOf(cells[7], "createdBy")]);
         Edit(Ribbon1.metadataInfoFLD, sheet, cells, budget, "label", "Budget (EUR)");
         Assert.Equal("Budget (EUR)", ((Md.CustomField)ReadOnServer("CustomField", "Project__c.Budget__c")).label);
-        // Update All also deletes, once confirmed, the custom fields whose rows were taken off the sheet.
+        int externalId = RowOf(cells, 7, "fullName", "External_Id__c");
+        SetCell(sheet, cells, externalId, "length", 80);
+        Edit(Ribbon1.metadataInfoFLD, sheet, cells, externalId, "description", "Key from the ERP");
+        var field = (Md.CustomField)ReadOnServer("CustomField", "Project__c.External_Id__c");
+        Assert.Equal((80, "Key from the ERP"), (field.length, field.description));
+        // A row added below the table creates its field.
+        Select(sheet, AddRow(sheet, cells, "Project__c", "Region__c", "Text", null, "40", null, null, "Region"));
+        Update(Ribbon1.metadataInfoFLD, false);
+        // Update All also creates the fields of new rows and deletes, once confirmed, the custom fields whose rows were
+        // taken off the sheet; a new Number row without precision gets the server's message.
         fixture.Host.Invoke(() => sheet.Rows[RowOf(cells, 7, "fullName", "Website__c")].EntireRow.Delete());
-        cells = Cells(sheet);
+        AddRow(sheet, cells = Cells(sheet), "Project__c", "Score__c", "Number", null, null, "5", "1", "Score");
+        int rating = AddRow(sheet, cells = Cells(sheet), "Project__c", "Rating__c", "Number", null, null, null, null, "Rating");
         fixture.BoxAnswer = DialogResult.OK;
-        try { Edit(Ribbon1.metadataInfoFLD, sheet, cells, RowOf(cells, 7, "fullName", "Hours__c"), "label", "Hours spent", true); }
+        string[] boxes;
+        try { boxes = fixture.BoxesOf(() => Edit(Ribbon1.metadataInfoFLD, sheet, cells, RowOf(cells, 7, "fullName", "Hours__c"), "label", "Hours spent", true)); }
         finally { fixture.BoxAnswer = DialogResult.None; }
         Assert.Equal("Hours spent", ((Md.CustomField)ReadOnServer("CustomField", "Project__c.Hours__c")).label);
         Assert.Null(ReadOnServer("CustomField", "Project__c.Website__c"));
+        Assert.Contains("Must specify 'precision' for a CustomField of type Number", Cells(sheet)[rating]);
+        Assert.Contains(boxes, b => b.StartsWith("There were errors during the operation."));
+        cells = DownloadFor(Ribbon1.metadataInfoFLD, sheet = NewSheet(), "Project__c");
+        string Cell(string name, string header) => cells[RowOf(cells, 7, "fullName", name)][Array.IndexOf(cells[7], header)];
+        Assert.Equal(new[] { "Text", "40", "Number", "5", "1" }, new[] { Cell("Region__c", "type"), Cell("Region__c", "length"), Cell("Score__c", "type"), Cell("Score__c", "precision"), Cell("Score__c", "scale") });
+        Assert.Equal(0, RowOf(cells, 7, "fullName", "Rating__c"));
+        Assert.NotEmpty(fixture.ServerRecords("SELECT Region__c, Score__c FROM Project__c"));
         Delete(Ribbon1.metadataInfoFLD, sheet, RowOf(cells, 7, "fullName", "Kickoff__c"));
         Assert.Null(ReadOnServer("CustomField", "Project__c.Kickoff__c"));
         Assert.Equal(0, RowOf(Cells(sheet), 7, "fullName", "Kickoff__c"));

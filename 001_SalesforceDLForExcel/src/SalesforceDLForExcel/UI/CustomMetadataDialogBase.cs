@@ -127,8 +127,9 @@ namespace SalesforceDLForExcel.UI
         /// <summary>
         /// Returns true whenever there are items to delete, whether the user confirmed or
         /// cancelled, so the caller knows this path has taken over; returns false on an empty map.
+        /// When cancelled, the result of the update that came before (if given) is still reported.
         /// </summary>
-        protected bool CheckDeleteData()
+        protected bool CheckDeleteData(BackgroundWorkerDoWorkResult updated = null)
         {
             if (_needDeleteData.Any())
             {
@@ -139,6 +140,10 @@ namespace SalesforceDLForExcel.UI
                     // The keys of the delete map are passed as the worker argument; a copy is made
                     // so later changes to the dictionary do not affect the running worker.
                     updateMetadataBackgroundWorker.RunWorkerAsync(_needDeleteData.Keys.ToList()); // Arguments for updateMetadataBackgroundWorker.
+                }
+                else if (updated != null)
+                {
+                    UpdateMetadataCompleted(updated, MetadataFormState.Updated);
                 }
                 else
                 {

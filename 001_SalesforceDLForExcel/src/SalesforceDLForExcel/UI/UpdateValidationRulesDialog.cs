@@ -27,6 +27,8 @@ namespace SalesforceDLForExcel.UI
         private readonly MetadataInfo metadataInfo;
         // Full name of the component -> the rows it was read from (several for a picklist).
         private readonly Dictionary<string, List<RowInfo>> collectedRows = new Dictionary<string, List<RowInfo>>(StringComparer.OrdinalIgnoreCase);
+        // The result of an update that deletions follow, reported with theirs.
+        private BackgroundWorkerDoWorkResult updateResult;
 
         private bool IsPicklist => DownloadValidationRulesDialog.IsPicklistMetadataType(metadataInfo.TypeName);
 
@@ -401,9 +403,17 @@ namespace SalesforceDLForExcel.UI
             else if (e.Cancelled)
                 CloseForm();
             // After an update the fields left off the sheet are deleted (CheckDeleteData takes over when there are any).
-            else if (updatingState != MetadataFormState.UpdatingMetadata || !CheckDeleteData())
-                // Updated: the results go next to the rows, or in delete mode the rows are removed.
-                UpdateMetadataCompleted((BackgroundWorkerDoWorkResult)e.Result, MetadataFormState.Updated);
+            else if (updatingState == MetadataFormState.UpdatingMetadata && _needDeleteData.Any())
+                CheckDeleteData(updateResult = (BackgroundWorkerDoWorkResult)e.Result);
+            else
+            {
+                var result = (BackgroundWorkerDoWorkResult)e.Result;
+                // Updated: the results go next to the rows, or in delete mode the rows are removed. After the deletion
+                // that follows an update, the update's rows and errors are reported, then the deletion's errors.
+                UpdateMetadataCompleted(updateResult ?? result, MetadataFormState.Updated);
+                if (updateResult != null && !result.IsSuccess)
+                    Logger.MessageBoxWarning(result.Error);
+            }
         }
 
         protected override void SetFormControls(bool isOperationGoing)
