@@ -110,6 +110,8 @@ public class MetadataTests
     {
         var sheet = NewSheet();
         Run(() => new DownloadValidationRulesDialog(Ribbon1.metadataInfoVR), "downloadButton");
+        // The hidden sheet of the picklist values leaves the downloaded sheet active, so Update All reads it.
+        Assert.Same(sheet, fixture.Host.Invoke(() => fixture.Host.Application.ActiveSheet));
         var cells = Cells(sheet);
         Assert.True(RowOf(cells, 7, "name", "Revenue_Not_Negative") > 0);
         int row = RowOf(cells, 7, "name", "End_After_Start");

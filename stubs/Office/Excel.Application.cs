@@ -318,6 +318,16 @@ namespace Microsoft.Office.Interop.Excel
             ws.RaiseActivate(true);
         }
 
+        internal void SheetHidden(Worksheet ws)
+        {
+            if (active != ws) return;
+            var list = Worksheets.List;
+            int index = list.IndexOf(ws);
+            var next = list.Skip(index + 1).Concat(list.Take(index).Reverse()).FirstOrDefault(s => s.Visible == XlSheetVisibility.xlSheetVisible);
+            if (next == null) return;
+            if (Application.Active == this) ActivateSheet(next); else active = next;
+        }
+
         internal void SheetRemoved(Worksheet ws, int index)
         {
             if (active != ws) return;

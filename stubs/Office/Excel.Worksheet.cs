@@ -87,7 +87,13 @@ namespace Microsoft.Office.Interop.Excel
         public int Index => Workbook.Worksheets.IndexOf(this);
         public dynamic Parent => Workbook;
         public Application Application => Workbook.Application;
-        public XlSheetVisibility Visible { get; set; } = XlSheetVisibility.xlSheetVisible;
+        private XlSheetVisibility visible = XlSheetVisibility.xlSheetVisible;
+        /// <summary>Hiding the active sheet activates the next visible one, as Excel does.</summary>
+        public XlSheetVisibility Visible
+        {
+            get => visible;
+            set { visible = value; if (value != XlSheetVisibility.xlSheetVisible) Workbook.SheetHidden(this); }
+        }
         public bool DisplayPageBreaks { get; set; }
         public bool ProtectContents { get; private set; }
         public bool EnableCalculation { get; set; } = true;
