@@ -78,6 +78,27 @@ public class FlowsTests
 
     private static ToolStripItem Item(Form form, string name) => Field<ToolStripItem>(form, name);
 
+    /// <summary>The flow list's "Add flow step": the step editor, named, on its tab.</summary>
+    private NewGetMap AddStep(MultiMap list, string name, string tab)
+    {
+        fixture.Host.Invoke(() => Item(list, "btnAddMapping").PerformClick());
+        var editor = fixture.WaitFor(() => Application.OpenForms.OfType<NewGetMap>().FirstOrDefault(f => f.Visible), "no step editor");
+        fixture.Host.Invoke(() => { Field<TextBox>(editor, "txtName").Text = name; Field<TabControl>(editor, "tabs").SelectedTab = Field<TabPage>(editor, tab); });
+        return editor;
+    }
+
+    /// <summary>A step (named Apex) that runs code alone, added to the flow list.</summary>
+    private void AddApexStep(MultiMap list, string code)
+    {
+        var editor = AddStep(list, "Apex", "tabRunApex");
+        fixture.Host.Invoke(() =>
+        {
+            Field<RadioButton>(editor, "radioNone").Checked = true;
+            Field<Control>(editor, "txtCodeToRun").Text = code;
+            Field<Button>(editor, "btnOk").PerformClick();
+        });
+    }
+
     private void Save(Excel.Worksheet ws, params GetMap[] steps) =>
         fixture.Host.Invoke(() => { foreach (var s in steps) new DocumentProperties(ws).SaveGetMapping(s); });
 
@@ -118,15 +139,41 @@ public class FlowsTests
     public void FlowSavedToSalesforceIsImportedIntoAnotherWorkbookAndRuns()
     {
         string name = Unique("Flow"), flow = Unique("Saved flow ");
-        AddProject(name);
-        // Pull the record by SOQL into A:B, then push A:C (C holds the new budget) back as an update.
-        var ws = NewSheet();
-        var pull = PullStep("Pull", 1, $"SELECT Id, Name FROM Project__c WHERE Name = '{name}'");
-        // The flow list's "Export Flow to Salesforce": the pull alone first, then the whole flow over it (Overwrite? Yes).
-        foreach (var steps in new[] { new[] { pull }, new[] { pull, PushStep("Push", 2, "A1", "1:Id;2:Name;3:Budget__c", Salesforce.DMLOperation.Update) } })
+        NewSheet(new object[] { "Name" }, new object[] { name });
+        // The flow list's "Add flow step": Insert pushes A1:A2, Pull brings the inserted project in at F1; the flow goes to
+        // Salesforce with "Export Flow to Salesforce" and the list is kept (OK). Opened again, an Apex step is added and
+        // the flow exported over the first (Overwrite? Yes).
+        foreach (bool again in new[] { false, true })
         {
-            Save(ws, steps);
             var list = OpenFlowList();
+            if (again)
+            {
+                AddApexStep(list, "System.debug('{[A2]}');");
+            }
+            else
+            {
+                var insert = AddStep(list, "Insert", "tabDML");
+                fixture.Host.Invoke(() =>
+                {
+                    var objects = Field<ComboBox>(insert, "cmbObject");
+                    objects.SelectedItem = objects.Items.Cast<dynamic>().Single(o => o.name == "Project__c");
+                    Field<NumericUpDown>(insert, "numNoOfColumns").Value = 1;
+                    Field<RadioButton>(insert, "radioInsert").Checked = Field<RadioButton>(insert, "radioAllRows").Checked = true;
+                    Field<Button>(insert, "btnSetMappings").PerformClick();
+                });
+                var mapping = fixture.WaitFor(() => Application.OpenForms.OfType<MapColumns>().FirstOrDefault(f => f.Visible && f.DataMappedColumns.Rows.Count > 0 && Field<int>(f, "threads") == 0 && Field<Button>(f, "btnOK").Enabled), "no mapping dialog");
+                fixture.Host.Invoke(() => Field<Button>(mapping, "btnOK").PerformClick());
+                fixture.WaitFor(() => mapping.IsDisposed, "the mapping dialog did not close");
+                fixture.Host.Invoke(() => Field<Button>(insert, "btnOk").PerformClick());
+
+                var pull = AddStep(list, "Pull", "tabDataSource");
+                fixture.Host.Invoke(() => { Field<TextBox>(pull, "txtStartCell").Text = "F1"; Field<RadioButton>(pull, "radioNone").Checked = true; });
+                var query = Modal<Get_SOQL>(() => Field<Button>(pull, "btnBuildQuery").PerformClick(), out var built);
+                fixture.WaitFor(() => Field<ComboBox>(query, "cmbObjects").Items.Count > 0, "the object list did not load");
+                fixture.Host.Invoke(() => { Field<Control>(query, "txtQuery").Text = $"SELECT Name FROM Project__c WHERE Name = '{name}'"; Field<Button>(query, "btnOK").PerformClick(); });
+                Assert.True(built.Wait(30000), "the query dialog stayed open");
+                fixture.Host.Invoke(() => { Field<CheckBox>(pull, "chkUseInTemplate").Checked = true; Field<Button>(pull, "btnOk").PerformClick(); });
+            }
             var save = Modal<SaveFlowStepToSalesforce>(() => Item(list, "saveMappingsToSalesforceToolStripMenuItem").PerformClick(), out var saving);
             fixture.BoxAnswer = DialogResult.Yes;
             var saved = fixture.BoxesOf(() =>
@@ -135,23 +182,22 @@ public class FlowsTests
                 Assert.True(saving.Wait(30000), "the flow was not saved");
             });
             fixture.BoxAnswer = DialogResult.None;
-            Assert.Equal(steps.Length == 2, saved.Contains($"Flow with name {flow} already exists. Overwrite?"));
-            fixture.Host.Invoke(() => list.Close());
+            Assert.Equal(again, saved.Contains($"Flow with name {flow} already exists. Overwrite?"));
+            fixture.Host.Invoke(() => { if (again) list.Close(); else Field<Button>(list, "btnOk").PerformClick(); });
         }
 
         // Another workbook, the ribbon's "Import Flow from Salesforce".
-        var other = NewBook(new object[] { null, null, "Budget" }, new object[] { null, null, 4200 });
+        var other = NewBook(new object[] { "Name" }, new object[] { name });
         var import = Modal<ImportFlowStep>(() => fixture.Host.Click("buttonImportFlowFromSalesforce"), out var importing);
         var items = Field<ListBox>(import, "lstItems");
         fixture.WaitFor(() => items.Items.Cast<object>().FirstOrDefault(i => i.ToString() == flow), "the saved flow is not listed");
         fixture.Host.Invoke(() => { items.SelectedIndex = items.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == flow); Field<Button>(import, "btnOK").PerformClick(); });
         Assert.True(importing.Wait(30000), "the flow was not imported");
 
+        // It runs in the grid's order: the pull finds the project the insert made.
         Assert.Equal("", RunFlow(other, out var boxes));
-        Assert.Empty(boxes.Where(b => !b.StartsWith("The following operations")));
-        Assert.Equal(name, Cell(other, "B2"));
-        var budget = Query($"SELECT Budget__c FROM Project__c WHERE Name = '{name}'");
-        Assert.Equal(4200m, Convert.ToDecimal(budget.Rows[0]["Budget__c"], System.Globalization.CultureInfo.InvariantCulture));
+        Assert.Contains(string.Join(Environment.NewLine, "", "Insert", "Pull", "Apex", ""), Assert.Single(boxes));
+        Assert.Equal(name, Cell(other, "F2"));
     }
 
     [Fact]
@@ -174,24 +220,15 @@ public class FlowsTests
         var ws = NewSheet(new object[] { "Acme" });
         // The flow list's "Add flow step": a step of Apex code alone, with a merge field; the code lacks a ')'.
         var list = OpenFlowList();
-        fixture.Host.Invoke(() => { Field<TabControl>(list, "tabControl1").SelectedTab = Field<TabPage>(list, "tabPageGetMappings"); Item(list, "btnAddMapping").PerformClick(); });
-        var editor = fixture.WaitFor(() => Application.OpenForms.OfType<NewGetMap>().FirstOrDefault(f => f.Visible), "no step editor");
-        fixture.Host.Invoke(() =>
-        {
-            Field<TextBox>(editor, "txtName").Text = "Apex";
-            Field<RadioButton>(editor, "radioNone").Checked = true;
-            Field<TabControl>(editor, "tabs").SelectedTab = Field<TabPage>(editor, "tabRunApex");
-            Field<Control>(editor, "txtCodeToRun").Text = "System.debug('{[A1]}';";
-            Field<Button>(editor, "btnOk").PerformClick();
-            Field<Button>(list, "btnOk").PerformClick();
-        });
+        AddApexStep(list, "System.debug('{[A1]}';");
+        fixture.Host.Invoke(() => Field<Button>(list, "btnOk").PerformClick());
         RunFlow(ws, out var boxes);
         Assert.Contains("Error in line 1, column 13:" + Environment.NewLine + "Missing ')' for this '('.", boxes);
 
         // The step edited from the flow list opened again: the editor's own Run, then the flow.
         list = OpenFlowList();
         fixture.Host.Invoke(() => Call(list, "dgvGetMaps_CellMouseDoubleClick", null, new DataGridViewCellMouseEventArgs(0, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0))));
-        editor = fixture.WaitFor(() => Application.OpenForms.OfType<NewGetMap>().FirstOrDefault(f => f.Visible), "no step editor");
+        var editor = fixture.WaitFor(() => Application.OpenForms.OfType<NewGetMap>().FirstOrDefault(f => f.Visible), "no step editor");
         boxes = fixture.BoxesOf(() => fixture.Host.Invoke(() =>
         {
             Field<TabControl>(editor, "tabs").SelectedTab = Field<TabPage>(editor, "tabRunApex");
@@ -211,8 +248,9 @@ public class FlowsTests
         Save(NewSheet(), PushStep("Load", 1, "A1", "1:Name", Salesforce.DMLOperation.Insert));
         string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("flow") + ".xlflow");
 
-        // The flow list's "Export Flow to a file".
+        // The flow list's "Export Flow to a file", with an Apex step added after the stored one.
         var list = OpenFlowList();
+        AddApexStep(list, "System.debug('{[A2]}');");
         var exporting = Task.Factory.StartNew(() => fixture.Host.Invoke(() => Item(list, "saveMappingsToFileToolStripMenuItem").PerformClick()), TaskCreationOptions.LongRunning);
         AnswerFileDialog(file);
         Assert.True(exporting.Wait(30000), "the flow was not exported");
@@ -224,7 +262,7 @@ public class FlowsTests
         AnswerFileDialog(file);
         Assert.True(importing.Wait(30000), "the flow was not imported");
 
-        Assert.Equal("Load", Assert.Single(fixture.Host.Invoke(() => new DocumentProperties(ws).GetActiveFlowSteps())).Name);
+        Assert.Equal(new[] { "Load", "Apex" }, fixture.Host.Invoke(() => new DocumentProperties(ws).GetActiveFlowSteps()).Select(s => s.Name));
         Assert.Equal("", RunFlow(ws));
         Assert.Single(Names($"SELECT Name FROM Project__c WHERE Name = '{name}'"));
     }

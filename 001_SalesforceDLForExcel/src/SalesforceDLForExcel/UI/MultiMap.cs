@@ -505,8 +505,8 @@ namespace SalesforceDLForExcel.UI
         }
 
         /// <summary>
-        /// Steps are taken in grid row order, which mirrors the order of Maps, so the exported flow
-        /// keeps the execution order.
+        /// Steps are taken in grid row order, which mirrors the order of Maps, and each gets its row
+        /// as ExecutionIndex (as btnOk_Click gives it), so the exported flow keeps the execution order.
         /// </summary>
         private Template CreateTemplate()
         {
@@ -518,6 +518,7 @@ namespace SalesforceDLForExcel.UI
             tmpl.FlowSteps = new List<GetMap>();
             foreach (DataGridViewRow row in dgvGetMaps.Rows)
             {
+                Maps[row.Index].ExecutionIndex = row.Index;
                 tmpl.FlowSteps.Add(Maps[row.Index]);
             }
             return tmpl;
