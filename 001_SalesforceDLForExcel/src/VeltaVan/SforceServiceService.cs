@@ -924,6 +924,8 @@ namespace VeltaVan {
         
         private string associateParentEntityField;
         
+        private ChildRelationship[] childRelationshipsField;
+        
         private bool compactLayoutableField;
         
         private bool createableField;
@@ -986,6 +988,8 @@ namespace VeltaVan {
         
         private bool searchableField;
         
+        private ScopeInfo[] supportedScopesField;
+        
         private bool triggerableField;
         
         private bool triggerableFieldSpecified;
@@ -1029,6 +1033,17 @@ namespace VeltaVan {
             }
             set {
                 this.associateParentEntityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("childRelationships")]
+        public ChildRelationship[] childRelationships {
+            get {
+                return this.childRelationshipsField;
+            }
+            set {
+                this.childRelationshipsField = value;
             }
         }
         
@@ -1347,6 +1362,17 @@ namespace VeltaVan {
             }
             set {
                 this.searchableField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("supportedScopes")]
+        public ScopeInfo[] supportedScopes {
+            get {
+                return this.supportedScopesField;
+            }
+            set {
+                this.supportedScopesField = value;
             }
         }
         
@@ -2372,6 +2398,161 @@ namespace VeltaVan {
             }
             set {
                 this.valueField = value;
+            }
+        }
+        
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:tooling.soap.sforce.com")]
+    public partial class ChildRelationship {
+        
+        private bool cascadeDeleteField;
+        
+        private string childSObjectField;
+        
+        private bool deprecatedAndHiddenField;
+        
+        private string fieldField;
+        
+        private string[] junctionIdListNamesField;
+        
+        private string[] junctionReferenceToField;
+        
+        private string relationshipNameField;
+        
+        private bool restrictedDeleteField;
+        
+        private bool restrictedDeleteFieldSpecified;
+        
+        /// <remarks/>
+        public bool cascadeDelete {
+            get {
+                return this.cascadeDeleteField;
+            }
+            set {
+                this.cascadeDeleteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string childSObject {
+            get {
+                return this.childSObjectField;
+            }
+            set {
+                this.childSObjectField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool deprecatedAndHidden {
+            get {
+                return this.deprecatedAndHiddenField;
+            }
+            set {
+                this.deprecatedAndHiddenField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string field {
+            get {
+                return this.fieldField;
+            }
+            set {
+                this.fieldField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("junctionIdListNames", IsNullable=true)]
+        public string[] junctionIdListNames {
+            get {
+                return this.junctionIdListNamesField;
+            }
+            set {
+                this.junctionIdListNamesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("junctionReferenceTo", IsNullable=true)]
+        public string[] junctionReferenceTo {
+            get {
+                return this.junctionReferenceToField;
+            }
+            set {
+                this.junctionReferenceToField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string relationshipName {
+            get {
+                return this.relationshipNameField;
+            }
+            set {
+                this.relationshipNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool restrictedDelete {
+            get {
+                return this.restrictedDeleteField;
+            }
+            set {
+                this.restrictedDeleteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool restrictedDeleteSpecified {
+            get {
+                return this.restrictedDeleteFieldSpecified;
+            }
+            set {
+                this.restrictedDeleteFieldSpecified = value;
+            }
+        }
+        
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:tooling.soap.sforce.com")]
+    public partial class ScopeInfo {
+        
+        private string labelField;
+        
+        private string nameField;
+        
+        /// <remarks/>
+        public string label {
+            get {
+                return this.labelField;
+            }
+            set {
+                this.labelField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
             }
         }
         
