@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
@@ -184,15 +185,34 @@ public class LoginSoqlTests
     [Fact]
     public void ToolingQueryFillsTheSheet()
     {
-        var sheet = RunQueryDialog("SELECT Name, ApiVersion, IsValid FROM ApexClass", form =>
+        string[] picked = { "MasterLabel", "Status", "VersionNumber" };
+        var sheet = RunQueryDialog(null, form =>
         {
+            var objects = (ComboBox)Find(form, "cmbObjects");
+            var tree = (TreeView)Find(form, "treeFields");
             fixture.Host.Invoke(() => ((CheckBox)Find(form, "chkUsingToolingAPI")).Checked = true);
-            fixture.WaitFor(() => ((ComboBox)Find(form, "cmbObjects")).Items.Cast<object>().Any(o => (string)o.GetType().GetProperty("name").GetValue(o) == "ApexClass"), "the Tooling objects did not load");
+            fixture.WaitFor(() => objects.Items.Cast<object>().FirstOrDefault() is VeltaVan.DescribeGlobalSObjectResult, "the Tooling objects did not load");
+            fixture.Host.Invoke(() => objects.SelectedItem = objects.Items.Cast<VeltaVan.DescribeGlobalSObjectResult>().Single(o => o.name == "Flow"));
+            fixture.WaitFor(() => tree.Nodes.Count > 0, "no Flow fields in the tree: " + string.Join(" | ", fixture.Boxes));
+            Assert.Empty(picked.Concat(new[] { "Id", "DefinitionId", "ProcessType" }).Except(fixture.Host.Invoke(() => tree.Nodes.Cast<TreeNode>().Select(n => n.Text).ToList())));
+            fixture.Host.Invoke(() =>
+            {
+                foreach (TreeNode node in tree.Nodes)
+                    node.Checked = picked.Contains(node.Text);
+                ((Button)Find(form, "btnRefreshQuery")).PerformClick();
+            });
         });
-        Func<int, int, object> cell = (row, col) => fixture.Host.Invoke(() => ((Excel.Range)sheet.Cells[row, col]).Value2);
-        Assert.Equal("Name", cell(1, 1));
-        Assert.Equal("ProjectService", cell(2, 1));
-        Assert.Equal(67.0, Convert.ToDouble(cell(2, 2)));
+        // The Flow versions are the partner API's too: its answer is the server's.
+        var server = fixture.ServerRecords("SELECT " + string.Join(", ", picked) + " FROM Flow").Select(r => string.Join("|", picked.Select(p => r[p]))).OrderBy(x => x).ToList();
+        Func<List<string>> rows = () => fixture.Host.Invoke(() => Enumerable.Range(1, server.Count + 1).Select(row =>
+            string.Join("|", picked.Select((p, col) => Convert.ToString(((Excel.Range)sheet.Cells[row, col + 1]).Value2)))).ToList());
+        Assert.Equal(string.Join("|", picked), rows().First());
+        Assert.Equal(server, rows().Skip(1).OrderBy(x => x));
+
+        // The mapping kept in the workbook lets the refresh pull the rows again.
+        fixture.Host.Invoke(() => ((Excel.Range)sheet.Cells[2, 1]).Value2 = null);
+        Assert.Null(ThisAddIn.SalesforceEnablerRibbon.RefreshData(null, false, false));
+        Assert.Equal(server, rows().Skip(1).OrderBy(x => x));
     }
 
     /// <summary>Runs soql through the query dialog into a new sheet, as the ribbon's Get Data does; returns the sheet.
