@@ -236,6 +236,24 @@ public class LoginSoqlTests
     }
 
     [Fact]
+    public void UnknownFieldGetsTheServersErrorAlone()
+    {
+        fixture.EnsureLoggedIn();
+        var boxes = fixture.BoxesOf(() =>
+        {
+            var click = Task.Factory.StartNew(() => fixture.Host.Click("btnQueryGet"), TaskCreationOptions.LongRunning);
+            var form = fixture.WaitFor(() => SalesforceDLForExcel.UI.Get_SOQL.Instance.Visible ? SalesforceDLForExcel.UI.Get_SOQL.Instance : null, "no query dialog");
+            fixture.WaitFor(() => ((ComboBox)Find(form, "cmbObjects")).Items.Count > 0, "the object list did not load");
+            fixture.Host.Invoke(() => { Find(form, "txtQuery").Text = "SELECT Name, Nope FROM Account"; ((Button)Find(form, "btnOK")).PerformClick(); });
+            // The dialog stays open for the query to be mended; OK comes back once the query has ended.
+            fixture.WaitFor(() => fixture.Host.Invoke(() => Find(form, "btnOK").Enabled), "the query did not end");
+            fixture.Host.Invoke(() => ((Button)Find(form, "btnCancel")).PerformClick());
+            Assert.True(click.Wait(30000), "the query dialog did not close");
+        });
+        Assert.Equal(new[] { "INVALID_FIELD: No such column 'Nope' on entity 'Account'." }, boxes.Select(b => b.Split(new[] { ". " }, 2, StringSplitOptions.None)[0] + "."));
+    }
+
+    [Fact]
     public void InvalidSoqlGivesTheParsersError()
     {
         var sheet = fixture.Host.Invoke(() => (Excel.Worksheet)fixture.Host.Application.ActiveSheet);

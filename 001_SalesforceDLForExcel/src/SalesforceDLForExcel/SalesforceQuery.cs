@@ -23,7 +23,8 @@ namespace SalesforceDLForExcel
 				var res = tooling ? TrySalesforceQuery(queryAll ? ThisAddIn.sForceServiceTooling.queryAll : (SalesforceQueryDelegate)ThisAddIn.sForceServiceTooling.query, query) :
 				  TrySalesforceQuery(queryAll ? ThisAddIn.sForceService.queryAll : (SalesforceQueryDelegate)ThisAddIn.sForceService.query, query);
 
-				if (Helpers.GlobalOperationCancel.IsCancellationRequested)
+				// A failed call has shown its error and answers null.
+				if (res == null || Helpers.GlobalOperationCancel.IsCancellationRequested)
 					return false;
 
 				if (!CheckFirstRetrieveDataResponse(res, fieldNames, suppressProgressUpdate, table))
