@@ -244,7 +244,7 @@ public class LoginSoqlTests
             var click = Task.Factory.StartNew(() => fixture.Host.Click("btnQueryGet"), TaskCreationOptions.LongRunning);
             var form = fixture.WaitFor(() => SalesforceDLForExcel.UI.Get_SOQL.Instance.Visible ? SalesforceDLForExcel.UI.Get_SOQL.Instance : null, "no query dialog");
             fixture.WaitFor(() => ((ComboBox)Find(form, "cmbObjects")).Items.Count > 0, "the object list did not load");
-            fixture.Host.Invoke(() => { Find(form, "txtQuery").Text = "SELECT Name, Nope FROM Account"; ((Button)Find(form, "btnOK")).PerformClick(); });
+            fixture.Host.Invoke(() => { ((CheckBox)Find(form, "chkUsingToolingAPI")).Checked = false; Find(form, "txtQuery").Text = "SELECT Name, Nope FROM Account"; ((Button)Find(form, "btnOK")).PerformClick(); });
             // The dialog stays open for the query to be mended; OK comes back once the query has ended.
             fixture.WaitFor(() => fixture.Host.Invoke(() => Find(form, "btnOK").Enabled), "the query did not end");
             fixture.Host.Invoke(() => ((Button)Find(form, "btnCancel")).PerformClick());
