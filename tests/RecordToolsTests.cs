@@ -33,20 +33,43 @@ public class RecordToolsTests
     public void ConvertLeadsMakesAccountsContactsAndOpportunities()
     {
         string company = Unique("Convert Probe ");
-        string leadId = Create("Lead", new JObject { ["LastName"] = "Probe", ["Company"] = company, ["Status"] = "Open - Not Contacted" });
-        // One column, one row: the block read is a single cell, whose Value is a scalar.
-        var ws = NewSheet("Id", leadId);
-        var map = fixture.Host.Invoke(() => ExcelClass.QuickCreateGetMap("A1", 1, "Leads at A1", true, "Lead", "1:Id", "1:true"));
-        var form = fixture.Host.Invoke(() => { ws.Range["A2"].Select(); var f = new ConvertLeads(map); f.Show(); return f; });
+        var leads = Enumerable.Range(1, 3).Select(i => Create("Lead", new JObject { ["LastName"] = "Probe", ["Company"] = company + i, ["Status"] = "Open - Not Contacted" })).ToArray();
+        var ws = NewSheet(new[] { "Id" }.Concat(leads).ToArray());
+        fixture.Host.Invoke(() =>
+        {
+            ws.Range["B1"].Value = "Title"; ws.Range["C1"].Value = "Department";
+            for (int i = 0; i < 3; i++) { ws.Cells[i + 2, 2].Value = "Title " + i; ws.Cells[i + 2, 3].Value = "Dept " + i; }
+            ws.Range["A2", "A4"].Select();
+            // A user who has read the mapping tip.
+            SalesforceDLForExcel.Properties.Settings.Default.ShowTipOnMapping = false; ThisAddIn.SaveSettings();
+        });
+        // What btnConvertLeadsSelected_Click does after the licence check; the dialog is modal.
+        var handler = System.Threading.Tasks.Task.Factory.StartNew(() => fixture.Host.Invoke(() =>
+            Call(ThisAddIn.SalesforceEnablerRibbon, "OpenConvertLeadsDialog", DocumentProperties.SetDMLOperationForMap(ExcelClass.WhichGetMapAmIIn(), Salesforce.DMLOperation.ConvertLeads))),
+            System.Threading.Tasks.TaskCreationOptions.LongRunning);
+        var form = fixture.WaitFor(() => Application.OpenForms.OfType<ConvertLeads>().FirstOrDefault(), "the convert dialog");
         var idColumn = Field<ComboBox>(form, "cmbIdColumn");
-        Wait(() => fixture.Host.Invoke(() => idColumn.Enabled && idColumn.SelectedValue != null), "the column scan");
-        fixture.Host.Invoke(() => Call(form, "btnGo_Click", null, EventArgs.Empty));
-        Wait(() => fixture.Host.Invoke(() => form.IsDisposed), "the conversion");
-        var lead = Query($"SELECT IsConverted, ConvertedAccountId, ConvertedContactId, ConvertedOpportunityId FROM Lead WHERE Id = '{leadId}'").Single();
-        Assert.True((bool)lead["IsConverted"]);
-        Assert.Equal(company, (string)Query($"SELECT Name FROM Account WHERE Id = '{lead["ConvertedAccountId"]}'").Single()["Name"]);
-        Assert.Single(Query($"SELECT Id FROM Opportunity WHERE Id = '{lead["ConvertedOpportunityId"]}'"));
-        Assert.Contains((string)lead["ConvertedContactId"], SheetText(ws));
+        Wait(() => fixture.Host.Invoke(() => idColumn.Enabled && idColumn.Items.Count == 3), "the column scan");
+        fixture.Host.Invoke(() => idColumn.SelectedValue = 1);
+        // "Map Contact Fields" opens the mapping dialog, which maps Title and Department by their headers.
+        var mapContact = System.Threading.Tasks.Task.Factory.StartNew(() => fixture.Host.Invoke(() => Field<Button>(form, "btnMapContactFields").PerformClick()),
+            System.Threading.Tasks.TaskCreationOptions.LongRunning);
+        var columns = fixture.WaitFor(() => Application.OpenForms.OfType<MapColumns>().FirstOrDefault(), "the mapping dialog");
+        Wait(() => fixture.Host.Invoke(() => columns.DataMappedColumns.Rows.Count > 0 && Field<int>(columns, "threads") == 0 && Field<Button>(columns, "btnOK").Enabled), "the mappings");
+        fixture.Host.Invoke(() => Field<Button>(columns, "btnOK").PerformClick());
+        Assert.True(mapContact.Wait(30000), "the mapping dialog did not close");
+        fixture.Host.Invoke(() => Field<Button>(form, "btnGo").PerformClick());
+        Assert.True(handler.Wait(30000), "the conversion did not end");
+        for (int i = 0; i < 3; i++)
+        {
+            var lead = Query($"SELECT IsConverted, ConvertedAccountId, ConvertedContactId, ConvertedOpportunityId FROM Lead WHERE Id = '{leads[i]}'").Single();
+            Assert.True((bool)lead["IsConverted"]);
+            Assert.Equal(company + (i + 1), (string)Query($"SELECT Name FROM Account WHERE Id = '{lead["ConvertedAccountId"]}'").Single()["Name"]);
+            Assert.Single(Query($"SELECT Id FROM Opportunity WHERE Id = '{lead["ConvertedOpportunityId"]}'"));
+            var contact = Query($"SELECT Title, Department FROM Contact WHERE Id = '{lead["ConvertedContactId"]}'").Single();
+            Assert.Equal(new[] { "Title " + i, "Dept " + i }, new[] { (string)contact["Title"], (string)contact["Department"] });
+            Assert.Contains((string)lead["ConvertedContactId"], SheetText(ws));
+        }
     }
 
     [Fact]

@@ -702,6 +702,7 @@ namespace SalesforceDLForExcel
                 // A new contact mapping assumes a header row and takes the current batch size.
                 map.ContactMappingsForLeadConvert = new GetMap();
                 map.ContactMappingsForLeadConvert.MainObjectName = "Contact";
+                map.ContactMappingsForLeadConvert.DmlOperation = Salesforce.DMLOperation.Insert;
                 map.ContactMappingsForLeadConvert.HasHeader = true;
                 map.ContactMappingsForLeadConvert.BatchSize = (int)numericUpDownBatchSize.Value;
             }
@@ -725,6 +726,7 @@ namespace SalesforceDLForExcel
             {
                 map.AccountMappingsForLeadConvert = new GetMap();
                 map.AccountMappingsForLeadConvert.MainObjectName = "Account";
+                map.AccountMappingsForLeadConvert.DmlOperation = Salesforce.DMLOperation.Insert;
                 map.AccountMappingsForLeadConvert.HasHeader = true;
                 map.AccountMappingsForLeadConvert.BatchSize = (int)numericUpDownBatchSize.Value;
             }
