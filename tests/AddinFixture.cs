@@ -43,6 +43,8 @@ public sealed class AddinFixture : IDisposable
         server = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --port {Port}") { UseShellExecute = false });
         WaitForServer();
         Host = HostSession.Start(typeof(SalesforceDLForExcel.ThisAddIn).Assembly.Location);
+        // A user who has read the tips: the insert/update tips and the mapping warning (a form, not a box) no longer show.
+        Host.Invoke(() => { var s = SalesforceDLForExcel.Properties.Settings.Default; s.ShowTipOnInsert = s.ShowTipOnUpdate = s.ShowTipOnMapping = false; SalesforceDLForExcel.ThisAddIn.SaveSettings(); });
         boxCloser = new Timer(_ => AnswerBoxes(), null, 200, 200);
     }
 

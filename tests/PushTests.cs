@@ -7,7 +7,6 @@ using Newtonsoft.Json.Linq;
 using Worksheet = Microsoft.Office.Interop.Excel.Worksheet;
 using SalesforceDLForExcel;
 using Xunit;
-using Settings = SalesforceDLForExcel.Properties.Settings;
 
 /// <summary>
 /// Insert / update / upsert / query rows through the column-mapping dialog (MapColumns), opened as the ribbon's
@@ -25,8 +24,6 @@ public class PushTests : IDisposable
     {
         this.fixture = fixture;
         fixture.EnsureLoggedIn();
-        // A user who has read the tips: the insert/update tips and the mapping warning no longer show.
-        fixture.Host.Invoke(() => { var s = Settings.Default; s.ShowTipOnInsert = s.ShowTipOnUpdate = s.ShowTipOnMapping = false; ThisAddIn.SaveSettings(); });
     }
 
     /// <summary>A dialog a failed test left open is closed, so that the next test's handler opens its own.</summary>

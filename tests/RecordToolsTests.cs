@@ -40,8 +40,6 @@ public class RecordToolsTests
             ws.Range["B1"].Value = "Title"; ws.Range["C1"].Value = "Department";
             for (int i = 0; i < 3; i++) { ws.Cells[i + 2, 2].Value = "Title " + i; ws.Cells[i + 2, 3].Value = "Dept " + i; }
             ws.Range["A2", "A4"].Select();
-            // A user who has read the mapping tip.
-            SalesforceDLForExcel.Properties.Settings.Default.ShowTipOnMapping = false; ThisAddIn.SaveSettings();
         });
         // What btnConvertLeadsSelected_Click does after the licence check; the dialog is modal.
         var handler = System.Threading.Tasks.Task.Factory.StartNew(() => fixture.Host.Invoke(() =>
