@@ -219,12 +219,9 @@ public class LoginSoqlTests
     /// setUp works the dialog once its object list has loaded.</summary>
     private Excel.Worksheet RunQueryDialog(string soql, Action<Form> setUp = null)
     {
-        fixture.EnsureLoggedIn();
         fixture.Host.Invoke(() => fixture.Host.Application.ActiveWorkbook.Worksheets.Add());
         // The dialog is modal: the ribbon click returns when the query has put its rows into the sheet.
-        var click = Task.Factory.StartNew(() => fixture.Host.Click("btnQueryGet"), TaskCreationOptions.LongRunning);
-        var form = fixture.WaitFor(() => SalesforceDLForExcel.UI.Get_SOQL.Instance.Visible ? SalesforceDLForExcel.UI.Get_SOQL.Instance : null, "no query dialog");
-        fixture.WaitFor(() => ((ComboBox)Find(form, "cmbObjects")).Items.Count > 0, "the object list did not load");
+        var form = OpenQueryDialog(out var click);
         setUp?.Invoke(form);
         fixture.Host.Invoke(() =>
         {
@@ -235,15 +232,22 @@ public class LoginSoqlTests
         return fixture.Host.Invoke(() => (Excel.Worksheet)fixture.Host.Application.ActiveSheet);
     }
 
+    /// <summary>The ribbon's Get Data (logged in): the query dialog once its object list has loaded; click ends when it closes.</summary>
+    private Form OpenQueryDialog(out Task click)
+    {
+        fixture.EnsureLoggedIn();
+        click = Task.Factory.StartNew(() => fixture.Host.Click("btnQueryGet"), TaskCreationOptions.LongRunning);
+        var form = fixture.WaitFor(() => SalesforceDLForExcel.UI.Get_SOQL.Instance.Visible ? SalesforceDLForExcel.UI.Get_SOQL.Instance : null, "no query dialog");
+        fixture.WaitFor(() => ((ComboBox)Find(form, "cmbObjects")).Items.Count > 0, "the object list did not load");
+        return form;
+    }
+
     [Fact]
     public void UnknownFieldGetsTheServersErrorAlone()
     {
-        fixture.EnsureLoggedIn();
         var boxes = fixture.BoxesOf(() =>
         {
-            var click = Task.Factory.StartNew(() => fixture.Host.Click("btnQueryGet"), TaskCreationOptions.LongRunning);
-            var form = fixture.WaitFor(() => SalesforceDLForExcel.UI.Get_SOQL.Instance.Visible ? SalesforceDLForExcel.UI.Get_SOQL.Instance : null, "no query dialog");
-            fixture.WaitFor(() => ((ComboBox)Find(form, "cmbObjects")).Items.Count > 0, "the object list did not load");
+            var form = OpenQueryDialog(out var click);
             fixture.Host.Invoke(() => { ((CheckBox)Find(form, "chkUsingToolingAPI")).Checked = false; Find(form, "txtQuery").Text = "SELECT Name, Nope FROM Account"; ((Button)Find(form, "btnOK")).PerformClick(); });
             // The dialog stays open for the query to be mended; OK comes back once the query has ended.
             fixture.WaitFor(() => fixture.Host.Invoke(() => Find(form, "btnOK").Enabled), "the query did not end");
