@@ -185,7 +185,7 @@ public class LoginSoqlTests
     [Fact]
     public void ToolingQueryFillsTheSheet()
     {
-        string[] picked = { "MasterLabel", "Status", "VersionNumber" };
+        string[] picked = { "MasterLabel", "Status", "VersionNumber" }, columns = picked.Append("Definition.DeveloperName").ToArray();
         var sheet = RunQueryDialog(null, form =>
         {
             var objects = (ComboBox)Find(form, "cmbObjects");
@@ -199,14 +199,21 @@ public class LoginSoqlTests
             {
                 foreach (TreeNode node in tree.Nodes)
                     node.Checked = picked.Contains(node.Text);
+                tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "DefinitionId").Expand();
+            });
+            // The relationship's fields load as the node expands.
+            var name = fixture.WaitFor(() => tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "DefinitionId").Nodes.Cast<TreeNode>().FirstOrDefault(n => n.Text == "DeveloperName"), "no FlowDefinition fields under DefinitionId");
+            fixture.Host.Invoke(() =>
+            {
+                name.Checked = true;
                 ((Button)Find(form, "btnRefreshQuery")).PerformClick();
             });
         });
         // The Flow versions are the partner API's too: its answer is the server's.
-        var server = fixture.ServerRecords("SELECT " + string.Join(", ", picked) + " FROM Flow").Select(r => string.Join("|", picked.Select(p => r[p]))).OrderBy(x => x).ToList();
+        var server = fixture.ServerRecords("SELECT " + string.Join(", ", columns) + " FROM Flow").Select(r => string.Join("|", columns.Select(p => r.SelectToken(p)))).OrderBy(x => x).ToList();
         Func<List<string>> rows = () => fixture.Host.Invoke(() => Enumerable.Range(1, server.Count + 1).Select(row =>
-            string.Join("|", picked.Select((p, col) => Convert.ToString(((Excel.Range)sheet.Cells[row, col + 1]).Value2)))).ToList());
-        Assert.Equal(string.Join("|", picked), rows().First());
+            string.Join("|", columns.Select((p, col) => Convert.ToString(((Excel.Range)sheet.Cells[row, col + 1]).Value2)))).ToList());
+        Assert.Equal(string.Join("|", columns), rows().First());
         Assert.Equal(server, rows().Skip(1).OrderBy(x => x));
 
         // The mapping kept in the workbook lets the refresh pull the rows again.

@@ -2978,6 +2978,9 @@ namespace VeltaVan {
         public System.Nullable<System.DateTime> CreatedDate { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public FlowDefinition1 Definition { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string DefinitionId { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -3055,6 +3058,9 @@ namespace VeltaVan {
         public string DurableId { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public EntityDefinition EntityDefinition { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string EntityDefinitionId { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -3124,6 +3130,9 @@ namespace VeltaVan {
         public string Description { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public EntityDefinition EntityDefinition { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string EntityDefinitionId { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -3160,6 +3169,9 @@ namespace VeltaVan {
     public partial class FlowDefinition1 : sObject {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public Flow1 ActiveVersion { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ActiveVersionId { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -3182,6 +3194,9 @@ namespace VeltaVan {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> LastModifiedDate { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public Flow1 LatestVersion { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string LatestVersionId { get; set; }
