@@ -2586,6 +2586,9 @@ namespace VeltaVan {
         public string CommunityNickname { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User CreatedBy { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string CreatedById { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -2614,6 +2617,9 @@ namespace VeltaVan {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string LanguageLocaleKey { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User LastModifiedBy { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string LastModifiedById { get; set; }
@@ -2748,6 +2754,9 @@ namespace VeltaVan {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User LastModifiedBy { get; set; }
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string LastModifiedById {
@@ -2817,6 +2826,9 @@ namespace VeltaVan {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User CreatedBy { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string CreatedById { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -2842,6 +2854,9 @@ namespace VeltaVan {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Label { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User LastModifiedBy { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string LastModifiedById { get; set; }
@@ -2915,6 +2930,9 @@ namespace VeltaVan {
         public string Status { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User CreatedBy { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string CreatedById { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -2922,6 +2940,9 @@ namespace VeltaVan {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<bool> IsDeleted { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User LastModifiedBy { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string LastModifiedById { get; set; }
@@ -2972,6 +2993,9 @@ namespace VeltaVan {
     public partial class Flow1 : sObject {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User CreatedBy { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string CreatedById { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -2988,6 +3012,9 @@ namespace VeltaVan {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<bool> IsDeleted { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User LastModifiedBy { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string LastModifiedById { get; set; }
@@ -3040,6 +3067,9 @@ namespace VeltaVan {
     public partial class FieldDefinition : sObject {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User CreatedBy { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string CreatedById { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -3077,6 +3107,9 @@ namespace VeltaVan {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Label { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User LastModifiedBy { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string LastModifiedById { get; set; }
@@ -3121,6 +3154,9 @@ namespace VeltaVan {
         public System.Nullable<bool> Active { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User CreatedBy { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string CreatedById { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -3143,6 +3179,9 @@ namespace VeltaVan {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<bool> IsDeleted { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User LastModifiedBy { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string LastModifiedById { get; set; }
@@ -3175,6 +3214,9 @@ namespace VeltaVan {
         public string ActiveVersionId { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User CreatedBy { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string CreatedById { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -3188,6 +3230,9 @@ namespace VeltaVan {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<bool> IsDeleted { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User LastModifiedBy { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string LastModifiedById { get; set; }
