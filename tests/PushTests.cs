@@ -318,6 +318,44 @@ public class PushTests : IDisposable
     }
 
     [Fact]
+    public void ToolingUpdateChangesTheRulesNullsABlankAndReportsARefusedRow()
+    {
+        // Get Data with "Tooling API" ticked, as the ribbon's Get Data does: End_After_Start on row 2, Revenue_Not_Negative on row 3.
+        const string rules = "FROM ValidationRule WHERE ValidationName IN ('End_After_Start', 'Revenue_Not_Negative') ORDER BY ValidationName";
+        fixture.Host.Invoke(() => Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets.Add());
+        var get = Task.Factory.StartNew(() => fixture.Host.Click("btnQueryGet"), TaskCreationOptions.LongRunning);
+        var query = fixture.WaitFor(() => SalesforceDLForExcel.UI.Get_SOQL.Instance.Visible ? SalesforceDLForExcel.UI.Get_SOQL.Instance : null, "no query dialog");
+        var objects = Field<ComboBox>(query, "cmbObjects");
+        fixture.WaitFor(() => objects.Items.Count > 0, "the object list did not load");
+        fixture.Host.Invoke(() => Field<CheckBox>(query, "chkUsingToolingAPI").Checked = true);
+        fixture.WaitFor(() => objects.Items.Cast<object>().FirstOrDefault() is VeltaVan.DescribeGlobalSObjectResult, "the Tooling objects did not load");
+        fixture.Host.Invoke(() => { Field<TextBox>(query, "txtQuery").Text = "SELECT Id, ValidationName, Active, Description " + rules; Field<Button>(query, "btnOK").PerformClick(); });
+        Assert.True(get.Wait(30000), "the query did not finish: " + string.Join(" | ", fixture.Boxes));
+        var ws = fixture.Host.Invoke(() => (Worksheet)Globals.ThisAddIn.Application.ActiveSheet);
+        Func<string[]> server = () => fixture.Host.Invoke(() => Salesforce.RetrieveData("SELECT Active, Description " + rules, out _, true, true))
+            .Rows.Cast<System.Data.DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
+        var before = server();
+
+        // Update Selected: row 2's Active and Description go in; row 3's Description is over the field's 1000 characters, which the server refuses.
+        string[] descriptions = { Unique("Desc"), Unique("Desc") };
+        fixture.Host.Invoke(() => { ws.Cells[2, 3].Value = false; ws.Cells[2, 4].Value = descriptions[0]; ws.Cells[3, 4].Value = new string('x', 1001); ws.Range["A2:A3"].Select(); });
+        var form = Open(Salesforce.DMLOperation.Update, false);
+        Assert.Equal(new[] { "Update: 1 of 2 rows failed." }, Run(form));
+        Close(form);
+        Assert.Equal("Success", Cell(ws, 2, 6));
+        Assert.StartsWith("Description: data value too large", (string)Cell(ws, 3, 6));
+        Assert.Equal(new[] { "False|" + descriptions[0], before[1] }, server());
+
+        // Update All, blank values not ignored: row 2's blanked Description is nulled.
+        fixture.Host.Invoke(() => { ws.Cells[2, 3].Value = true; ws.Cells[2, 4].Value = null; ws.Cells[3, 4].Value = descriptions[1]; });
+        form = Open(Salesforce.DMLOperation.Update, true);
+        fixture.Host.Invoke(() => Field<CheckBox>(form, "checkBoxIgnoreBlankValues").Checked = false);
+        Assert.Equal(new string[0], Run(form));
+        Close(form);
+        Assert.Equal(new[] { "True|", "True|" + descriptions[1] }, server());
+    }
+
+    [Fact]
     public void DeleteThenUndeleteRestoresTheRecords()
     {
         string[] ids = { Create("Project__c", new JObject { ["Name"] = Unique("Del") }), Create("Project__c", new JObject { ["Name"] = Unique("Del") }) };

@@ -197,7 +197,8 @@ namespace SalesforceServer
         }
 
         // ---------- DML ----------
-        /// <summary>The sObjects of a create/update/upsert call; field elements are matched on their local name whatever their namespace.</summary>
+        /// <summary>The sObjects of a create/update/upsert call; field elements are matched on their local name whatever their namespace.
+        /// A nil element is a value not sent, as in Salesforce: only fieldsToNull nulls a field.</summary>
         public static IEnumerable<Store.Incoming> Records(Call c)
         {
             var list = c.Args("sObjects").ToList();
@@ -215,7 +216,7 @@ namespace SalesforceServer
                 if (n == "type") inc.Type = f.Value;
                 else if (n == "Id") { if (!nil && f.Value != "") inc.Id = f.Value; }
                 else if (n == "fieldsToNull") inc.FieldsToNull.Add(f.Value);
-                else if (nil) inc.FieldsToNull.Add(n);
+                else if (nil) continue;
                 else if (f.HasElements) inc.Values.Add(new KeyValuePair<string, object>(n, ReadSObject(f)));
                 else inc.Values.Add(new KeyValuePair<string, object>(n, f.Value));
             }

@@ -1010,8 +1010,8 @@ namespace SalesforceDLForExcel
 
 		/// <summary>
 		/// Builds one record per mapped object for a single sheet row. Fields are grouped by object
-		/// name first, then copied onto each record. For sObjects they go through the Any and
-		/// fieldsToNull properties; for Tooling types they are set property by property.
+		/// name first, then copied onto each record. For sObjects they go through the Any property;
+		/// for Tooling types they are set property by property. Blank fields go through fieldsToNull.
 		/// </summary>
 		public Dictionary<string, object> CreateSobjectsForUpdate(List<object> values, DataTable mappedTable, int actualRowInSpreadsheet, int startCol)
 		{
@@ -1069,10 +1069,6 @@ namespace SalesforceDLForExcel
 					{
 						item.Value.GetType().GetProperty("Any").SetValue(item.Value, elFields[item.Key].ToArray(), null);
 					}
-					if (fieldsToNull.ContainsKey(item.Key))
-					{
-						item.Value.GetType().GetProperty("fieldsToNull").SetValue(item.Value, fieldsToNull[item.Key].ToArray(), null);
-					}
 				}
 				else
 				{
@@ -1086,13 +1082,10 @@ namespace SalesforceDLForExcel
 							}
 						}
 					}
-					if (fieldsToNull.ContainsKey(item.Key))
-					{
-						foreach (var fieldName in fieldsToNull[item.Key])
-						{
-							UI.CustomMetadataDialogBase.SetPropValue(obj, fieldName, null);
-						}
-					}
+				}
+				if (fieldsToNull.ContainsKey(item.Key))
+				{
+					item.Value.GetType().GetProperty("fieldsToNull").SetValue(item.Value, fieldsToNull[item.Key].ToArray(), null);
 				}
 			}
 			return dicSobjects;

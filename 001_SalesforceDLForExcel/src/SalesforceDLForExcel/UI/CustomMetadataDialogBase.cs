@@ -262,7 +262,7 @@ namespace SalesforceDLForExcel.UI
                             }
                             else
                             {
-                                val = Convert.ChangeType(val, pi.PropertyType);
+                                val = Convert.ChangeType(val, Nullable.GetUnderlyingType(pi.PropertyType) ?? pi.PropertyType);
                                 pi.SetValue(obj, val, null);
                             }
                         }
