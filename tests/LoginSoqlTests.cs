@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -139,27 +140,44 @@ public class LoginSoqlTests
                 new[] { "(", null, null, null }, new[] { "Name", "equals", "Mercury", "OR" }, new[] { "Name", "contains", "pol", "" },
                 new[] { ")", null, null, "AND" }, new[] { "Budget__c", "greater than", "10000", null },
             };
-            fixture.Host.Invoke(() =>
+            foreach (var row in rows)
             {
-                foreach (var row in rows)
+                int index = fixture.Host.Invoke(() => grid.NewRowIndex);
+                // Each cell is entered as a click enters it (EditOnEnter; Mono's grid adds the row rather than
+                // edit when its new row is entered), and its editor takes the value.
+                Func<string, Control> enter = column => fixture.Host.Invoke(() =>
                 {
-                    int index = grid.NewRowIndex;
-                    // Each cell is entered as a click enters it (EditOnEnter; Mono's grid adds the row rather than
-                    // edit when its new row is entered), and its editor takes the value.
-                    Func<string, Control> enter = column =>
-                    {
-                        grid.CurrentCell = grid.Rows[index].Cells[column];
-                        if (!grid.IsCurrentCellInEditMode) grid.BeginEdit(true);
-                        return grid.EditingControl;
-                    };
-                    // A pick from a list is committed at once, as the grid's combo cells commit it.
-                    Action<string, string> pick = (column, item) =>
-                    {
-                        ((ComboBox)enter(column)).SelectedItem = item;
-                        grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
-                    };
-                    var fields = (DropDownControls.ComboTreeBox)enter("Field");
-                    fields.SelectedNode = fields.AllNodes.First(n => n.Text == row[0]);
+                    grid.CurrentCell = grid.Rows[index].Cells[column];
+                    if (!grid.IsCurrentCellInEditMode) grid.BeginEdit(true);
+                    return grid.EditingControl;
+                });
+                // A pick from a list is committed at once, as the grid's combo cells commit it.
+                Action<string, string> pick = (column, item) =>
+                {
+                    ((ComboBox)enter(column)).SelectedItem = item;
+                    grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                };
+                // The field's editor drops its tree down; a click on the node picks it and Tab leaves the cell.
+                var fields = (DropDownControls.ComboTreeBox)enter("Field");
+                fixture.WaitFor(() => fields.DroppedDown, "the field tree did not drop down");
+                fixture.Host.Invoke(() =>
+                {
+                    var dropDown = (ToolStripDropDown)typeof(DropDownControls.ComboTreeBox).GetField("_dropDown", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fields);
+                    var nodes = (TreeView)((ToolStripControlHost)dropDown.Items[0]).Control;
+                    var node = nodes.Nodes.Cast<TreeNode>().Single(n => n.Text == row[0]);
+                    typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(nodes, new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, node.Bounds.X + 1, node.Bounds.Y + 1) });
+                    // Tab as Mono's message loop gets a key press: to the focused window (no window is active here for SendKeys).
+                    var xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+                    var msg = xplat.Assembly.GetType("System.Windows.Forms.Msg");
+                    var focus = xplat.GetMethod("GetFocus", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                    xplat.GetMethod("PostMessage", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
+                        .Invoke(null, new object[] { focus, Enum.ToObject(msg, 0x100), (IntPtr)Keys.Tab, (IntPtr)1 });
+                });
+                // Mono's grid adds the next new row once a cell is left (a bracket row has no condition: it goes back to the field).
+                fixture.WaitFor(() => grid.NewRowIndex > index, "Tab did not leave the field cell");
+                fixture.Host.Invoke(() =>
+                {
                     if (row[1] != null)
                     {
                         pick("Condition", row[1]);
@@ -168,9 +186,10 @@ public class LoginSoqlTests
                     }
                     if (row[3] != null)
                         pick("Operator", row[3]);
-                    // Tab back to the row's Not cell (Mono's grid adds the next new row only once a cell is left).
-                    grid.CurrentCell = grid.Rows[index].Cells["Not"];
-                }
+                });
+            }
+            fixture.Host.Invoke(() =>
+            {
                 grid.EndEdit(); // as leaving the grid for OK does
                 ((Button)Find(filter, "btnOk")).PerformClick();
             });
