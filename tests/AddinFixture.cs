@@ -9,10 +9,12 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Threading.Tasks;
 using Timer = System.Threading.Timer;
 using ExcelHost;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using Excel = Microsoft.Office.Interop.Excel;
 
 /// <summary>
 /// One Salesforce stand-in server and one add-in started through the host stand-in, shared by every test of the
@@ -142,6 +144,42 @@ public sealed class AddinFixture : IDisposable
         Assert.True(!Equals(result, default(T)), message);
         return result;
     }
+
+    /// <summary>Runs soql through the query dialog into a new sheet, as the ribbon's Get Data does; returns the sheet.
+    /// setUp works the dialog once its object list has loaded.</summary>
+    public Excel.Worksheet RunQueryDialog(string soql, Action<Form> setUp = null)
+    {
+        Host.Invoke(() => Host.Application.ActiveWorkbook.Worksheets.Add());
+        // The dialog is modal: the ribbon click returns when the query has put its rows into the sheet.
+        var form = OpenQueryDialog(out var click);
+        setUp?.Invoke(form);
+        Host.Invoke(() =>
+        {
+            if (soql != null) FindIn(form, "txtQuery").Text = soql;
+            ((Button)FindIn(form, "btnOK")).PerformClick();
+        });
+        Assert.True(click.Wait(30000), "the query did not finish: " + string.Join(" | ", Boxes));
+        return Host.Invoke(() => (Excel.Worksheet)Host.Application.ActiveSheet);
+    }
+
+    /// <summary>The ribbon's Get Data (logged in): the query dialog once its object list has loaded; click ends when it closes.</summary>
+    public Form OpenQueryDialog(out Task click)
+    {
+        EnsureLoggedIn();
+        click = Task.Factory.StartNew(() => Host.Click("btnQueryGet"), TaskCreationOptions.LongRunning);
+        var form = WaitFor(() => SalesforceDLForExcel.UI.Get_SOQL.Instance.Visible ? SalesforceDLForExcel.UI.Get_SOQL.Instance : null, "no query dialog");
+        WaitFor(() => ((ComboBox)FindIn(form, "cmbObjects")).Items.Count > 0, "the object list did not load");
+        return form;
+    }
+
+    /// <summary>Ticks the query dialog's "Tooling API" and waits for the Tooling objects to load.</summary>
+    public void UseToolingApi(Form form)
+    {
+        Host.Invoke(() => ((CheckBox)FindIn(form, "chkUsingToolingAPI")).Checked = true);
+        WaitFor(() => ((ComboBox)FindIn(form, "cmbObjects")).Items.Cast<object>().FirstOrDefault() is VeltaVan.DescribeGlobalSObjectResult, "the Tooling objects did not load");
+    }
+
+    private static Control FindIn(Form form, string name) => form.Controls.Find(name, true).Single();
 
     public void Dispose()
     {

@@ -94,7 +94,7 @@ public class LoginSoqlTests
     [Fact]
     public void SoqlQueryFillsTheSheetAndRefreshRerunsIt()
     {
-        var sheet = RunQueryDialog(Soql);
+        var sheet = fixture.RunQueryDialog(Soql);
         Func<int, int, object> cell = (row, col) => fixture.Host.Invoke(() => ((Excel.Range)sheet.Cells[row, col]).Value2);
         Assert.Equal("Username", cell(1, 1));
         Assert.Equal("LastName", cell(1, 2));
@@ -110,7 +110,7 @@ public class LoginSoqlTests
     [Fact]
     public void EmptyResultLeavesOnlyTheHeader()
     {
-        var sheet = RunQueryDialog("SELECT Username, LastName FROM User WHERE LastName = 'Nobody'");
+        var sheet = fixture.RunQueryDialog("SELECT Username, LastName FROM User WHERE LastName = 'Nobody'");
         Assert.Equal("Username", fixture.Host.Invoke(() => ((Excel.Range)sheet.Cells[1, 1]).Value2));
         Assert.Null(fixture.Host.Invoke(() => ((Excel.Range)sheet.Cells[2, 1]).Value2));
     }
@@ -118,7 +118,7 @@ public class LoginSoqlTests
     [Fact]
     public void FilterRowsPickedFromTheFieldTreeFilterTheRows()
     {
-        var sheet = RunQueryDialog(null, form =>
+        var sheet = fixture.RunQueryDialog(null, form =>
         {
             var objects = (ComboBox)Find(form, "cmbObjects");
             var tree = (TreeView)Find(form, "treeFields");
@@ -205,12 +205,11 @@ public class LoginSoqlTests
     public void ToolingQueryFillsTheSheet()
     {
         string[] picked = { "MasterLabel", "Status", "VersionNumber" }, columns = picked.Append("Definition.DeveloperName").ToArray();
-        var sheet = RunQueryDialog(null, form =>
+        var sheet = fixture.RunQueryDialog(null, form =>
         {
             var objects = (ComboBox)Find(form, "cmbObjects");
             var tree = (TreeView)Find(form, "treeFields");
-            fixture.Host.Invoke(() => ((CheckBox)Find(form, "chkUsingToolingAPI")).Checked = true);
-            fixture.WaitFor(() => objects.Items.Cast<object>().FirstOrDefault() is VeltaVan.DescribeGlobalSObjectResult, "the Tooling objects did not load");
+            fixture.UseToolingApi(form);
             fixture.Host.Invoke(() => objects.SelectedItem = objects.Items.Cast<VeltaVan.DescribeGlobalSObjectResult>().Single(o => o.name == "Flow"));
             fixture.WaitFor(() => tree.Nodes.Count > 0, "no Flow fields in the tree: " + string.Join(" | ", fixture.Boxes));
             Assert.Empty(picked.Concat(new[] { "Id", "DefinitionId", "ProcessType" }).Except(fixture.Host.Invoke(() => tree.Nodes.Cast<TreeNode>().Select(n => n.Text).ToList())));
@@ -241,39 +240,12 @@ public class LoginSoqlTests
         Assert.Equal(server, rows().Skip(1).OrderBy(x => x));
     }
 
-    /// <summary>Runs soql through the query dialog into a new sheet, as the ribbon's Get Data does; returns the sheet.
-    /// setUp works the dialog once its object list has loaded.</summary>
-    private Excel.Worksheet RunQueryDialog(string soql, Action<Form> setUp = null)
-    {
-        fixture.Host.Invoke(() => fixture.Host.Application.ActiveWorkbook.Worksheets.Add());
-        // The dialog is modal: the ribbon click returns when the query has put its rows into the sheet.
-        var form = OpenQueryDialog(out var click);
-        setUp?.Invoke(form);
-        fixture.Host.Invoke(() =>
-        {
-            if (soql != null) Find(form, "txtQuery").Text = soql;
-            ((Button)Find(form, "btnOK")).PerformClick();
-        });
-        Assert.True(click.Wait(30000), "the query did not finish: " + string.Join(" | ", fixture.Boxes));
-        return fixture.Host.Invoke(() => (Excel.Worksheet)fixture.Host.Application.ActiveSheet);
-    }
-
-    /// <summary>The ribbon's Get Data (logged in): the query dialog once its object list has loaded; click ends when it closes.</summary>
-    private Form OpenQueryDialog(out Task click)
-    {
-        fixture.EnsureLoggedIn();
-        click = Task.Factory.StartNew(() => fixture.Host.Click("btnQueryGet"), TaskCreationOptions.LongRunning);
-        var form = fixture.WaitFor(() => SalesforceDLForExcel.UI.Get_SOQL.Instance.Visible ? SalesforceDLForExcel.UI.Get_SOQL.Instance : null, "no query dialog");
-        fixture.WaitFor(() => ((ComboBox)Find(form, "cmbObjects")).Items.Count > 0, "the object list did not load");
-        return form;
-    }
-
     [Fact]
     public void UnknownFieldGetsTheServersErrorAlone()
     {
         var boxes = fixture.BoxesOf(() =>
         {
-            var form = OpenQueryDialog(out var click);
+            var form = fixture.OpenQueryDialog(out var click);
             fixture.Host.Invoke(() => { ((CheckBox)Find(form, "chkUsingToolingAPI")).Checked = false; Find(form, "txtQuery").Text = "SELECT Name, Nope FROM Account"; ((Button)Find(form, "btnOK")).PerformClick(); });
             // The dialog stays open for the query to be mended; OK comes back once the query has ended.
             fixture.WaitFor(() => fixture.Host.Invoke(() => Find(form, "btnOK").Enabled), "the query did not end");

@@ -322,16 +322,7 @@ public class PushTests : IDisposable
     {
         // Get Data with "Tooling API" ticked, as the ribbon's Get Data does: End_After_Start on row 2, Revenue_Not_Negative on row 3.
         const string rules = "FROM ValidationRule WHERE ValidationName IN ('End_After_Start', 'Revenue_Not_Negative') ORDER BY ValidationName";
-        fixture.Host.Invoke(() => Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets.Add());
-        var get = Task.Factory.StartNew(() => fixture.Host.Click("btnQueryGet"), TaskCreationOptions.LongRunning);
-        var query = fixture.WaitFor(() => SalesforceDLForExcel.UI.Get_SOQL.Instance.Visible ? SalesforceDLForExcel.UI.Get_SOQL.Instance : null, "no query dialog");
-        var objects = Field<ComboBox>(query, "cmbObjects");
-        fixture.WaitFor(() => objects.Items.Count > 0, "the object list did not load");
-        fixture.Host.Invoke(() => Field<CheckBox>(query, "chkUsingToolingAPI").Checked = true);
-        fixture.WaitFor(() => objects.Items.Cast<object>().FirstOrDefault() is VeltaVan.DescribeGlobalSObjectResult, "the Tooling objects did not load");
-        fixture.Host.Invoke(() => { Field<TextBox>(query, "txtQuery").Text = "SELECT Id, ValidationName, Active, Description " + rules; Field<Button>(query, "btnOK").PerformClick(); });
-        Assert.True(get.Wait(30000), "the query did not finish: " + string.Join(" | ", fixture.Boxes));
-        var ws = fixture.Host.Invoke(() => (Worksheet)Globals.ThisAddIn.Application.ActiveSheet);
+        var ws = fixture.RunQueryDialog("SELECT Id, ValidationName, Active, Description " + rules, fixture.UseToolingApi);
         Func<string[]> server = () => fixture.Host.Invoke(() => Salesforce.RetrieveData("SELECT Active, Description " + rules, out _, true, true))
             .Rows.Cast<System.Data.DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
         var before = server();
