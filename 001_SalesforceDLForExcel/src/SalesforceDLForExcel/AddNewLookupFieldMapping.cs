@@ -160,6 +160,13 @@ namespace SalesforceDLForExcel
 
         private void btnOk_Click(object sender, EventArgs e)
         {
+            if (idFieldCmb.SelectedItem == null || fieldsTable.Controls.Cast<LookupIdMappedField>()
+                    .Any(item => item.fieldCmb.SelectedItem == null))
+            {
+                Logger.MessageBoxWarning("Please select a column in every field list before clicking OK.");
+                return;
+            }
+
             // ColumnMappings is keyed by the Excel index as a string. Each row's ControlIndex must
             // stay in step with its selected field for this lookup to work.
             var idColumn = Map.ColumnMappings[((ExcelToFields)idFieldCmb.SelectedItem).ExcelIndex.ToString()];
