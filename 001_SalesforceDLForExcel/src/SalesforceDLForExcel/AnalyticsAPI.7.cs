@@ -8,6 +8,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
 
@@ -415,6 +416,8 @@ namespace SalesforceDLForExcel
             }
         }
 
+        private static readonly ConditionalWeakTable<RequestState, Decoder> responseDecoders = new ConditionalWeakTable<RequestState, Decoder>();
+
         private static void ReadCallBack(IAsyncResult asyncResult)
         {
             RequestState state = (RequestState)asyncResult.AsyncState;
@@ -425,9 +428,12 @@ namespace SalesforceDLForExcel
 
                 if (read > 0)
                 {
-                    // Each chunk is decoded as ASCII on its own, so any byte above 127 in the
-                    // response becomes a question mark.
-                    state.RequestData.Append(Encoding.ASCII.GetString(state.BufferRead, 0, read));
+                    // Chunks are decoded as UTF-8 through one decoder per request, so a character
+                    // split across two chunks is kept whole.
+                    Decoder decoder = responseDecoders.GetValue(state, s => Encoding.UTF8.GetDecoder());
+                    char[] chars = new char[Encoding.UTF8.GetMaxCharCount(read)];
+                    int charCount = decoder.GetChars(state.BufferRead, 0, read, chars, 0);
+                    state.RequestData.Append(chars, 0, charCount);
                     responseStream.BeginRead(state.BufferRead, 0, 10240, new AsyncCallback(ReadCallBack), state);
                 }
                 else
