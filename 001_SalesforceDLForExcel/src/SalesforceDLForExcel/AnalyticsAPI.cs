@@ -76,8 +76,8 @@ namespace SalesforceDLForExcel
                 out error);
             if (instanceResult != null) // object received -> parse id of instance and ask for the report result
             {
-                // Polls once a second with no upper limit; the loop ends only on success, a
-                // non-JSON or empty response, or cancellation.
+                // Polls once a second with no upper limit; the loop ends only on success, an
+                // error status, a non-JSON or empty response, or cancellation.
                 while (true)
                 {
                     // Pumps the Windows Forms message queue so the UI stays responsive and a
@@ -95,6 +95,12 @@ namespace SalesforceDLForExcel
                     // GetJsonResponse.
                     if (resObject == null)
                     {
+                        break;
+                    }
+                    if (resObject.attributes.status.ToString() == "Error")
+                    {
+                        error = $"Report instance failed with status Error:\n{response}";
+                        resObject = null;
                         break;
                     }
                     if (resObject.attributes.status.ToString() == "Success")
