@@ -409,7 +409,7 @@ namespace SalesforceDLForExcel
                 SetOperationGoing(true);
                 // Both cancel flags are reset before the worker starts. Otherwise a cancel from an
                 // earlier run would stop this one at once.
-                Salesforce.deleteCancelled = CancelPressedDuringDeleting = false;
+                Salesforce.leadConvertCancelled = Salesforce.deleteCancelled = CancelPressedDuringDeleting = false;
                 Func<LeadConvertResult[]> deleter = new Func<LeadConvertResult[]>(ConvetLeadsInSalesforce);
                 // done equal to total is passed only to get past the zero-total check. The bar is
                 // in marquee mode, so the value is not meaningful.
@@ -564,11 +564,12 @@ namespace SalesforceDLForExcel
                 Dictionary<int, string> columnIdsForAccounts = new Dictionary<int, string>();
                 while (workSheet.Cells[row, column].Value != null)
                 {
-                    columnNames.Add((int)column, workSheet.Cells[row, column].Value);
-                    columnNamesForOpp.Add((int)column, workSheet.Cells[row, column].Value);
-                    columnNamesForStatus.Add((int)column, workSheet.Cells[row, column].Value);
-                    columnIdsForContacts.Add(column, workSheet.Cells[row, column].Value);
-                    columnIdsForAccounts.Add((int)column, workSheet.Cells[row, column].Value);
+                    string headerText = Convert.ToString(workSheet.Cells[row, column].Value);
+                    columnNames.Add((int)column, headerText);
+                    columnNamesForOpp.Add((int)column, headerText);
+                    columnNamesForStatus.Add((int)column, headerText);
+                    columnIdsForContacts.Add(column, headerText);
+                    columnIdsForAccounts.Add((int)column, headerText);
                     column++;
                 }
 
