@@ -59,7 +59,7 @@ namespace SalesforceDLForExcel.DTO.StandardObject {
                                                 // current culture's short date pattern; one that
                                                 // fails to parse is kept as it is.
                                                 if (DateTime.TryParse(val, out dateResult)) {
-                                                    val = dateResult.ToLocalTime().ToString(CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern);
+                                                    val = ((dic.Value.dataType == "date" && dateResult.Kind == DateTimeKind.Unspecified) ? dateResult : dateResult.ToLocalTime()).ToString(CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern);
                                                     return;
                                                 }
                                             } else if (dic.Value.dataType == "picklist" && dic.Value.filterValues != null) {
