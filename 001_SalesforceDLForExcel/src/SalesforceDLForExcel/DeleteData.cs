@@ -233,7 +233,7 @@ namespace SalesforceDLForExcel
 
             foreach (KeyValuePair<int, string> item in cmbIdColumn.Items)
             {
-                if (map.IdColumnRelativeIndex != null && item.Key == int.Parse(map.IdColumnRelativeIndex))
+                if (map.IdColumnRelativeIndex != null && item.Key - (map.HasHeader ? 0 : worksheet.Range[map.StartCell].Column - 1) == int.Parse(map.IdColumnRelativeIndex))
                 {
                     cmbIdColumn.SelectedItem = item;
                     break;
