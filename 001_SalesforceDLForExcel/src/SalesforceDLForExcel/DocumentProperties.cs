@@ -171,7 +171,7 @@ namespace SalesforceDLForExcel
 
 			try
             {
-                foreach (DocumentProperty docProp in docProps)
+                foreach (DocumentProperty docProp in docProps.Cast<DocumentProperty>().ToList())
                 {
                     // All scheduler entries are deleted first so tasks removed from the list do
                     // not linger in the workbook.
@@ -344,7 +344,7 @@ namespace SalesforceDLForExcel
 			};
             var getmaps = GetGetMappings();
 
-            templ.FlowSteps = getmaps.Values.ToList();
+            templ.FlowSteps = getmaps?.Values.ToList() ?? new List<GetMap>();
 
 			return templ;
 		}
@@ -889,7 +889,7 @@ namespace SalesforceDLForExcel
 		internal void DeleteAllSettingsForActiveSheet()
 		{
 			// Deletes every custom property on the sheet, all sync steps and settings included.
-			foreach(var property in WorksheetCustomProperties)
+			foreach(var property in WorksheetCustomProperties.Cast<CustomProperty>().ToList())
 			{
 				((CustomProperty)property).Delete();
 				Workbook.Saved = false;
