@@ -7,6 +7,7 @@ using System.Drawing.Imaging;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
 using System.Web.UI.WebControls;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
@@ -97,20 +98,18 @@ namespace SalesforceDLForExcel
 				}
 				else if (allMapsAbove.Count > 1)
 				{
-					// When several maps match, the nearest start row above the cell wins. The
-					// inner break stops at the first start cell that improves the distance, not at
-					// the best one.
+					// When several maps match, the nearest start row above the cell wins. Every
+					// start cell on or above the cell is considered.
 					int rowDif = 9999999;
 					foreach (var map in allMapsAbove)
 					{
 						foreach (StartCell startCell in map.GetStartCellList(ws))
 						{
 							int startRow = startCell.Row;
-							if ((cell.Row - startRow) < rowDif)
+							if (startRow <= cell.Row && (cell.Row - startRow) < rowDif)
 							{
 								foundMap = map;
 								rowDif = cell.Row - startRow;
-								break;
 							}
 						}
 					}
@@ -226,22 +225,20 @@ namespace SalesforceDLForExcel
 					}
 				}
 
-				int rowDif = 0;
+				int rowDif = -1;
 				for (int i = 0; i < modifiedMaps.Count; i++)
 				{
 					var map = modifiedMaps[i];
 					int startRow = map.HasHeader ? ws.Range[map.StartCell].Row + 1 : ws.Range[map.StartCell].Row;
-					// rowDif 0 means no map has been taken yet. A map whose data starts on the
-					// selected row also gives 0, so the next map is added as if it were the first.
-					if (rowDif == 0)
+					// rowDif -1 means no map has been taken yet.
+					if (rowDif < 0)
 					{
 						returnMaps.Add(map);
 					}
 					else
 					{
-						// Each map is compared only with the distance of the map just before it,
-						// not with the best distance so far. Maps at an equal distance are all
-						// kept.
+						// Each map is compared with the best distance so far. Maps at an equal
+						// distance are all kept.
 						if ((selectedRow - startRow) < rowDif)
 						{
 							returnMaps.Clear();
@@ -252,7 +249,7 @@ namespace SalesforceDLForExcel
 							returnMaps.Add(map);
 						}
 					}
-					rowDif = selectedRow - startRow;
+					rowDif = rowDif < 0 ? selectedRow - startRow : Math.Min(rowDif, selectedRow - startRow);
 				}
 			}
 			return returnMaps;
@@ -288,13 +285,24 @@ namespace SalesforceDLForExcel
 			List<Excel.Range> visibleAreas = new List<Excel.Range>();
 			if (range != null)
 			{
-				Excel.Range visibleRange = range.SpecialCells(Excel.XlCellType.xlCellTypeVisible);
+				Excel.Range visibleRange;
+				try
+				{
+					visibleRange = range.SpecialCells(Excel.XlCellType.xlCellTypeVisible);
+				}
+				catch (COMException)
+				{
+					return visibleAreas;
+				}
 				Excel.Areas areas;
 				// With a single cell, SpecialCells looks at the whole used range of the sheet. The
 				// intersect keeps the result inside the given cell.
 				if (range.Rows.Count == 1 && range.Columns.Count == 1)
 				{
-					areas = Globals.ThisAddIn.Application.Intersect(range, visibleRange).Areas;
+					Excel.Range visibleCell = Globals.ThisAddIn.Application.Intersect(range, visibleRange);
+					if (visibleCell == null)
+						return visibleAreas;
+					areas = visibleCell.Areas;
 				}
 				else
 				{
