@@ -149,7 +149,7 @@ namespace SalesforceDLForExcel
 				{
 					lastCol = ExcelClass.GetLastColumn(ws, startCell, map);
 					int
-						noOfColumns = lastCol - startCell.Column + 1;
+						noOfColumns = lastCol - (map.TransposeRows ? startCell.Row : startCell.Column) + 1;
 					// Without a fixed column count, the measured width replaces the map's stored
 					// count.
 					if (noOfColumns != map.NoOfColumns)
