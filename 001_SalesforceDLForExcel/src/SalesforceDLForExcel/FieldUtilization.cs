@@ -117,6 +117,7 @@ namespace SalesforceDLForExcel
                 if (cmbObject.SelectedItem == null || lstFields.SelectedItems.Count == 0) return;
                 // A fresh cancel scope is started before controls are locked, so an earlier cancel
                 // does not cancel this run.
+                CancelPressedDuringOperation = false;
                 GlobalOperationCancel.StartNewOperation();
                 SetOperationGoing(true);
 
