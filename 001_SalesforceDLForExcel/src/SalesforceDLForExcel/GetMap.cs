@@ -678,7 +678,7 @@ namespace SalesforceDLForExcel
 		/// <summary>
 		/// With no column, the row is stored with an empty value, which marks the whole row as
 		/// changed. Otherwise "col:cols" is appended to the row's comma list, and a pair already
-		/// present is skipped.
+		/// present, or a row already marked wholly changed, is skipped.
 		/// </summary>
 		public void AddChangedRow(int row, int col = -1, int cols = -1)
 		{
@@ -689,7 +689,7 @@ namespace SalesforceDLForExcel
 				if (changedRows.TryGetValue(key, out var value))
 				{
 					var items = value.Split(',');
-					if (!items.Contains(item))
+					if (!IsNullOrEmpty(value) && !items.Contains(item))
 					{
 						changedRows[key] = string.Join(",", items.Append(item));
 					}
@@ -702,7 +702,7 @@ namespace SalesforceDLForExcel
 			else
 			{
 				// This replaces any column ranges recorded earlier for the row. Because the stored
-				// value is empty, UseFieldinUpdate will then return false for every field of the
+				// value is empty, UseFieldinUpdate will then return true for every field of the
 				// row.
 				changedRows[key] = Empty;
 			}
@@ -1095,15 +1095,16 @@ namespace SalesforceDLForExcel
 		/// A row's stored ranges are "startCol:count" pairs joined by commas, for example
 		/// "5:3,9:1". Id and reference fields always pass when the row has at least one stored
 		/// range, so the record stays addressable. A row stored with no ranges (an empty string)
-		/// returns false here.
+		/// was wholly changed, so every field returns true here.
 		/// </summary>
 		private bool UseFieldinUpdate(int actualRowInSpreadsheet, int startCol, CompleteFieldInfo cfi, int col)
 		{
 			if (
-				changedRows.TryGetValue(actualRowInSpreadsheet.ToString(), out string changedRowsGetMap) &&
-				!string.IsNullOrEmpty(changedRowsGetMap)
+				changedRows.TryGetValue(actualRowInSpreadsheet.ToString(), out string changedRowsGetMap)
 				)
 			{
+				if (string.IsNullOrEmpty(changedRowsGetMap))
+					return true;
 				var rangesInRow = changedRowsGetMap.Split(',');
 				foreach (var rangeInRow in rangesInRow)
 				{
@@ -1568,11 +1569,15 @@ namespace SalesforceDLForExcel
 			for (var i = 0; i < inString.Length; i++)
 			{
 				var ch = inString[i];
-				// This checks each UTF-16 char on its own, so both halves of a surrogate pair fail
-				// IsXmlChar and are dropped.
+				// Each UTF-16 char is checked on its own, and a valid surrogate pair is kept whole.
 				if (XmlConvert.IsXmlChar(ch))
 				{
 					newString.Append(ch);
+				}
+				else if (i + 1 < inString.Length && XmlConvert.IsXmlSurrogatePair(inString[i + 1], ch))
+				{
+					newString.Append(ch).Append(inString[i + 1]);
+					i++;
 				}
 			}
 			return newString.ToString();
@@ -1643,10 +1648,9 @@ namespace SalesforceDLForExcel
 			{
 				if (field.Field != null)
 				{
-					// Selection keys here are relative to startCellIndex, for example Index 7 with
-					// start 5 gives key "3". The cleanup below compares against the absolute
-					// Index, so the two agree only when startCellIndex is 1.
-					var column = (field.Index - startCellIndex + 1);
+					// Index is already relative to the start cell, as are the ColumnMappings keys,
+					// and the cleanup below compares against the same keys.
+					var column = field.Index;
 					if (!ColumnSelections.ContainsKey(column.ToString()))
 						ColumnSelections[column.ToString()] = field.Field.updateable && field.Field.createable
 							 || field.Field.name.ToLower() == "id";
