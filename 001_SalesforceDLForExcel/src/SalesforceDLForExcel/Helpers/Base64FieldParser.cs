@@ -219,7 +219,7 @@ namespace SalesforceDLForExcel.Helpers
                 }
             }
             // Remove invalid character from file names options, if any
-            name = ReplaceIllegalFileNameCharacters((string)tempFileName);
+            name = ReplaceIllegalFileNameCharacters(tempFileName?.ToString() ?? System.Guid.NewGuid().ToString("N"));
 
             // try to set the  file extension, with different options, FileExtension, ContentType an so on, if none set extension string empty
             extension = string.Empty;
