@@ -385,7 +385,7 @@ namespace SalesforceDLForExcel.Helpers
                 managedThreadId = 0;
                 try
                 {
-                    if (nNext != Timeout.Infinite)
+                    if (started && nNext != Timeout.Infinite)
                         timer.Change(nNext, Timeout.Infinite);
                     else
                         started = false;
