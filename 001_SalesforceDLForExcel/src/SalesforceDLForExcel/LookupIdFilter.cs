@@ -185,15 +185,16 @@ namespace SalesforceDLForExcel
                     case fieldType.datetime:
                         // Builds yyyy-MM-ddTHH:mm:ssZ by hand, left-padding each part to two
                         // digits. For example, 2024-3-5 9:07:02 becomes 2024-03-05T09:07:02Z. The
-                        // picker value is used as it stands, with no time zone conversion, even
-                        // though the text ends in Z.
-                        var dateTime = dateWhereValue.Value.Year.ToString() + "-" + (dateWhereValue.Value.Month.ToString().Length == 2
-                                        ? dateWhereValue.Value.Month.ToString()
-                                        : "0" + dateWhereValue.Value.Month.ToString()) + "-" + (dateWhereValue.Value.Day.ToString().Length == 2
-                                        ? dateWhereValue.Value.Day.ToString() : "0" + dateWhereValue.Value.Day.ToString()) + "T" + (dateWhereValue.Value.Hour.ToString().Length == 2
-                                        ? dateWhereValue.Value.Hour.ToString() : "0" + dateWhereValue.Value.Hour.ToString()) + ":" + (dateWhereValue.Value.Minute.ToString().Length == 2
-                                        ? dateWhereValue.Value.Minute.ToString() : "0" + dateWhereValue.Value.Minute.ToString()) + ":" + (dateWhereValue.Value.Second.ToString().Length == 2
-                                        ? dateWhereValue.Value.Second.ToString() : "0" + dateWhereValue.Value.Second.ToString()) + "Z";
+                        // picker value is first converted from local time to UTC, matching the
+                        // trailing Z.
+                        var utcValue = dateWhereValue.Value.ToUniversalTime();
+                        var dateTime = utcValue.Year.ToString() + "-" + (utcValue.Month.ToString().Length == 2
+                                        ? utcValue.Month.ToString()
+                                        : "0" + utcValue.Month.ToString()) + "-" + (utcValue.Day.ToString().Length == 2
+                                        ? utcValue.Day.ToString() : "0" + utcValue.Day.ToString()) + "T" + (utcValue.Hour.ToString().Length == 2
+                                        ? utcValue.Hour.ToString() : "0" + utcValue.Hour.ToString()) + ":" + (utcValue.Minute.ToString().Length == 2
+                                        ? utcValue.Minute.ToString() : "0" + utcValue.Minute.ToString()) + ":" + (utcValue.Second.ToString().Length == 2
+                                        ? utcValue.Second.ToString() : "0" + utcValue.Second.ToString()) + "Z";
                         CriterionValue = dateTime;
                         break;
 
@@ -438,8 +439,7 @@ namespace SalesforceDLForExcel
                         SetCmbComboWhereVisibility(true);
 
                         // Picklist popups list the API values, skipping any already present.
-                        // Multipicklist popups below list labels instead, so the text sent in the
-                        // condition differs between the two.
+                        // Multipicklist popups below also list API values.
                         foreach (var x in field.picklistValues)
                         {
                             if (!cmbWhereValuePopup.Items.Contains(x.value))
@@ -467,7 +467,7 @@ namespace SalesforceDLForExcel
 
                         foreach (var x in field.picklistValues)
                         {
-                            cmbWhereValuePopup.Items.Add(x.label);
+                            cmbWhereValuePopup.Items.Add(x.value);
                         }
 
                         return;
@@ -485,7 +485,7 @@ namespace SalesforceDLForExcel
 
             foreach (var x in f.picklistValues)
             {
-                cmbWhereValue.Items.Add(x.label);
+                cmbWhereValue.Items.Add(x.value);
             }
 
             dateWhereValue.Visible = false;
