@@ -323,7 +323,7 @@ namespace SalesforceDLForExcel
             List<GetMap> gmi = dp.GetMappingsHistory();
             // The history is read again, and an index past its end is ignored in case the list
             // changed since the combo was filled.
-            if (comboBoxMappingHistory.SelectedIndex < gmi.Count)
+            if (comboBoxMappingHistory.SelectedIndex >= 0 && comboBoxMappingHistory.SelectedIndex < gmi.Count)
             {
                 CurrentGetMap = gmi[comboBoxMappingHistory.SelectedIndex];
                 _ = FillControlsWithCurrentMapping();
