@@ -44,10 +44,10 @@ namespace SalesforceDLForExcel
                     else
                     {
                         // Address of a cell is like "$C$1", so Split('$') yields an empty first
-                        // part; the name taken here is that element.
+                        // part; the name taken here is the second element, the column letters.
                         item.ColumnName =
                             Globals.ThisAddIn.Application.ActiveSheet.Cells[headerRow, sheetCol].Address.Split('$')[
-                                0];
+                                1];
                     }
 
                     externalIdColumns.Add(item);
