@@ -403,8 +403,11 @@ namespace SalesforceDLForExcel
                                                 if (!queryCache.TryGetValue(query, out var data))
                                                 {
                                                     data = Salesforce.RetrieveData(query, out _, false, false);
-                                                    data!.Columns.Add(new DataColumn("ObjectName", typeof(string)) { DefaultValue = relationshipName });
-                                                    queryCache[query] = data;
+                                                    if (data != null)
+                                                    {
+                                                        data.Columns.Add(new DataColumn("ObjectName", typeof(string)) { DefaultValue = relationshipName });
+                                                        queryCache[query] = data;
+                                                    }
                                                 }
 
                                                 if (data != null && data.Rows.Count > 0)
