@@ -240,14 +240,21 @@ namespace SalesforceDLForExcel
 
             _ = Task.Run(cl).ContinueWith(t =>
                 {
-                    // After the work ends, the form closes with OK on the UI thread, but only
-                    // while its handle still exists. The close happens whether the work succeeded
-                    // or not.
+                    // After the work ends, the result is handled on the UI thread, but only
+                    // while its handle still exists. On an error the form stays open (the DML run
+                    // shows its own errors); otherwise the form closes with OK.
                     if (IsHandleCreated)
                     {
                         _ = BeginInvoke(new System.Action(() =>
                                 {
-                                    CloseForm(DialogResult.OK);
+                                    if (t.Exception != null)
+                                    {
+                                        Logger.MessageBoxError(t.Exception.GetBaseException().Message);
+                                    }
+                                    else if (string.IsNullOrEmpty(error))
+                                    {
+                                        CloseForm(DialogResult.OK);
+                                    }
                                 }));
                     }
                 }
