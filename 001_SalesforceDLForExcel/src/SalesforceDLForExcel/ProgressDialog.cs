@@ -174,16 +174,20 @@ namespace SalesforceDLForExcel
                 { 
                     actionToRun.BeginInvoke(a =>
                     {
+                        Exception error = null;
+                        try { actionToRun.EndInvoke(a); }
+                        catch (Exception ex) { error = ex; }
                         // The completion callback runs on the pool thread, so UI updates are
                         // marshalled back. With no handle, nothing is updated or closed.
                         if (this.IsHandleCreated)
                         {
                             this.BeginInvoke((MethodInvoker)delegate ()
                             {
-                                lblProgress.Text = "Operation finished";
+                                lblProgress.Text = error == null ? "Operation finished" : "Operation failed";
                                 btnCancel.Text = "OK";
                                 progressBar1.Hide();
                                 progressBar2.Hide();
+                                if (error != null) Logger.MessageBoxWarning(this, error.Message, MessageBoxButtons.OK);
                                 actionFinished = true;
                                 CloseThreadSafe();
                             });
