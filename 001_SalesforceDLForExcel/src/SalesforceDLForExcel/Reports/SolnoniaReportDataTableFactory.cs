@@ -742,7 +742,9 @@ namespace SalesforceDLForExcel.Reports
                 anyNonEmpty = true;
 
                 bool boolValue;
-                if (!TryGetBoolean(token, out boolValue))
+                int intValue;
+                if (!TryGetBoolean(token, out boolValue) ||
+                    (int.TryParse(trimmed, NumberStyles.Integer, CultureInfo.InvariantCulture, out intValue) && intValue != 0 && intValue != 1))
                     allBool = false;
 
                 double doubleValue;
