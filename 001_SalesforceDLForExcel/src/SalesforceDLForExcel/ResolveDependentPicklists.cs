@@ -57,9 +57,8 @@ namespace SalesforceDLForExcel
                 }
 
                 int redFilled = 0;
-                // UsedRange.Rows.Count is used as the last row number, which matches the sheet
-                // only when the used range starts at row 1.
-                int ttlRows = wsActive.UsedRange.Rows.Count;
+                // The last row number is the used range's first row plus its row count, less one.
+                int ttlRows = wsActive.UsedRange.Row + wsActive.UsedRange.Rows.Count - 1;
                 int step = 1;
                 for(int r = cell.Row + 1; r <= ttlRows; r++)
                 {
@@ -101,7 +100,7 @@ namespace SalesforceDLForExcel
                         // Same rule as for the controlling list: labels equal after lowercasing
                         // throw here.
                         depPicklistEntries.Add(depple.label.ToLower(), depple.value.ToLower());
-                        depPicklistEntry.Add(depple.label.ToLower(), depple);
+                        depPicklistEntry.Add(depple.value.ToLower(), depple);
                     }
 
                     for (int r = cell.Row + 1; r <= ttlRows; r++)
@@ -118,10 +117,9 @@ namespace SalesforceDLForExcel
                             if (wsActive.Cells[r, depPicklistColIndex].Value != null)
                             {
                                 string valueToCheck = wsActive.Cells[r, depPicklistColIndex].Value.ToString().ToLower();
-                                // This membership test uses the dependent values, while the lookup
-                                // on the next check is keyed by label. A cell holding a label that
-                                // differs from its value is therefore marked red here before any
-                                // label lookup happens.
+                                // This membership test uses the dependent values, and the lookup
+                                // on the next check is keyed by value too. A cell holding a label
+                                // that differs from its value is therefore marked red here.
                                 if (!depPicklistEntries.Values.Contains((string)wsActive.Cells[r, depPicklistColIndex].Value.ToString().ToLower()))
                                 {
                                     wsActive.Cells[r, depPicklistColIndex].Interior.Color = ColorTranslator.ToOle(Color.Red);
@@ -130,7 +128,7 @@ namespace SalesforceDLForExcel
                                     // the controlling value, so the dependency check is skipped.
                                     continue;
                                 }
-                                if (depPicklistEntries.ContainsKey(valueToCheck))
+                                if (depPicklistEntry.ContainsKey(valueToCheck))
                                 {
                                     // An empty validFor leaves the cell's shading as it was; only
                                     // entries carrying a bitset are checked against the
@@ -154,11 +152,9 @@ namespace SalesforceDLForExcel
                                         string contrValue = contrCell.Value.ToString().ToLower();
                                         for (int contrIndex = 0; contrIndex < contrPicklist.Length; contrIndex++)
                                         {
-                                            // Only labels are compared here, so a controlling cell
-                                            // holding the API value rather than the label matches
-                                            // no entry and leaves the dependent cell's shading
-                                            // unchanged.
-                                            if (contrPicklist[contrIndex].label.ToLower() == contrValue)
+                                            // A controlling cell matches an entry by either its
+                                            // label or its API value.
+                                            if (contrPicklist[contrIndex].label.ToLower() == contrValue || contrPicklist[contrIndex].value.ToLower() == contrValue)
                                             {
                                                 // IsValidIndex guards against a controlling index
                                                 // beyond the bitset's length; such an index counts
