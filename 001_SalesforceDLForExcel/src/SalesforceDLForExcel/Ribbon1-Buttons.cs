@@ -429,6 +429,7 @@ namespace SalesforceDLForExcel
                     // unfilled sheet and the upload is skipped.
                     if (ws.Range["C2"].Value != null)
                     {
+                        ws.Activate();
                         btnUploadFiles_Click(sender, e);
                     }
                     else
