@@ -129,9 +129,9 @@ namespace SalesforceDLForExcel
             if (IsWorkSheetOpen() && LicenseManager.CheckLicenseLocal(sender as RibbonControl))
             {
                 var getMap = Library.WhichGetMapAmIIn(); // Get the Map that we are concerned with
-                // This path tags the map with Merge, not ConvertLeads, before selecting its whole
+                // This path tags the map with ConvertLeads before selecting its whole
                 // used range and opening the same dialog.
-                getMap = DocumentProperties.SetDMLOperationForMap(getMap, Salesforce.DMLOperation.Merge);
+                getMap = DocumentProperties.SetDMLOperationForMap(getMap, Salesforce.DMLOperation.ConvertLeads);
 
                 if (getMap != null)
                 {
