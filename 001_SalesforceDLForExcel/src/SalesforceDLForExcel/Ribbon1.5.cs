@@ -415,10 +415,16 @@ namespace SalesforceDLForExcel
                                     // The progress handler is attached just for this refresh and
                                     // removed before the dialog is disposed, so the dialog keeps
                                     // no reference back to the ribbon.
-                                    base2.LongOperation += new Action<string, string, double, double, bool, bool>(this.prg.LongOperation);
+                                    if (this.prg != null)
+                                    {
+                                        base2.LongOperation += new Action<string, string, double, double, bool, bool>(this.prg.LongOperation);
+                                    }
                                     base2.Worksheet = ws;
                                     base2.RefreshWorksheet();
-                                    base2.LongOperation -= new Action<string, string, double, double, bool, bool>(this.prg.LongOperation);
+                                    if (this.prg != null)
+                                    {
+                                        base2.LongOperation -= new Action<string, string, double, double, bool, bool>(this.prg.LongOperation);
+                                    }
                                     base2.Dispose();
                                 }
                             }
