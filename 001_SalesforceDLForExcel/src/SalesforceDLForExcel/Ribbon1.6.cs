@@ -38,6 +38,11 @@ namespace SalesforceDLForExcel
                     DocumentProperties docprops = new DocumentProperties();
                     docprops.SaveGetMapping(map, true);
                 }
+                else
+                {
+                    // restore original value
+                    map.PushModeValue = savePushMode;
+                }
             }
         }
 
@@ -45,7 +50,8 @@ namespace SalesforceDLForExcel
         protected void DoVFGeneration(bool readOnly)
         {
             GetLayouts ccn = new GetLayouts(null);
-            ccn.ShowDialog(ThisAddIn.GetExcelWindow());
+            if (ccn.ShowDialog(ThisAddIn.GetExcelWindow()) == DialogResult.Cancel)
+                return;
 
             var fis = new List<FileInfo>();
 
