@@ -142,7 +142,7 @@ namespace SalesforceDLForExcel
             {
                 GetMap map = ExcelClass.WhichGetMapAmIIn() ?? new GetMap();
 
-                map = DocumentProperties.SetDMLOperationForMap(map, Salesforce.DMLOperation.Undelete);
+                map = DocumentProperties.SetDMLOperationForMap(map, isUndelete ? Salesforce.DMLOperation.Undelete : Salesforce.DMLOperation.Delete);
                 if (map == null)
                     return;
 
@@ -170,14 +170,14 @@ namespace SalesforceDLForExcel
                 return;
 
             var map = ExcelClass.WhichGetMapAmIIn();
+            bool isUndelete = (sender as RibbonButton).Name.Contains("Undelete");
 
-            map = DocumentProperties.SetDMLOperationForMap(map, Salesforce.DMLOperation.Delete);
+            map = DocumentProperties.SetDMLOperationForMap(map, isUndelete ? Salesforce.DMLOperation.Undelete : Salesforce.DMLOperation.Delete);
             if (map == null)
                 return;
 
             var shMode = map.PushModeValue;
             map.PushModeValue = GetMap.PushMode.AllRows;
-            bool isUndelete = (sender as RibbonButton).Name.Contains("Undelete");
 
             using (var dd = new DeleteData(map, false, isUndelete) { Range = ExcelClass.SelectUsedRange(map, ws) })
             {
