@@ -340,9 +340,9 @@ namespace SalesforceDLForExcel
                         if (map.PushModeValue == GetMap.PushMode.AllRows || map.PushModeValue == GetMap.PushMode.SelectedRows ||
                             map.PushModeValue == GetMap.PushMode.SingleRecord)
                         {
-                            // In a whole-workbook run, QueryRows skips AllRows, whereas push and
-                            // delete skip SelectedRows.
-                            if (map.PushModeValue != GetMap.PushMode.AllRows || !refreshingAll)
+                            // In a whole-workbook run, QueryRows skips SelectedRows, as push and
+                            // delete do.
+                            if (map.PushModeValue != GetMap.PushMode.SelectedRows || !refreshingAll)
                             {
                                 QueryRows work = new QueryRows(ws, map, map.PushModeValue);
                                 // The handlers are crossed on purpose: the worker's first event
