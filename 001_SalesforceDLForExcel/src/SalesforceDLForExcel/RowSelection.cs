@@ -31,11 +31,13 @@ namespace SalesforceDLForExcel
             if (VisibleOnly = visibleOnly)
             {
                 var sheet = selection.Worksheet;
-                int row = selection.Row;
-                int col = selection.Column;
-                // The range covers the selection's rows but is always two columns wide, starting
-                // at the selection's first column.
-                var range = (Excel.Range)sheet.Range[sheet.Cells[row, col], sheet.Cells[row + selection.Rows.Count - 1, col + 1]];
+                foreach (Excel.Range area in selection.Areas)
+                {
+                int row = area.Row;
+                int col = area.Column;
+                // The range covers the area's rows but is always two columns wide, starting
+                // at the area's first column.
+                var range = (Excel.Range)sheet.Range[sheet.Cells[row, col], sheet.Cells[row + area.Rows.Count - 1, col + 1]];
                 try
                 {
                     var visibleAreas = ExcelClass.GetVisibleAreas(range);
@@ -48,11 +50,10 @@ namespace SalesforceDLForExcel
                         {
                             int r = start_row + i;
 
-                            // Visible areas can share rows. At the first row already taken, the
-                            // rest of this area is skipped.
+                            // Visible areas can share rows. A row already taken is skipped.
                             if (Contains(r))
                             {
-                                break;
+                                continue;
                             }
                             Add(r);
                         }
@@ -61,11 +62,13 @@ namespace SalesforceDLForExcel
                 catch (Exception )
                 {
                 }
+                }
             }
             else
             {
                 VisibleOnly = false;
-                // A row that lies in several areas is added once for each of them.
+                // A row that lies in several areas is added only once.
+                var taken = new HashSet<int>();
                 foreach (Excel.Range selected_range in selection.Areas)
                 {
                     int start_row = selected_range.Rows.Row;
@@ -73,7 +76,10 @@ namespace SalesforceDLForExcel
 
                     for (int i = 0; i < cnt; i++)
                     {
-                        Add(i + start_row);
+                        if (taken.Add(i + start_row))
+                        {
+                            Add(i + start_row);
+                        }
                     }
                 }
             }
