@@ -130,7 +130,8 @@ namespace SalesforceDLForExcel
                                         range.set_Value(Type.Missing, (object)"Deleted");
                                         // The removed list takes the row of the written cell,
                                         // which here is the same as key.
-                                        removed.Add(range.Row);
+                                        if (map.PushModeValue != GetMap.PushMode.SingleRecord)
+                                            removed.Add(range.Row);
                                     }
                                 }
                                 ++resultIndex;
