@@ -217,8 +217,8 @@ namespace SalesforceDLForExcel
                 #endregion
 
                 #region Return Results
-                // A null result means the server reported an exception and the message was already
-                // shown, so that batch adds nothing to the list.
+                // A null result means the results could not be fetched or the server reported an
+                // exception, so that batch adds nothing to the list.
                 var resultStream = GetBatchResults(token, jobId, batchId);
                 if (resultStream != null) //error occured; an error was already shown
                     resultsList.Add(resultStream); //batch has processed; store the response
@@ -251,6 +251,8 @@ namespace SalesforceDLForExcel
         {
             string requestUri = "/services/async/67.0/job/" + jobId + "/batch/" + batchId + "/result";
             var results = HttpClass.DoGetRestApi(requestUri, null, new Dictionary<string, string> { { token.Key, token.Value } });
+            if (results == null)
+                return null;
             // Any occurrence of "exceptioncode", in any letter case, makes the whole result count
             // as an error.
             if (results.ToString().ToLower().Contains("exceptioncode"))
