@@ -311,7 +311,7 @@ namespace SalesforceDLForExcel
                                 // Cargar todo el rango pero sin cambiar las fórmulas que existan:
                                 lastRange = map.Range.IsEmpty
                                     ? new Rectangle(startColumnOffset, startRowOffset, currentFinishColumn - startColumnOffset,
-                                        startRowOffset)
+                                        rowSizeOffset - 1)
                                     : map.Range;
                                 Logger.WriteLogDebug("Getting sheet.Range 1: " + lastRange);
                                 Range tbl = sheet.Range[sheet.Cells[lastRange.Top, lastRange.Left],
