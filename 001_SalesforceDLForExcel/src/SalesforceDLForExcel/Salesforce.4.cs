@@ -182,9 +182,9 @@ namespace SalesforceDLForExcel {
             if (listObjects.Count > 0) {
                 var listObj = listObjects[0];
                 // With a header the table needs one row fewer than the array as its body count.
-                // Without a header the count is one less, because ExtendListObject adds a row for
-                // the header line.
-                ExtendListObject(listObj, arrNewExtended.GetLength(0) - (map.HasHeader ? 0 : 1), map, startCell);
+                // Without a header the count is the array length, because ExtendListObject adds a
+                // row for the header line.
+                ExtendListObject(listObj, arrNewExtended.GetLength(0) - (map.HasHeader ? 1 : 0), map, startCell);
             }
 
             // Apply on Excel sheet
