@@ -28,8 +28,8 @@ namespace SalesforceDLForExcel
                 return;
             }
 
-            // The new sheet was added without a name and keeps Excel's default one, so only an
-            // older sheet whose name matches is removed here.
+            // The new sheet still has Excel's default name at this point, so only an older
+            // sheet whose name matches is removed here.
             foreach (Worksheet wt in Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets)
             {
                 if (wt.Name == name)
@@ -42,6 +42,8 @@ namespace SalesforceDLForExcel
                     Globals.ThisAddIn.Application.DisplayAlerts = true;
                 }
             }
+
+            worksheet.Name = name;
 
             Range range = worksheet.Cells[1, 1];
             // TextRange[-1, -1] spans the whole text of the frame, so the assignment replaces any
