@@ -196,6 +196,8 @@ namespace SalesforceDLForExcel
                                                 var masterEntriesByValue = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
                                                 int activeIdx = 0;
 
+                                                // A checkbox controlling field has no picklist values.
+                                                if (master?.picklistValues != null)
                                                 foreach (var pe in master.picklistValues)
                                                 {
                                                     if (pe.active)
@@ -375,8 +377,8 @@ namespace SalesforceDLForExcel
             error = string.Empty;
             ExecuteAnonymousResult result = null;
 
-            // The Apex body is put into the query string as it stands.
-            var responseBody = HttpClass.DoGetRestApi($@"/services/data/v{"67.0"}/tooling/executeAnonymous/?anonymousBody={apexCode}");
+            // The Apex body is percent-encoded into the query string.
+            var responseBody = HttpClass.DoGetRestApi($@"/services/data/v{"67.0"}/tooling/executeAnonymous/?anonymousBody={Uri.EscapeDataString(apexCode)}");
             string sJson = responseBody?.ToString();
             // A response that is not JSON is returned to the caller as the error text.
             if (!HttpClass.IsJson(sJson))
