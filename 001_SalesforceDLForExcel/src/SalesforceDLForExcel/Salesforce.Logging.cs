@@ -186,7 +186,7 @@ namespace SalesforceDLForExcel
             {
                 rangeOfResults[i, 0] = DateTime.Now;
                 rangeOfResults[i, 1] = objectName;
-                rangeOfResults[i, 2] = "Delete";
+                rangeOfResults[i, 2] = "Convert";
 
                 string errorMsg = "";
                 if (endRes[i] != null)
