@@ -512,6 +512,7 @@ namespace SalesforceDLForExcel
                     break;
                 case fieldType.currency:
                 case fieldType.@int:
+                case fieldType.@long:
                 case fieldType.@double:
                     double d = 0;
                     // Cell values are parsed using the user's culture, then written in en-US form.
