@@ -251,11 +251,22 @@ namespace SalesforceDLForExcel
                         success = true;
                     }).BeginInvoke(delegate (IAsyncResult res)
                         {
+                            Exception failure = null;
+                            try
+                            {
+                                ((Action)((System.Runtime.Remoting.Messaging.AsyncResult)res).AsyncDelegate).EndInvoke(res);
+                            }
+                            catch (Exception ex)
+                            {
+                                failure = ex;
+                            }
                             // SetOperationGoing marshals itself to the UI thread, so it can be
                             // called directly from here.
                             SetOperationGoing(false);
                             this.Invoke(new Action(() =>
                             {
+                                if (failure != null)
+                                    Logger.WriteLogWithMessageBox(failure.Message, MessageBoxIcon.Error, MessageBoxButtons.OK);
                                 if (success)
                                     Close();
                             }));
@@ -393,9 +404,20 @@ namespace SalesforceDLForExcel
 
                     }).BeginInvoke(delegate (IAsyncResult res)
                     {
+                        Exception failure = null;
+                        try
+                        {
+                            ((Action)((System.Runtime.Remoting.Messaging.AsyncResult)res).AsyncDelegate).EndInvoke(res);
+                        }
+                        catch (Exception ex)
+                        {
+                            failure = ex;
+                        }
                         SetOperationGoing(false);
                         this.Invoke(new Action(() =>
                         {
+                            if (failure != null)
+                                Logger.WriteLogWithMessageBox(failure.Message, MessageBoxIcon.Error, MessageBoxButtons.OK);
                             if (success)
                                 Close();
                         }));
