@@ -166,10 +166,10 @@ namespace SalesforceDLForExcel.ScheduledTasks
                                 {
                                     case HOURLY:
                                         DateTime now = DateTime.Now;
-                                        TimeOfDay fixedExecutionTime = executionTime;
+                                        TimeOfDay fixedExecutionTime = executionTime ?? new TimeOfDay(now.Hour, now.Minute, now.Second);
 
                                         // Ensure hourly tasks are not scheduled for earlier hours than now
-                                        if (now.Hour < executionTime.Hour)
+                                        if (executionTime != null && now.Hour < executionTime.Hour)
                                         {
                                             // If the chosen hour is still ahead today, the first
                                             // run is moved to the current hour at the chosen
