@@ -504,7 +504,7 @@ namespace SalesforceDLForExcel
 
                             // The record Id is read from the mapped id column of the same row, or
                             // from a constant Id mapping when no such column is mapped.
-                            string objectId = cfiObjectId != null ? chunk[row, startCell.Column + cfiObjectId.Index - 1] as string : constantObjectId;
+                            string objectId = cfiObjectId != null ? chunk[row, cfiObjectId.Index] as string : constantObjectId;
                             SalesforceDLForExcel.Helpers.RtaFieldData rtaField = null;
                             if (sosRta == null)
                             {
@@ -984,15 +984,16 @@ namespace SalesforceDLForExcel
                 // Worker exceptions are logged. Whatever results were collected are still
                 // reported.
                 System.Threading.Tasks.Task.WaitAll(TaskArray); //wait until all threads finish
-
-                for (int i = 0; i < BatchResults.Length; i++)
-                {
-                    results.AddRange(BatchResults[i]);
-                }
             }
             catch (Exception ex)
             {
                 Logger.WriteExceptionInfo(ex);
+                error = ex.GetBaseException().Message;
+            }
+
+            for (int i = 0; i < BatchResults.Length; i++)
+            {
+                results.AddRange(BatchResults[i]);
             }
             // Calls from VBA skip writing results to the sheet.
             if (!FromVBA)
