@@ -29,6 +29,7 @@ namespace SalesforceDLForExcel
         {
             Stopwatch sw = Stopwatch.StartNew();
             ProgressDialog prg = null;
+            bool excelBusy = false;
 
             //Get a batch
             do
@@ -130,22 +131,38 @@ namespace SalesforceDLForExcel
                         catch (COMException eex) when (eex.ErrorCode == unchecked((int)0x800AC472))
                         {
                             // Excel is busy or editing, skip this cycle
+                            lock (changedRanges)
+                            {
+                                for (int s = sheetIndex; s < sheetsChanged.Count; s++)
+                                {
+                                    var pending = sheetsChanged.ElementAt(s);
+                                    List<Microsoft.Office.Interop.Excel.Range> rest = pending.Value.Skip(s == sheetIndex ? rangeIndex : 0).ToList();
+                                    if (pending.Key == null || rest.Count == 0) continue;
+                                    if (changedRanges.TryGetValue(pending.Key, out var existing)) existing.InsertRange(0, rest);
+                                    else changedRanges[pending.Key] = rest;
+                                }
+                            }
+                            excelBusy = true;
                             return;
                         }
                         catch (Exception ex)
                         { 
                             Logger.WriteExceptionInfo(ex);   
+                            rangeIndex++;
                         }
                     }
                 }, null);
+
+                if (excelBusy) break;
             }
             while (!terminating && !GlobalOperationCancel.IsCancellationRequested);
 
             prg?.Close();
             prg?.Dispose();
 
-            // A negative return value is passed back to the timer that calls this method.
-            return -1;
+            // A negative return value is passed back to the timer that calls this method; when
+            // Excel was busy, the ranges put back in the queue are tried again after the interval.
+            return excelBusy ? changeTimer.Interval : -1;
         }
         /// <summary>
         /// Excel.Application.Ready can throw & there is the display edit cell mode; neither safe to assume in a thread context
