@@ -308,6 +308,7 @@ namespace SalesforceDLForExcel
                 {
                     dp.DeleteGetMapping(map.Name);
                     flag = true;
+                    return;
                 }
                 else
                 {
@@ -377,10 +378,10 @@ namespace SalesforceDLForExcel
                     if (columnSelection.Value)
                     {
                         Range startCell = range.Worksheet.Range[map.StartCell, Type.Missing];
-                        // Selection keys are column offsets, so they index the row range directly
-                        // to find the column's cells.
-                        Range cells1 = range[1, int.Parse(columnSelection.Key)];
-                        Range cells2 = range[range.Rows.Count, int.Parse(columnSelection.Key)];
+                        // Selection keys are 1-based column offsets from the start cell, so they
+                        // are added to the start column to find the column's cells.
+                        Range cells1 = range[1, startCell.Column + int.Parse(columnSelection.Key) - 1];
+                        Range cells2 = range[range.Rows.Count, startCell.Column + int.Parse(columnSelection.Key) - 1];
                         Range range1 = range.Worksheet.Range[cells1, cells2];
                         range1.Interior.ColorIndex = 36;
                         // Each cell gets its own undo entry, and all of them store the same
