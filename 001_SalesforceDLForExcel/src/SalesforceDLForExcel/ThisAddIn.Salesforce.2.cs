@@ -56,7 +56,16 @@ namespace SalesforceDLForExcel
                         // Waits again so that, on failure, no check is still running when the
                         // session is logged out and the pending operation ends.
                         if (parallelTasks != null)
-                            Task.WaitAll(parallelTasks);
+                        {
+                            try
+                            {
+                                Task.WaitAll(parallelTasks);
+                            }
+                            catch (AggregateException)
+                            {
+                                // Already recorded by the catch above.
+                            }
+                        }
 
                         // Any failure, including one from a parallel check, leaves the session
                         // logged out.
