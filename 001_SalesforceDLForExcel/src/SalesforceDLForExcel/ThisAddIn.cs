@@ -76,10 +76,9 @@ namespace SalesforceDLForExcel
                                 value = keyValuepair.Value.ToString();
                             }
                             // The placeholder is a regex pattern with a leading backslash, so its
-                            // first character is matched literally. The replacement value is
-                            // itself read as a regex replacement, so a "$" in user data is treated
-                            // as a substitution token.
-                            query = Regex.Replace(query, @"\" + arrfield[0], value, RegexOptions.IgnoreCase);
+                            // first character is matched literally. Each "$" in the replacement
+                            // value is doubled, so user data is inserted literally.
+                            query = Regex.Replace(query, @"\" + arrfield[0], value.Replace("$", "$$"), RegexOptions.IgnoreCase);
                         }
                     }
                 }
