@@ -287,7 +287,8 @@ namespace SalesforceDLForExcel.UI.Controls
                     Populate(_cursor, @async); // this will replace placeholder with real children if available
 
                     // After Populate, if still placeholder, break and retry next tick
-                    if (_cursor.Nodes.Count == 1 && IsPlaceholder(_cursor.Nodes[0])) break;
+                    // A failed load clears the pending path (and the cursor) before this check.
+                    if (_cursor == null || (_cursor.Nodes.Count == 1 && IsPlaceholder(_cursor.Nodes[0]))) break;
                 }
 
                 level = _cursor.Nodes;
@@ -341,7 +342,13 @@ namespace SalesforceDLForExcel.UI.Controls
                 else
                     items = _loadChildren(parent) ?? Array.Empty<(ComboTreeNode node, bool hasChildren)>();
             }
-            catch { return; /* leave node as-is */ }
+            catch (Exception ex)
+            {
+                Logger.WriteExceptionInfo(ex);
+                // Show the node without children and stop resolving a path through it
+                items = Array.Empty<(ComboTreeNode node, bool hasChildren)>();
+                if (ReferenceEquals(parent, _cursor)) ClearPending();
+            }
 
             // Nodes are changed on the add-in's UI context; Send blocks until the change is done.
             Globals.ThisAddIn.TheWindowsFormsSynchronizationContext.Send(__ =>
