@@ -448,10 +448,10 @@ namespace SalesforceDLForExcel.UI.Controls
 
             // then make it visible
             var first = node;
-            // Advances up to five visible nodes. At the end of the tree it stops on the last
-            // visible node, because NextVisible returns null and first is kept.
+            // Steps back up to five visible nodes. At the top of the tree it stops on the first
+            // visible node, because PrevVisible returns null and first is kept.
             for (int i = 0; i < 5; i++) // small context buffer
-                first = NextVisible(first) ?? first;
+                first = PrevVisible(first) ?? first;
             FirstVisibleNode = first;
         }
 
@@ -801,7 +801,11 @@ namespace SalesforceDLForExcel.UI.Controls
             {
                 Name = src.Name,
                 Tag = src.Tag,
-                ImageIndex = src.ImageIndex
+                ImageIndex = src.ImageIndex,
+                ImageKey = src.ImageKey,
+                ExpandedImageIndex = src.ExpandedImageIndex,
+                ExpandedImageKey = src.ExpandedImageKey,
+                CheckState = src.CheckState
             };
 
             foreach (var child in src.Nodes)
@@ -858,7 +862,7 @@ namespace SalesforceDLForExcel.UI.Controls
         private static ComboTreeNode? CloneNodeShallow(ComboTreeNode? src)
         {
             if (src == null) return null;
-            return new ComboTreeNode(src.Text) { Name = src.Name, Tag = src.Tag, ImageIndex = src.ImageIndex };
+            return new ComboTreeNode(src.Text) { Name = src.Name, Tag = src.Tag, ImageIndex = src.ImageIndex, ImageKey = src.ImageKey, CheckState = src.CheckState };
         }
 
         /// <summary>
