@@ -93,7 +93,7 @@ namespace SalesforceDLForExcel.UI.Controls
 					if (DateTime.TryParse(value, out var d))
 					{
 						// Input is valid date
-						_dateTimePicker.Value = d.ToLocalTime();
+						_dateTimePicker.Value = d.Kind == DateTimeKind.Utc ? d.ToLocalTime() : d;
 						IsRelativeDateMode = false;
 						InputError = string.Empty;
 					}
@@ -111,9 +111,10 @@ namespace SalesforceDLForExcel.UI.Controls
 				else
 				{
 					// Writing the text box raises DisplayTextBox_TextChanged, which sets Text
-					// again; this second pass writes the same value, so no further TextChanged
-					// follows.
-					this._displayTextBox.Text = relDateFilterValue;
+					// again; this second pass finds the same value and does not write, so no
+					// further TextChanged follows.
+					if (this.Text != relDateFilterValue)
+						this._displayTextBox.Text = relDateFilterValue;
 					IsRelativeDateMode = true;
 					InputError = string.Empty;
 				}
