@@ -19,13 +19,19 @@ namespace SalesforceDLForExcel.UI.Controls
         private bool AnyFieldFilterChanged()
         {
             var filtersLastItemIndex = filtersListView.Items.Count;
+            if (filtersListView.Items.OfType<ListViewItem>().Count(i => i.Tag is ReportFilter) != (_reportFilters?.Count() ?? 0))
+            {
+                // A different number of filters means one was added or removed.
+                return true;
+            }
+
             foreach (ListViewItem item in filtersListView.Items)
             {
                 if (item.Tag is ReportFilter)
                 {
                     var filter = item.Tag as ReportFilter;
-                    // A match is any saved filter with the same column, operator and value. Saved
-                    // filters that no item lists, and duplicates, are not counted.
+                    // A match is any saved filter with the same column, operator and value.
+                    // Duplicates are not told apart.
                     var reportFilterResult = _reportFilters.FirstOrDefault(o => o.column == filter.column && o.@operator == filter.@operator && o.value == filter.value);
 
                     if (reportFilterResult == null)
