@@ -213,14 +213,16 @@ namespace SalesforceDLForExcel.UI.Controls
             // item's Tag is where they come from.
             SelectStandardFilterRange();
 
-            // This dereferences SelectedItem with no null check, so a range must be selected by
-            // this point.
+            // When no range is selected, there is no duration to copy the saved dates onto.
             var list = this.rangeGroupedComboBox.SelectedItem as dynamic;
-            StandardDateFilterDuration selectedDuration = list.Tag as StandardDateFilterDuration;
+            StandardDateFilterDuration selectedDuration = list == null ? null : list.Tag as StandardDateFilterDuration;
             // The saved start and end dates are copied onto the selected duration, so the pickers
             // show them.
-            selectedDuration.startDate = this._standardDateFilter.startDate;
-            selectedDuration.endDate = this._standardDateFilter.endDate;
+            if (selectedDuration != null)
+            {
+                selectedDuration.startDate = this._standardDateFilter.startDate;
+                selectedDuration.endDate = this._standardDateFilter.endDate;
+            }
 
             PopulateDateTimePickers();
             ToggleEnabledBasedOnModeAndReportType(this.dateFieldGroupedComboBox);
