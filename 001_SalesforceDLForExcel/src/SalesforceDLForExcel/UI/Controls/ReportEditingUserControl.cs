@@ -439,10 +439,10 @@ namespace SalesforceDLForExcel.UI.Controls
 
                     DateTime dateValue;
                     // A value that parses as a date is sent in MM/dd/yyyy form after conversion to
-                    // local time, and marks the request as time-based.
+                    // local time when it carries a zone, and marks the request as time-based.
                     if (DateTime.TryParse(rf.value, out dateValue))
                     {
-                        String dateValueUrl = dateValue.ToLocalTime().ToString(_shortDateFormatUrl);
+                        String dateValueUrl = (dateValue.Kind == DateTimeKind.Unspecified ? dateValue : dateValue.ToLocalTime()).ToString(_shortDateFormatUrl);
                         parameters.Add(REPORT_PARAMETER_FIELD_FILTER_VALUE + filterIndex.ToString(), dateValueUrl);
                         isIncludedTimeFrameFilter = true;
                     }
