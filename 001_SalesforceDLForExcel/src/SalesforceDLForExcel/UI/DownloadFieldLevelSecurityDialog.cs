@@ -158,6 +158,12 @@ namespace SalesforceDLForExcel.UI
                         ExcelClass.FillWorksheet(dataTable, headerRow, values, true, ControlType.List, (int)GetHeaderRow(), -1);
                     }
                 }
+                else
+                {
+                    ReflectLongOperation(@"Download records failed.", 100, 100, false, false, true);
+                    Logger.MessageBoxWarning(this, @"Download records failed. See the log for details.");
+                    return;
+                }
 
                 ReflectLongOperation(@"Download records finished.", 100, 100, false, false, true);
                 CheckMetadataErrors(null);
