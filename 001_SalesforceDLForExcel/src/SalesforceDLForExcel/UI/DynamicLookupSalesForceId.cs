@@ -150,7 +150,11 @@ namespace SalesforceDLForExcel.UI
 
                 Salesforce_LongOperation("Scanning " + responseMsg.name + " fields", "", 100, 100, true, false);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Logger.WriteExceptionInfo(ex);
+                Salesforce_LongOperation("", "", 100, 100, true, false);
+            }
         }
 
         private void AddMappedFieldsFilters()
@@ -240,12 +244,13 @@ namespace SalesforceDLForExcel.UI
             GetAndPopulateRecords("SELECT Id, " + queryFields + " FROM " + _objectName + whereExpresionString + " Limit 100",
                                                   selectFields);
 
-			// Checked filters are appended as "Object.WhereField" entries, and the mapping is
-			// saved to the document properties.
+			// The object's saved entries are replaced by the checked filters as "Object.WhereField" entries,
+			// and the mapping is saved to the document properties.
 			if (Map != null)
 			{
 				if (Map.IdLookupMapEnabledFilters == null)
 					Map.IdLookupMapEnabledFilters = new List<string>();
+				Map.IdLookupMapEnabledFilters.RemoveAll(f => f.StartsWith(_objectName + "."));
 
 				foreach(var item in filtersPanel.Controls.Cast<LookupIdFilter>().ToList())
 				{
