@@ -158,6 +158,10 @@ namespace SalesforceDLForExcel.UI
                 {
                     res.RowInfo.ForEach((row) =>
                     {
+                        if (row == null)
+                        {
+                            return;
+                        }
 
                         // Excel returns the range values as a 1-based array, so the first selected
                         // row maps to index 1. For example, with FirstRow 10, row 12 is index 3.
