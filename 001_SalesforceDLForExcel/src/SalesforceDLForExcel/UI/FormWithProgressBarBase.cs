@@ -61,8 +61,8 @@ namespace SalesforceDLForExcel.UI
             if (IsHandleCreated)
             {
                 // Percent is done/total*100. With done 30 and total 120 that is 25. A total of
-                // zero gives infinity or NaN, and Convert.ToInt32 throws on those.
-                SetProgressBar(message, Convert.ToInt32(((done / total) * 100)), indefinite);
+                // zero shows as 0 percent.
+                SetProgressBar(message, total == 0 ? 0 : Convert.ToInt32(((done / total) * 100)), indefinite);
                 SetFormControlsState(isOperationGoing, showProgressWhenDone);
             }
 
