@@ -166,9 +166,10 @@ namespace SalesforceDLForExcel.UI
                     {
                         if (!ProcessPrintableReport(ws, includeHeaders, GetStartCell(), result as string, currentGetMap))
                         {
-                            // A failed printable report ends the loop, but the temp folder is
-                            // still cleaned and true is still returned.
-                            break;
+                            // A failed printable report ends the run; the temp folder is
+                            // still cleaned and false is returned.
+                            CleanUpTempFolder();
+                            return false;
                         }
 
                         try
