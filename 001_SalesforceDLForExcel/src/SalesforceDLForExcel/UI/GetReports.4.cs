@@ -391,7 +391,7 @@ namespace SalesforceDLForExcel.UI
                 // Only a successful result is cached on the node.
                 e.Node.Tag = rptList;
 
-                BindReportList(rptList);
+                Invoke(new Action(() => BindReportList(rptList)));
 
                 SetOperationGoing(false);
 
