@@ -267,9 +267,9 @@ namespace SalesforceDLForExcel.UI
         // get word under position
         string wordAtPos = txtQuery.GetWordFromPosition(pos);
 
-        // LastIndexOf takes the last occurrence of the word, so if the same word appears earlier
-        // the index can belong to another spot. Without a word it falls back to the drop position.
-        var wordAtpPosIdx = !String.IsNullOrWhiteSpace(wordAtPos) ? txtQuery.Text.LastIndexOf(wordAtPos) : pos;
+        // LastIndexOf searches back from the end of the word under the drop position, so it finds
+        // that occurrence of the word. Without a word it falls back to the drop position.
+        var wordAtpPosIdx = !String.IsNullOrWhiteSpace(wordAtPos) ? txtQuery.Text.LastIndexOf(wordAtPos, Math.Min(pos + wordAtPos.Length - 1, txtQuery.Text.Length - 1)) : pos;
 
         int selectClauseIdx = txtQuery.Text.IndexOf("SELECT", StringComparison.InvariantCultureIgnoreCase);
 
@@ -485,7 +485,7 @@ namespace SalesforceDLForExcel.UI
             pos = wordAtPosIdx + wordAtPos.Length;
             if (pos + prefix.Length <= fullText.Length && fullText.Substring(pos, prefix.Length).ToLower() == prefix.ToLower())
             {
-                pos = pos + 1;
+                pos = pos + prefix.Length;
             }
         }
         // add delimiter at the begining and at the end of text4insert
@@ -504,7 +504,7 @@ namespace SalesforceDLForExcel.UI
             {
                 string textBeforPos = fullText.Substring(beginSegIdx + wordAtbeginSegLength, pos - (beginSegIdx + wordAtbeginSegLength));
                 if (!String.IsNullOrWhiteSpace(textBeforPos) && !textBeforPos.EndsWith(prefix)
-                        && fullText.Substring(pos, prefix.Length).ToLower() != prefix.ToLower())
+                        && (pos + prefix.Length > fullText.Length || fullText.Substring(pos, prefix.Length).ToLower() != prefix.ToLower()))
                 {
                     text4insert = prefix + text4insert;
                 }
