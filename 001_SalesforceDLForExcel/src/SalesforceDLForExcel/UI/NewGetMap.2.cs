@@ -639,6 +639,11 @@ namespace SalesforceDLForExcel.UI
             using (new WaitCursor())
             {
                 string replaced = Salesforce.ReplaceMergeFields(worksheet, txtCodeToRun.Text, CurrentGetMap.EscapeSpecialSymbols, out error);
+                if (!string.IsNullOrEmpty(error))
+                {
+                    Logger.MessageBoxWarning(error);
+                    return;
+                }
                 // The first call, with stop false, only updates the bar if it is already visible;
                 // 1 of 1 shows 100. The call after execution, with stop true, ends the operation
                 // state.
