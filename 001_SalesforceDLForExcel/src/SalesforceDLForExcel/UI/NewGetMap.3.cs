@@ -123,8 +123,15 @@ namespace SalesforceDLForExcel.UI
                             // The object name column is added only when a table is fetched, never
                             // to a cached one, so it is never added twice. It becomes the third
                             // column, which the list box reads as row[2].
-                            dt.Columns.Add(new DataColumn("ObjectName", typeof(string)) { DefaultValue = referenceTo });
-                            queryCache[query] = dt;
+                            if (dt != null)
+                            {
+                                dt.Columns.Add(new DataColumn("ObjectName", typeof(string)) { DefaultValue = referenceTo });
+                                queryCache[query] = dt;
+                            }
+                            else
+                            {
+                                Logger.WriteLogDebug(string.Format("OnTextButtonClick: lookup query failed: {0}", errorMessage), false);
+                            }
                         }
                         if (dt?.Rows.Count > 0)
                         {
