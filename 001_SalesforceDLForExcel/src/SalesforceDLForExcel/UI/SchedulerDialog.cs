@@ -255,6 +255,10 @@ namespace SalesforceDLForExcel.UI
                         var weekDays = string.IsNullOrWhiteSpace(itemStrings[i])
                             ? new string[] { } : itemStrings[i].Split(new string[] { ";" }, StringSplitOptions.RemoveEmptyEntries);
 
+                        foreach (var box in pnlDaysInWeek.Controls.OfType<CheckBox>())
+                        {
+                            box.Checked = false;
+                        }
                         var checkBoxesToCheck = pnlDaysInWeek.Controls.OfType<CheckBox>().Where(o => weekDays.Contains(o.Text))?.ToList();
                         if (checkBoxesToCheck != null && checkBoxesToCheck.Any())
                         {
