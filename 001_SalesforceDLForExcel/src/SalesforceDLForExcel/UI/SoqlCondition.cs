@@ -565,7 +565,7 @@ namespace SalesforceDLForExcel.UI
                         }
                         else if (IsText(type))
                         {
-                            cellValue = null;
+                            cellValue = EscapeInBrackets(val);
                             var range = Query.GetRange(val, out range_);
                             if (range != null)
                             {
