@@ -266,8 +266,8 @@ namespace SalesforceDLForExcel.UI
                                 foreach (var f in cusObjTrans.standardFields)
                                 {
                                     // Array.Find throws on a null array. That exception, or any
-                                    // other in this block, is caught below and ends parsing; rows
-                                    // already added are still exported.
+                                    // other in this block, is caught below and ends parsing; nothing
+                                    // is exported.
                                     var fieldInfo = Array.Find(cusObj.fields, o => o.fullName == f.name);
                                     var fieldLabel = fieldInfo != null ? fieldInfo.label : string.Empty;
 
@@ -390,11 +390,11 @@ namespace SalesforceDLForExcel.UI
                     {
                         foreach (var clt in tran.customLabels)
                         {
-                            // Custom labels are filtered by language as well as name, so only the
-                            // label entry for the selected language supplies the master column.
+                            // Custom labels are matched by name, so the master label entry supplies
+                            // the master column.
                             // With no such entry, the master column is empty while the translation
                             // row is still written.
-                            var customLabel = customLabelArray.Find(o => o.fullName == clt.name && o.language == langCode);
+                            var customLabel = customLabelArray.Find(o => o.fullName == clt.name);
                             var nameLabel = customLabel != null ? customLabel.value : string.Empty;
 
                             var row = dataTable.NewRow();
@@ -538,11 +538,14 @@ namespace SalesforceDLForExcel.UI
                     #endregion
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Parsing stops at the first failure, but the table keeps the rows built so far.
-                // The export below still runs if any rows exist.
+                // Parsing stops at the first failure and nothing is exported; the dialog stays
+                // open with its controls reset.
                 ReflectLongOperation("Parsing translatable terms from Metadata failed. Please try again", 100, 100, false, false);
+                Logger.WriteExceptionInfo(ex);
+                SetFormControlsState(false, false);
+                return;
             }
 
             // Nothing is written to Excel, and no sheet is created, when no rows were produced.
