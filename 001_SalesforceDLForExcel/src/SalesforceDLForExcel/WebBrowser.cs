@@ -669,10 +669,11 @@ namespace SalesforceDLForExcel
                                 SetDefaultAliasName();
                             }));
 
-                            // An existing entry is looked up by alias, but it is stored below
-                            // keyed by user name. Reusing an alias for a different user therefore
-                            // adds a second entry rather than replacing the first.
-                            var l = Properties.Settings.Default.UserLogins.Values.FirstOrDefault(u => u.Alias.Equals(comboBoxLoginAlias.Text, StringComparison.OrdinalIgnoreCase));
+                            // An existing entry is reused only when both its alias and user name
+                            // match. It is stored below keyed by user name, so reusing an alias
+                            // for a different user adds a second entry and leaves the first as is.
+                            var l = Properties.Settings.Default.UserLogins.Values.FirstOrDefault(u => u.Alias.Equals(comboBoxLoginAlias.Text, StringComparison.OrdinalIgnoreCase) &&
+                                string.Equals(u.UserName, loginResult.userInfo.userName, StringComparison.Ordinal));
                             if (l == null) l = new UserLogin();
 
                             l.Alias = comboBoxLoginAlias.Text;
