@@ -202,6 +202,29 @@ public class LoginSoqlTests
     }
 
     [Fact]
+    public void FieldDroppedOnAWordOfTheQueryGoesAfterThatWord()
+    {
+        var form = fixture.OpenQueryDialog(out var click);
+        var query = (TextBoxBase)Find(form, "txtQuery");
+        // The field is dropped on the word's second character, as a drag from the field tree ends there.
+        Func<string, string, string, string> drop = (soql, word, field) => fixture.Host.Invoke(() =>
+        {
+            query.Text = soql;
+            var at = query.PointToScreen(query.GetPositionFromCharIndex(soql.IndexOf(word) + 1));
+            typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(query,
+                new object[] { new DragEventArgs(new DataObject(field), 0, at.X + 1, at.Y + 1, DragDropEffects.Copy, DragDropEffects.Copy) });
+            return query.Text;
+        });
+        fixture.Host.Invoke(() => ((CheckBox)Find(form, "chkAutoRefresh")).Checked = false);
+        Assert.Equal("SELECT Name,Id, Budget__c FROM Project__c WHERE Name != null",
+            drop("SELECT Name, Budget__c FROM Project__c WHERE Name != null", "Name", "Id"));
+        Assert.Equal("SELECT Name FROM Project__c WHERE Budget__c > 10 AND Status__c='' AND Name != null",
+            drop("SELECT Name FROM Project__c WHERE Budget__c > 10 AND Name != null", "10", "Status__c"));
+        fixture.Host.Invoke(() => ((Button)Find(form, "btnCancel")).PerformClick());
+        Assert.True(click.Wait(30000), "the query dialog did not close");
+    }
+
+    [Fact]
     public void ToolingQueryFillsTheSheet()
     {
         string[] picked = { "MasterLabel", "Status", "VersionNumber" }, columns = picked.Append("Definition.DeveloperName").ToArray();
