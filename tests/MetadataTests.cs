@@ -192,6 +192,8 @@ public class MetadataTests
         Run(() => new TranslationWorkbenchExport(), "exportButton");
         var text = Text(sheet);
         Assert.True(text.Contains("CustomField.Project__c.Hours__c") && text.Contains("Geplant"), text);
+        // The label's master value is in English, the export is for German.
+        Assert.Contains("CustomLabel.Welcome,Welcome,Willkommen", text);
     }
 
     [Fact]
