@@ -130,6 +130,19 @@ public class PushTests : IDisposable
     }
 
     [Fact]
+    public void InsertKeepsEmojiInCellText()
+    {
+        string name = Unique("Ins") + " \U0001F600";
+        var ws = Sheet("A2:B2", new object[] { "Name", "Budget" }, new object[] { name, 1 });
+
+        var form = Open(Salesforce.DMLOperation.Insert, false);
+        Map(form, "Project__c");
+        Assert.Equal(new string[0], Run(form));
+        Close(form);
+        Assert.Equal(name, (string)Record((string)Cell(ws, 2, 5))["Name"]);
+    }
+
+    [Fact]
     public void UpdateTwiceOnTheSameSheetKeepsTheStepAndPushesNoHeader()
     {
         string[] ids = { Create("Project__c", new JObject { ["Name"] = Unique("Upd") }), Create("Project__c", new JObject { ["Name"] = Unique("Upd") }) };
