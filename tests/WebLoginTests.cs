@@ -29,9 +29,14 @@ public class WebLoginTests : IDisposable
         {
             fixture.EnsureLoggedIn();
             fixture.Host.Invoke(() => Salesforce.LogOut());
+            // Another user's saved login already has the alias this login is saved under.
+            fixture.Host.Invoke(() => SalesforceDLForExcel.Properties.Settings.Default.UserLogins[OtherUser] =
+                new UserLogin { Alias = "Shared", UserName = OtherUser, Token = "OTHER", Web = true });
             var form = OpenLoginDialog(fixture.ServerUrl);
-            fixture.Host.Invoke(() => { Field<CheckBox>(form, "checkBoxSaveAlias").Checked = true; Field<Button>(form, "btnGo").PerformClick(); });
+            fixture.Host.Invoke(() => { Field<CheckBox>(form, "checkBoxSaveAlias").Checked = true; Field<ComboBox>(form, "comboBoxLoginAlias").Text = "Shared"; Field<Button>(form, "btnGo").PerformClick(); });
             Wait(() => form.IsDisposed && ThisAddIn.LoggedInWeb, "the web login");
+            var other = SalesforceDLForExcel.Properties.Settings.Default.UserLogins[OtherUser];
+            Assert.Equal(new[] { OtherUser, "OTHER" }, new[] { other.UserName, other.Token });
             ThisAddIn.WaitForPendingOperation(false);
             Wait(() => fixture.Host.Invoke(() => ((dynamic)fixture.Host.Find("labelUserName")).Label as string) == AddinFixture.UserName, "the user on the ribbon");
 
@@ -71,8 +76,11 @@ public class WebLoginTests : IDisposable
         var settings = SalesforceDLForExcel.Properties.Settings.Default;
         settings.OwnServerBaseUrl = SalesforceDLForExcel.WebBrowser.BaseUrlProd;
         if (settings.UserLogins.TryGetValue(AddinFixture.UserName, out var saved) && saved.Web) settings.UserLogins.Remove(AddinFixture.UserName);
+        settings.UserLogins.Remove(OtherUser);
         ThisAddIn.SaveSettings();
     });
+
+    private const string OtherUser = "other@example.com";
 
     private SalesforceDLForExcel.WebBrowser OpenLoginDialog(string relay) => fixture.Host.Invoke(() =>
     {
