@@ -373,6 +373,30 @@ public class FlowsTests
     }
 
     [Fact]
+    public void TrackChangesMarksAnEditOnlyInTheNearestStepAbove()
+    {
+        // Two "changed rows" steps on the same columns, the lower one saved first.
+        var ws = NewSheet(new object[] { "Id", "Name" }, new object[] { "a0X000000000001AAA", "Upper" }, new object[0],
+            new object[] { "Id", "Name" }, new object[] { "a0X000000000002AAA", "Lower" });
+        var lower = PushStep("Lower", 2, "A4", "1:Id;2:Name", Salesforce.DMLOperation.Update);
+        var upper = PushStep("Changed", 1, "A1", "1:Id;2:Name", Salesforce.DMLOperation.Update);
+        lower.PushModeValue = upper.PushModeValue = GetMap.PushMode.ChangedRows;
+        Save(ws, lower, upper);
+        fixture.Host.Invoke(() => { ws.Activate(); ThisAddIn.SalesforceEnablerRibbon.TrackChangesOn(); });
+        Thread.Sleep(1000);
+        try
+        {
+            fixture.Host.Invoke(() => ws.Range["B5"].Value2 = "Lower2");
+            fixture.WaitFor(() => new DocumentProperties(ws).GetGetMappings()["Lower"].HasChangedRow(5), "row 5 not marked");
+            Assert.False(fixture.Host.Invoke(() => Marked(ws, 5)), "row 5 marked in the step above");
+        }
+        finally
+        {
+            StopTracking(ws);
+        }
+    }
+
+    [Fact]
     public void StoppingTrackChangesWithUndoRestoresTheEditedCell()
     {
         var ws = TrackedSheet(new object[] { "Id", "Name" }, new object[] { "a0X000000000001AAA", "Before" });
