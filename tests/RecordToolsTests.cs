@@ -90,6 +90,20 @@ public class RecordToolsTests
     }
 
     [Fact]
+    public void GroupUploadTakesTheUploadSheetWhileAnotherSheetIsActive()
+    {
+        string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("group-upload-") + ".txt");
+        System.IO.File.WriteAllText(path, "group body");
+        fixture.Host.Click("btnPrepareSheet"); // makes the upload sheet, or activates the one there is
+        var ws = fixture.Host.Invoke(() => (Excel.Worksheet)Globals.ThisAddIn.Application.ActiveSheet);
+        fixture.Host.Invoke(() => { ws.Range["A2"].Value = "Group file"; ws.Range["C2"].Value = path; });
+        NewSheet("Not", "the upload sheet");
+        fixture.BoxAnswer = DialogResult.Yes;
+        try { fixture.Host.Click("grpbtnUploadFiles"); } finally { fixture.BoxAnswer = DialogResult.None; }
+        Assert.Equal("Group file", (string)Query($"SELECT Title FROM ContentVersion WHERE PathOnClient = '{System.IO.Path.GetFileName(path)}'").Single()["Title"]);
+    }
+
+    [Fact]
     public void MergeMovesChildrenAndDeletesTheLosers()
     {
         string master = Create("Account", new JObject { ["Name"] = Unique("Merge Master ") });
