@@ -133,9 +133,8 @@ namespace SalesforceDLForExcel.UI
 			bool stop = false, bool indefinite = true)
 		{
 			SetOperationGoing(!stop);
-			// For example, 30 done of 120 total gives 25. A total of zero gives a non-finite
-			// quotient that Convert.ToInt32 rejects.
-			SetProgressBar(message, Convert.ToInt32(done / total * 100), indefinite);
+			// For example, 30 done of 120 total gives 25. A total of zero shows as 0 percent.
+			SetProgressBar(message, total == 0 ? 0 : Convert.ToInt32(done / total * 100), indefinite);
 		}
 
 		private void SetProgressBar(string text, int value, bool indefinite)
