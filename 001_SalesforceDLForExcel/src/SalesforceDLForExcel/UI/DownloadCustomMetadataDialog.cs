@@ -227,11 +227,12 @@ namespace SalesforceDLForExcel.UI
                     dt.Rows.Add(row);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // A parse failure is shown but not fatal: rows added before the failure are still
-                // written to the sheet.
+                // A parse failure is shown and logged, and nothing is written to the sheet.
                 ReflectLongOperation("Parsing translatable terms from Metadata failed. Please try again", 100, 100, false, false, true);
+                Logger.WriteExceptionInfo(ex);
+                return;
             }
             this.ReflectLongOperation("Populating worksheet data...", 100, 100, true, true, false);
             // The time stamp to the second keeps table names distinct between downloads, and
