@@ -173,7 +173,7 @@ namespace SalesforceDLForExcel
             }
             // Without a table, the row count is taken from the used range below the start cell, so
             // blank trailing rows past the used range get no list.
-            var rowCount = table?.Rows.Count ?? (sheet.UsedRange.Rows.Count - sheet.Range[map.StartCell, Type.Missing].Row);
+            var rowCount = table?.Rows.Count ?? (sheet.UsedRange.Row + sheet.UsedRange.Rows.Count - 1 - sheet.Range[map.StartCell, Type.Missing].Row);
             try
             {
                 // Mapped columns get lists only for queries, or when the report defines no detail
