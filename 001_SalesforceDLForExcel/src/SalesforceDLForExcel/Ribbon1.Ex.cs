@@ -387,12 +387,12 @@ namespace SalesforceDLForExcel
                     if (!string.IsNullOrWhiteSpace(map.ApexCode))
                     {
                         FireLongOperation2($"Running Apex code for flow step \"{map.Name}\"");
-                        // A merge-field error is shown but does not stop execution; the code is
-                        // still sent. strMessage is then overwritten by the execute call.
+                        // A merge-field error is shown and the step's code is not sent.
                         string strCompleteCode = Salesforce.ReplaceMergeFields(ws, map.ApexCode, map.EscapeSpecialSymbols, out strMessage);
                         if (!string.IsNullOrEmpty(strMessage))
                         {
                             Logger.WriteLogWithMessageBox(strMessage, MessageBoxIcon.Error, MessageBoxButtons.OK);
+                            continue;
                         }
 
                         // Apex failures are only shown in a message box. They do not abort the
