@@ -242,6 +242,14 @@ public class FlowsTests
     }
 
     [Fact]
+    public void ApexSentThroughRestArrivesWhole()
+    {
+        // What the automation object's RunApexCode runs after its licence check when asked for the REST channel.
+        var result = fixture.Host.Invoke(() => Salesforce.ExecuteApexCode("System.debug('50% & #1');", out _, true));
+        Assert.True(result.success, result.compileProblem);
+    }
+
+    [Fact]
     public void FlowExportedToAFileIsImportedIntoANewWorkbook()
     {
         string name = Unique("File");
@@ -417,6 +425,17 @@ public class FlowsTests
             fixture.BoxAnswer = System.Windows.Forms.DialogResult.None;
             StopTracking(ws);
         }
+    }
+
+    [Fact]
+    public void DeletingTheStartRowOfAStepRemovesTheStep()
+    {
+        var ws = NewSheet();
+        Save(ws, PushStep("Gone", 1, "A1", "1:Name", Salesforce.DMLOperation.Insert));
+        fixture.Host.Invoke(() => { ws.Range["A1"].Value2 = "Name"; ws.Range["A2"].Value2 = "a"; ws.Range["A3"].Value2 = "b"; });
+        Thread.Sleep(1000); // the setup's own changes leave the 250 ms change timer first
+        fixture.Host.Invoke(() => { ws.Rows[1].Delete(); ThisAddIn.WaitForProcessChangedCellsFinished(); });
+        Assert.DoesNotContain("Gone", fixture.Host.Invoke(() => new DocumentProperties(ws).GetGetMappings()).Keys);
     }
 
     /// <summary>A sheet whose Id and Name columns a "changed rows" update step pushes, with track changes on.</summary>
