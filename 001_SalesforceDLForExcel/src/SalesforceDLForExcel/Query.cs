@@ -916,7 +916,8 @@ namespace SalesforceDLForExcel
                                     // ':' in a sheet address are matched literally.
                                     pattern = !string.IsNullOrWhiteSpace(ref1) ? Regex.Escape(ref1) : ref1;
                                     pattern = @"\[\s*" + pattern + @"\s*\]";
-                                    string valComputed = Regex.Replace(m.Value, pattern, val);
+                                    // Each "$" in the cell value is doubled, so it is inserted literally.
+                                    string valComputed = Regex.Replace(m.Value, pattern, val.Replace("$", "$$"));
                                     query = query.Replace(m.Value, valComputed);
 
                                     // When the reference was not already written in quotes,
@@ -943,7 +944,7 @@ namespace SalesforceDLForExcel
 
                                     pattern = !string.IsNullOrWhiteSpace(ref1) ? Regex.Escape(ref1) : ref1;
                                     pattern = @"\{\{\s*" + pattern + @"\s*\}\}";
-                                    valComputed = Regex.Replace(m.Value, pattern, val);
+                                    valComputed = Regex.Replace(m.Value, pattern, val.Replace("$", "$$"));
                                     query = query.Replace(m.Value, valComputed);
                                     origQuery = origQuery.Replace(m.Value, valComputed);
 
