@@ -148,6 +148,7 @@ namespace SalesforceDLForExcel
 
                 case fieldType.currency:
                 case fieldType.@int:
+                case fieldType.@long:
                 case fieldType.@double:
                 case fieldType.percent:
                     txtWhereValue_Number.Text = value;
@@ -232,6 +233,7 @@ namespace SalesforceDLForExcel
                         break;
 
                     case fieldType.@int:
+                    case fieldType.@long:
                         CriterionValue = string.IsNullOrEmpty(txtWhereValue_Number.Text) && !string.IsNullOrEmpty(cmpOperators.Text) ? "null" : txtWhereValue_Number.Text;
                         break;
 
@@ -327,7 +329,7 @@ namespace SalesforceDLForExcel
 
             if (field != null)
             {
-                if (field.type == fieldType.currency || field.type == fieldType.@int || field.type == fieldType.@double || field.type == fieldType.percent)
+                if (field.type == fieldType.currency || field.type == fieldType.@int || field.type == fieldType.@long || field.type == fieldType.@double || field.type == fieldType.percent)
                 {
                     cmbWhereValue.Visible = false;
                     dateWhereValue.Visible = false;
