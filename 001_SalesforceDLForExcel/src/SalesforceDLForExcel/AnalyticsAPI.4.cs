@@ -295,8 +295,8 @@ namespace SalesforceDLForExcel
         public static string GetReportMetadata(string id)
         {
             // Returns the report's describe response as text. It is fetched once per report and
-            // passed to the column lookup.
-            return HttpClass.DoGetRestApi($"/services/data/v67.0/analytics/reports/{id}/describe").ToString();
+            // passed to the column lookup; null when it could not be fetched.
+            return HttpClass.DoGetRestApi($"/services/data/v67.0/analytics/reports/{id}/describe")?.ToString();
 
         }
 
