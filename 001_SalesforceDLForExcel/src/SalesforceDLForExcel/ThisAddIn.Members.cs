@@ -25,7 +25,7 @@ namespace SalesforceDLForExcel
         internal static string MSG_UNEXPECTED_ERROR_OCCURED = "An unexpected error has occured";
 
         // Separates the flow step name from the sheet column number in the dependent picklist keys
-        // that Salesforce.5.cs builds ("<map name>%GMCNS_SEPARATOR%<column>").
+        // that Salesforce.Mapping.cs builds ("<map name>%GMCNS_SEPARATOR%<column>").
         internal const string GetMapColumnNumberSeparator = "%GMCNS_SEPARATOR%";
 
         // Limits of one Id lookup query (ResolveIdLookups): the length of the OR-ed LIKE conditions,
