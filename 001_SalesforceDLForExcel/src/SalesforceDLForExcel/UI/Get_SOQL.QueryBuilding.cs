@@ -54,8 +54,8 @@ namespace SalesforceDLForExcel.UI
     private void FillObjectList()
     {
       BackgroundWorker loadObjectsBgw = new BackgroundWorker();
-      loadObjectsBgw.DoWork += new DoWorkEventHandler(LoadAllAccountObjects);
-      loadObjectsBgw.RunWorkerCompleted += LoadAllAccountObjectsCompleted;
+      loadObjectsBgw.DoWork += new DoWorkEventHandler(LoadAllObjects);
+      loadObjectsBgw.RunWorkerCompleted += LoadAllObjectsCompleted;
       loadObjectsBgw.RunWorkerAsync();
     }
 

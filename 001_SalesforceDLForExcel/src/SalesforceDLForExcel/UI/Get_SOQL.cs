@@ -126,7 +126,7 @@ namespace SalesforceDLForExcel.UI
         /// This runs on a background worker. Results are marshalled to the UI thread with Invoke,
         /// and nothing is filled in when the fetch is cancelled or returns null.
         /// </summary>
-        private void LoadAllAccountObjects(object sender, DoWorkEventArgs doWorkEventArgs)
+        private void LoadAllObjects(object sender, DoWorkEventArgs doWorkEventArgs)
         {
             Logger.WriteLogDebug("Get Data Initializing...", false);
 
@@ -151,7 +151,7 @@ namespace SalesforceDLForExcel.UI
             }
         }
 
-        private void LoadAllAccountObjectsCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void LoadAllObjectsCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             Salesforce_LongOperation("Scanning Salesforce objects...", "", 100, 100, true, false);
             
