@@ -8,7 +8,7 @@ namespace SalesforceDLForExcel.UI
     public partial class Get_SOQL : ModelessForm
     {
         /// <summary>Edit control messages used to keep typed text clear of the filter's clear button.</summary>
-        private static class Tab_Mapping
+        private static class EditMessages
         {
             internal const int EM_SETMARGINS = 0xD3;
             internal const int EC_RIGHTMARGIN = 2;

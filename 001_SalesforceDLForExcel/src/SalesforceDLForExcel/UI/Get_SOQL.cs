@@ -27,8 +27,8 @@ namespace SalesforceDLForExcel.UI
                         // EM_SETMARGINS takes the right margin in the high word of lParam, so
                         // shifting the filter button's width left by 16 keeps typed text from
                         // running under the button.
-                        SendMessage(txtFilterFields.Handle, Tab_Mapping.EM_SETMARGINS, 
-                            (IntPtr)Tab_Mapping.EC_RIGHTMARGIN, (IntPtr)(buttonTextFilter.Width << 16));
+                        SendMessage(txtFilterFields.Handle, EditMessages.EM_SETMARGINS, 
+                            (IntPtr)EditMessages.EC_RIGHTMARGIN, (IntPtr)(buttonTextFilter.Width << 16));
                         FillObjectList();
                         ActiveControl = cmbObjects;
                     }));
