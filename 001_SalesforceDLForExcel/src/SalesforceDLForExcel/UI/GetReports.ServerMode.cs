@@ -24,16 +24,16 @@ namespace SalesforceDLForExcel.UI
 						using (new WaitCursor())
 						{
 							// If SHIFT is pressed, the step-up check is skipped.
-							var hold = WinAPI.IsKeyPressed(0xA0);
+							var shiftHeld = WinAPI.IsKeyPressed(0xA0);
 
 							var client = AnalyticsAPI.SolnoniaReportClient;
-							var stepUpRequired = hold ? (bool?)null : client?.GetStepUpVerificationRequired();	// returns null when client == null
+							var stepUpRequired = shiftHeld ? (bool?)null : client?.GetStepUpVerificationRequired();	// returns null when client == null
 							// Server conversion mode is on when SHIFT is held, or when the client
 							// reports step-up as required; a missing client or a null answer
 							// counts as not required.
-							ownServerMode = hold || (stepUpRequired ?? false);
+							ownServerMode = shiftHeld || (stepUpRequired ?? false);
 
-							Logger.WriteLogDebug($"Reports dialog mode: required={ownServerMode}, shiftPressed={hold}, clientIsNull={client == null}, stepUpRequired={stepUpRequired?.ToString() ?? "null"}, doNotRun={doNR}, storedFlags={SolnoniaReportClient.DescribeStepUpSettings()}");
+							Logger.WriteLogDebug($"Reports dialog mode: required={ownServerMode}, shiftPressed={shiftHeld}, clientIsNull={client == null}, stepUpRequired={stepUpRequired?.ToString() ?? "null"}, doNotRun={doNR}, storedFlags={SolnoniaReportClient.DescribeStepUpSettings()}");
 
 							// When IsRestApiEnabledForOrg is unknown (null), the edit button still
 							// shows, but the one-run checkbox stays hidden.
