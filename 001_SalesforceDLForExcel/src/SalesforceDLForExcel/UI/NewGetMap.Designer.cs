@@ -728,7 +728,7 @@ namespace SalesforceDLForExcel.UI
 			this.chkActive.TabIndex = 0;
 			this.chkActive.Text = "Active";
 			this.chkActive.UseVisualStyleBackColor = true;
-			this.chkActive.CheckedChanged += new System.EventHandler(this.lblActive_CheckedChanged);
+			this.chkActive.CheckedChanged += new System.EventHandler(this.chkActive_CheckedChanged);
 			// 
 			// statusStrip1
 			// 

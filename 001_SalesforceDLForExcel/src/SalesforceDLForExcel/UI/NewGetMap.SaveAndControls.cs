@@ -337,7 +337,7 @@ namespace SalesforceDLForExcel.UI
             using (new WaitCursor())
             {
                 // Applies the enabled state from chkActive before the form is filled.
-                lblActive_CheckedChanged(null, null);
+                chkActive_CheckedChanged(null, null);
                 DescribeGlobalResult allObjects = Salesforce.AllObjects;
                 if (allObjects != null)
                 {
@@ -552,7 +552,7 @@ namespace SalesforceDLForExcel.UI
             chkPopulateIdColumnWithLastValidId.Enabled = !string.IsNullOrEmpty(txtDMLOperationResultColumn.Text);
         }
 
-        private void lblActive_CheckedChanged(object sender, EventArgs e)
+        private void chkActive_CheckedChanged(object sender, EventArgs e)
         {
             foreach (Control ctrl in Controls)
             {
