@@ -614,10 +614,10 @@ namespace SalesforceDLForExcel.UI
                 }
                 CurrentGetMap.StartCell = txtStartCell.Text;
                 Range newStart;
-                int no = ExcelClass.GetLastAndStartColumns(worksheet, CurrentGetMap, out newStart);
+                int lastColumn = ExcelClass.GetLastAndStartColumns(worksheet, CurrentGetMap, out newStart);
                 // Column count counts both ends. For example, a last column of 8 and a start
                 // column of 3 give 6. With TransposeRows the same sum is done on row numbers.
-                numNoOfColumns.Value = CurrentGetMap.TransposeRows ? no - newStart.Row + 1 : no - newStart.Column + 1;
+                numNoOfColumns.Value = CurrentGetMap.TransposeRows ? lastColumn - newStart.Row + 1 : lastColumn - newStart.Column + 1;
                 PopulateComboColumns();
             }
             catch
