@@ -16,10 +16,10 @@ namespace SalesforceDLForExcel.UI
         private static bool IsTextField(object fld)
         {
             // A field is listed for matching only if its type is string, email or phone.
-            string @string = ((dynamic)fld).type.ToString();
-            if (!@string.Equals(fieldType.@string.ToString()) && !@string.Equals(fieldType.email.ToString()))
+            string typeName = ((dynamic)fld).type.ToString();
+            if (!typeName.Equals(fieldType.@string.ToString()) && !typeName.Equals(fieldType.email.ToString()))
             {
-                return @string.Equals(fieldType.phone.ToString());
+                return typeName.Equals(fieldType.phone.ToString());
             }
             return true;
         }
@@ -52,13 +52,13 @@ namespace SalesforceDLForExcel.UI
             DataGridViewCell colExtId = row.Cells["Ext. Id"];
             DataGridViewCell colFieldNm = row.Cells["Excel Column / Constant value"];
             DataGridViewCell colSfb = row.Cells["Field in Salesforce"];
-            bool flag;
+            bool readOnly;
             // Rows mapped to an Excel column lock these cells; constant rows leave them editable.
-            row.Cells["MatchBy"].ReadOnly = flag = row.Cells["Excel Column / Constant value"].ReadOnly = mt == MappingType.ExcelColumn;
-            colSfb.ReadOnly = flag;
-            colFieldNm.ReadOnly = flag;
-            colExtId.ReadOnly = flag;
-            colUse.ReadOnly = flag;
+            row.Cells["MatchBy"].ReadOnly = readOnly = row.Cells["Excel Column / Constant value"].ReadOnly = mt == MappingType.ExcelColumn;
+            colSfb.ReadOnly = readOnly;
+            colFieldNm.ReadOnly = readOnly;
+            colExtId.ReadOnly = readOnly;
+            colUse.ReadOnly = readOnly;
         }
 
         private void LoadMatchByItems(Tuple<DataGridViewRow, string, string, string> rowData)
@@ -139,14 +139,14 @@ namespace SalesforceDLForExcel.UI
                 {
                     break;
                 }
-                string text = objects[i];
-                SetProgressBar($"Reading {objectsLeft} objects: \"{text}\"", 100, true);
-                IEnumerable<object> fields = ((dynamic)CurrentGetMap.GetObjectFields(text)).fields;
+                string objectName = objects[i];
+                SetProgressBar($"Reading {objectsLeft} objects: \"{objectName}\"", 100, true);
+                IEnumerable<object> fields = ((dynamic)CurrentGetMap.GetObjectFields(objectName)).fields;
                 foreach (dynamic fld in fields.Where(IsTextField).OrderBy(GetFieldName))
                 {
                     // Names are prefixed with their object only when more than one object is
                     // offered, e.g. "Account.Name" versus "Name".
-                    listItems.Add((objects.Length != 1) ? $"{text}.{fld.name}" : fld.name);
+                    listItems.Add((objects.Length != 1) ? $"{objectName}.{fld.name}" : fld.name);
                 }
                 Interlocked.Decrement(ref objectsLeft);
             }
