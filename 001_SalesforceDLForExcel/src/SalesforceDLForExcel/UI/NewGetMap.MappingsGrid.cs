@@ -333,11 +333,11 @@ namespace SalesforceDLForExcel.UI
                 DataMappedColumns.Columns.Add(columnMapping);
                 FillComboFields();
 
-                DataGridViewColumn columnFieldInSalesforce = new DataGridViewTextBoxColumn { DataPropertyName = "Field Type", Name = "Field Type", ReadOnly = true };
-                columnFieldInSalesforce.SortMode = DataGridViewColumnSortMode.Programmatic;
-                columnFieldInSalesforce.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-                columnFieldInSalesforce.FillWeight = 50;
-                DataMappedColumns.Columns.Add(columnFieldInSalesforce);
+                DataGridViewColumn columnFieldType = new DataGridViewTextBoxColumn { DataPropertyName = "Field Type", Name = "Field Type", ReadOnly = true };
+                columnFieldType.SortMode = DataGridViewColumnSortMode.Programmatic;
+                columnFieldType.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                columnFieldType.FillWeight = 50;
+                DataMappedColumns.Columns.Add(columnFieldType);
 
                 DataGridViewColumn columnObject = new DataGridViewTextBoxColumn { DataPropertyName = "Object", Name = "Object", ReadOnly = true };
                 columnObject.SortMode = DataGridViewColumnSortMode.Programmatic;
@@ -522,11 +522,11 @@ namespace SalesforceDLForExcel.UI
                         }
 
                         // first generate object+fieldname string:
-                        string temp = fieldName.ToLower() + objectName.ToLower();
-                        if (!columnAndObjectsList.Contains(temp))
+                        string fieldAndObjectKey = fieldName.ToLower() + objectName.ToLower();
+                        if (!columnAndObjectsList.Contains(fieldAndObjectKey))
                         {
                             // then add it to the list:
-                            columnAndObjectsList.Add(temp);
+                            columnAndObjectsList.Add(fieldAndObjectKey);
                         }
                         else
                         {
@@ -645,8 +645,8 @@ namespace SalesforceDLForExcel.UI
 
         private void dataMappedColumns_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            DataGridViewColumn currentCell = DataMappedColumns.Columns[e.ColumnIndex];
-            if ("MatchBy".Equals(currentCell?.Name))
+            DataGridViewColumn currentColumn = DataMappedColumns.Columns[e.ColumnIndex];
+            if ("MatchBy".Equals(currentColumn?.Name))
             {
                 DataGridViewComboBoxCell matchByCell = dataMappedColumns[e.ColumnIndex, e.RowIndex] as DataGridViewComboBoxCell;
                 if (matchByCell != null)
@@ -673,7 +673,7 @@ namespace SalesforceDLForExcel.UI
                 return;
             }
 
-            if ("Ext. Id".Equals(currentCell?.Name) || "Use".Equals(currentCell?.Name))
+            if ("Ext. Id".Equals(currentColumn?.Name) || "Use".Equals(currentColumn?.Name))
             {
                 // The checkboxes on the placeholder new row are read-only, so ticking one cannot
                 // create an empty mapping.
