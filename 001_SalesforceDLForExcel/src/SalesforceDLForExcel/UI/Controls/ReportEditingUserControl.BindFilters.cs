@@ -214,8 +214,8 @@ namespace SalesforceDLForExcel.UI.Controls
             SelectStandardFilterRange();
 
             // When no range is selected, there is no duration to copy the saved dates onto.
-            var list = this.rangeGroupedComboBox.SelectedItem as dynamic;
-            StandardDateFilterDuration selectedDuration = list == null ? null : list.Tag as StandardDateFilterDuration;
+            var selectedItem = this.rangeGroupedComboBox.SelectedItem as dynamic;
+            StandardDateFilterDuration selectedDuration = selectedItem == null ? null : selectedItem.Tag as StandardDateFilterDuration;
             // The saved start and end dates are copied onto the selected duration, so the pickers
             // show them.
             if (selectedDuration != null)

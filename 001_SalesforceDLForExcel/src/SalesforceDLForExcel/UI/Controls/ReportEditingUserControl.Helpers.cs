@@ -88,20 +88,20 @@ namespace SalesforceDLForExcel.UI.Controls
                 List<StandardFilter> standardFilters = new List<StandardFilter>();
                 if (standardFiltersPanel.Controls.Count > 0)
                 {
-                    foreach (object p in standardFiltersPanel.Controls)
+                    foreach (object control in standardFiltersPanel.Controls)
                     {
-                        if (p is ComboBox)
+                        if (control is ComboBox)
                         {
                             //get standard filter
-                            dynamic dy = (p as ComboBox).SelectedItem;
+                            dynamic selectedItem = (control as ComboBox).SelectedItem;
                             // Each combo box in the panel must have a selected item exposing Tag
                             // and Value; the dynamic access fails at run time if the selection is
                             // null or lacks those members. Controls that are not combo boxes are
                             // ignored.
                             standardFilters.Add(new StandardFilter
                             {
-                                name = dy.Tag,
-                                value = dy.Value
+                                name = selectedItem.Tag,
+                                value = selectedItem.Value
                             });
                         }
                     }
