@@ -326,7 +326,7 @@ namespace SalesforceDLForExcel.UI
             buttonTextFilter.Anchor = AnchorStyles.Right;
             buttonTextFilter.Text = "X";
 
-            buttonTextFilter.Click += (obj, handlr) => { txtFilterFields.Clear(); };
+            buttonTextFilter.Click += (obj, ev) => { txtFilterFields.Clear(); };
             txtFilterFields.Controls.Add(buttonTextFilter);
 
             // Fills the order-by choices from plain field specs in the select list, with an empty

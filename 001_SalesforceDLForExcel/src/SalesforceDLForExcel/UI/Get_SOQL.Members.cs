@@ -65,7 +65,7 @@ namespace SalesforceDLForExcel.UI
             btnCancel2.Enabled = true;
         }
 
-        private void btn_Clear_Click(object sender, EventArgs handlr)
+        private void btn_Clear_Click(object sender, EventArgs e)
         {
             txtFilterFields.Clear();
         }
