@@ -151,7 +151,7 @@ namespace SalesforceDLForExcel.UI
                     // Object prefix up to and including the first hyphen, e.g. "Account-Sales
                     // Layout" gives "Account-". It is stripped from matched names so they read
                     // like the object's own metadata names.
-                    string korefix = item.fullName.Substring(0, item.fullName.IndexOf("-") + 1);
+                    string objectPrefix = item.fullName.Substring(0, item.fullName.IndexOf("-") + 1);
 
                     if (item.layouts != null)
                     {
@@ -164,8 +164,8 @@ namespace SalesforceDLForExcel.UI
                                 if (find != null)
                                 {
                                     //Remove the object prefix to match readable metadata name
-                                    if (find.StartsWith(korefix))
-                                        find = find.Replace(korefix, "");
+                                    if (find.StartsWith(objectPrefix))
+                                        find = find.Replace(objectPrefix, "");
 
                                     layout.layout = find;
                                 }
@@ -183,8 +183,8 @@ namespace SalesforceDLForExcel.UI
                                 string find = metaDataItems.FirstOrDefault(o => o.EndsWith("__" + action.name));
                                 if (find != null)
                                 {
-                                    if (find.StartsWith(korefix))
-                                        find = find.Replace(korefix, "");
+                                    if (find.StartsWith(objectPrefix))
+                                        find = find.Replace(objectPrefix, "");
 
                                     action.name = find;
                                 }
