@@ -372,7 +372,7 @@ namespace SalesforceDLForExcel.UI
                 columnAutomap.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                 columnAutomap.Width = 70;
                 columnAutomap.Resizable = DataGridViewTriState.False;
-                (columnAutomap as DataGridViewDisableButtonColumn).UseColumnTextForButtonValue = true;
+                columnAutomap.UseColumnTextForButtonValue = true;
                 columnAutomap.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
                 columnAutomap.Visible = false;
                 DataMappedColumns.Columns.Add(columnAutomap);
@@ -383,7 +383,7 @@ namespace SalesforceDLForExcel.UI
                 columnClear.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                 columnClear.Width = 70;
                 columnClear.Resizable = DataGridViewTriState.False;
-                (columnClear as DataGridViewDisableButtonColumn).UseColumnTextForButtonValue = true;
+                columnClear.UseColumnTextForButtonValue = true;
                 columnClear.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
                 columnClear.Visible = false;
                 DataMappedColumns.Columns.Add(columnClear);
@@ -394,7 +394,7 @@ namespace SalesforceDLForExcel.UI
                 columnRemove.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                 columnRemove.Width = 70;
                 columnRemove.Resizable = DataGridViewTriState.False;
-                (columnRemove as DataGridViewDisableButtonColumn).UseColumnTextForButtonValue = true;
+                columnRemove.UseColumnTextForButtonValue = true;
                 columnRemove.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
                 DataMappedColumns.Columns.Add(columnRemove);
 
