@@ -293,7 +293,7 @@ namespace SalesforceDLForExcel.UI
                 columnExternalId.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                 columnExternalId.Width = 60;
                 // The external id checkbox matters only for upsert, so it is shown only then.
-                columnExternalId.Visible = CurrentGetMap.DmlOperation == Salesforce.DMLOperation.Upsert ? true : false;
+                columnExternalId.Visible = CurrentGetMap.DmlOperation == Salesforce.DMLOperation.Upsert;
                 DataMappedColumns.Columns.Add(columnExternalId);
 
                 DataGridViewColumn columnName = new DataGridViewTextButtonColumn
