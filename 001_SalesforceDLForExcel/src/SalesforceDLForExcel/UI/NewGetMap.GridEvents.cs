@@ -92,9 +92,9 @@ namespace SalesforceDLForExcel.UI
             // CellEndEdit clears it again.
             if (e.Control is DataGridViewTextButtonEditingControl txtbtn)
                 if (MapColumns.TextButtonEditingControlShowing(this.DataMappedColumns.Rows[this.DataMappedColumns.CurrentCell.RowIndex],
-                        DataMappedColumns.EditingControl as DataGridViewTextButtonEditingControl))
+                        txtbtn))
 
-                    textButtonControl = DataMappedColumns.EditingControl as DataGridViewTextButtonEditingControl;
+                    textButtonControl = txtbtn;
         }
 
         private void dataMappedColumns_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
