@@ -89,20 +89,20 @@ namespace SalesforceDLForExcel.UI
                     {
                         listItems.ForEach(delegate (string item)
                         {
-                            cell.Items.Add((object)item);
+                            cell.Items.Add(item);
                         });
                         // Tag holds the choice the row had before its items were cleared; it is
                         // kept if still offered, else the object's default lookup field, else the
                         // first item.
                         string text = cell.Tag as string;
-                        if (text == null || !cell.Items.Contains((object)text))
+                        if (text == null || !cell.Items.Contains(text))
                         {
                             string defaultLookupFieldName = Salesforce.GetDefaultLookupFieldName(objects[0]);
                             // With several referenced objects each item carries an "Object."
                             // prefix, so the default name must be prefixed the same way to be
                             // found.
                             defaultLookupFieldName = ((objects.Length != 1) ? (objects[0] + "." + defaultLookupFieldName) : defaultLookupFieldName);
-                            text = (cell.Items.Contains((object)defaultLookupFieldName) ? defaultLookupFieldName : cell.Items[0].ToString());
+                            text = (cell.Items.Contains(defaultLookupFieldName) ? defaultLookupFieldName : cell.Items[0].ToString());
                         }
                         cell.Value = text;
                         cell.ReadOnly = false;
