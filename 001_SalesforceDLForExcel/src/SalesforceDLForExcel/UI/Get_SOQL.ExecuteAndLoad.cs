@@ -174,10 +174,8 @@ namespace SalesforceDLForExcel.UI
         /* Select object in combobox based on 'name', ignoring case */
         private bool SelectObject(string orgObjName)
         {
-            foreach (var o in cmbObjects.Items)
+            foreach (dynamic obj in cmbObjects.Items)
             {
-                dynamic obj = o;
-
                 if (obj.name.ToLower() == orgObjName?.ToLower())
                 {
                     SelectedObject = obj;

@@ -215,10 +215,9 @@ namespace SalesforceDLForExcel.UI
             {
                 SetOperationGoing(!stop);
 
-                string longMessage = message;
                 // A zero total yields -1, which SetProgressBar ignores, avoiding a division by
                 // zero. Example: done 30, total 120 gives 25.
-                SetProgressBar(longMessage, total == 0 ? -1 : Convert.ToInt16((done / total) * 100), indefinite);
+                SetProgressBar(message, total == 0 ? -1 : Convert.ToInt16((done / total) * 100), indefinite);
             }
             catch { }
         }
