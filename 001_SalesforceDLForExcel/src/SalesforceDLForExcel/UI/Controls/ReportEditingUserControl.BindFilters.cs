@@ -74,7 +74,7 @@ namespace SalesforceDLForExcel.UI.Controls
                     // The label is centered vertically against the scope combo. For example, a
                     // combo at Y 10 and 24 high and a label 15 high give 10 + 4.5, rounded up to
                     // 15.
-                    int y = (int)Math.Ceiling((double)(this.scopeComboBox.Location.Y + (this.scopeComboBox.Height - this.showLabel.Height) / 2f));
+                    int y = (int)Math.Ceiling(this.scopeComboBox.Location.Y + (this.scopeComboBox.Height - this.showLabel.Height) / 2f);
                     if (labelCount == 0)
                     {
                         labelc.Location = new Point(0, y);

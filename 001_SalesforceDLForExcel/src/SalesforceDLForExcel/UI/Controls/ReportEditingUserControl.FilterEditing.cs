@@ -225,7 +225,7 @@ namespace SalesforceDLForExcel.UI.Controls
                     string.Join(", ", unreferenceConditions).TrimEnd(new char[] { ',' }));
                 return;
             }
-            string logicFilterDisplayText = string.Format(GetLogicFilterDisplayText(inputLogicFilterExpression));
+            string logicFilterDisplayText = GetLogicFilterDisplayText(inputLogicFilterExpression);
             if (isUpdating)
             {
                 filtersListView.SelectedItems[0].Text = logicFilterDisplayText;
