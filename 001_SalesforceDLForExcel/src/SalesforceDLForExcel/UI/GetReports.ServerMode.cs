@@ -24,7 +24,7 @@ namespace SalesforceDLForExcel.UI
 						using (new WaitCursor())
 						{
 							// If SHIFT is pressed, the step-up check is skipped.
-							var shiftHeld = WinAPI.IsKeyPressed(0xA0);
+							var shiftHeld = WinAPI.IsKeyPressed(WinAPIConsts.VK_LSHIFT);
 
 							var client = AnalyticsAPI.SolnoniaReportClient;
 							var stepUpRequired = shiftHeld ? (bool?)null : client?.GetStepUpVerificationRequired();	// returns null when client == null

@@ -291,8 +291,8 @@ namespace SalesforceDLForExcel.UI
             comboBoxRtaMode.SelectedIndex = (int)Settings.Default.RtaProcessingMode;
             comboBoxOnRefresh.SelectedIndex = 0;
 
-            // The batch-mode checkbox is shown only if that key is held while the dialog opens.
-            chkBatchMode.Visible = WinAPI.IsKeyPressed(0xA0);
+            // The batch-mode checkbox is shown only if left Shift is held while the dialog opens.
+            chkBatchMode.Visible = WinAPI.IsKeyPressed(WinAPIConsts.VK_LSHIFT);
             chkShowTrueFalse.Checked = Settings.Default.ShowTrueFalse;
             chkEscapeSpecialSymbols.Checked = Settings.Default.EscapeSpecialSymbols;
             chkGetHeaders.Checked = Settings.Default.HasHeader; 

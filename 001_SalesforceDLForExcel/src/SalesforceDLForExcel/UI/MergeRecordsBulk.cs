@@ -753,7 +753,7 @@ namespace SalesforceDLForExcel.UI
                         chkAlreadyMapped.Checked = map.ColumnsAlreadyMapped;
                     }
                     // left Shift held down switches on the special mode
-                    specialMode = WinAPI.IsKeyPressed(0xA0);
+                    specialMode = WinAPI.IsKeyPressed(WinAPIConsts.VK_LSHIFT);
                     foreach (DescribeGlobalSObjectResult dgsr in Salesforce.AllObjects.sobjects)
                     {
                         // The second argument marks the objects the service merges natively; the

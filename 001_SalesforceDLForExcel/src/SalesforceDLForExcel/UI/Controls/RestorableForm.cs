@@ -219,7 +219,7 @@ namespace SalesforceDLForExcel.UI.Controls
         {
             // Holding left Shift while the form opens skips restoring and uses the default
             // position.
-            if (!WinAPI.IsKeyPressed(0xA0 /* left Shift */) && ReloadFormPositionProperties(form))
+            if (!WinAPI.IsKeyPressed(WinAPIConsts.VK_LSHIFT) && ReloadFormPositionProperties(form))
             {
                 var value = Settings.Default[form.Name + "WindowPosition"] as string;
                 var split = value.Split(',');
