@@ -207,7 +207,7 @@ namespace SalesforceDLForExcel.UI
                     break;
                 }
 
-                var response = HttpClass.DoPostRestApi($"/services/data/v67.0/analytics/reports/{reportId}", null, null, null, "DELETE");
+                var response = HttpClass.DoPostRestApi($"/services/data/v{ThisAddIn.APIVersion}/analytics/reports/{reportId}", null, null, null, "DELETE");
 
                 Logger.WriteLogDebug($"DELETE analytics/reports/{reportId}: success={response != null}");
 

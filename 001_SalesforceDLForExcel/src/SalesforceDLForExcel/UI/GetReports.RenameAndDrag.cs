@@ -406,7 +406,7 @@ namespace SalesforceDLForExcel.UI
 		{
 			string requestBody  = JsonConvert.SerializeObject(body);
 			string doPostResult = HttpClass.DoPostRestApi(
-				$"/services/data/v67.0/{path}?_HttpMethod=PATCH",
+				$"/services/data/v{ThisAddIn.APIVersion}/{path}?_HttpMethod=PATCH",
 				requestBody, null, null, "POST");
 			Logger.WriteLogDebug($"PATCH {path}: {requestBody}, success={doPostResult != null}");
 			return doPostResult != null;

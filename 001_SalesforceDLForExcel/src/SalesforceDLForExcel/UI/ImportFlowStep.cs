@@ -82,7 +82,7 @@ namespace SalesforceDLForExcel
                     var serializer = new JavaScriptSerializer { MaxJsonLength = int.MaxValue };
                     foreach (var file in chosen)
                     {
-                        string content = HttpClass.DoGetRestApi("/services/data/v67.0/sobjects/ContentVersion/" + file.VersionId + "/VersionData")?.ToString();
+                        string content = HttpClass.DoGetRestApi($"/services/data/v{ThisAddIn.APIVersion}/sobjects/ContentVersion/" + file.VersionId + "/VersionData")?.ToString();
                         if (string.IsNullOrEmpty(content))
                             throw new Exception("The file \"" + file.Title + "\" could not be read.");
                         if (template)
