@@ -537,7 +537,7 @@ namespace SalesforceDLForExcel.UI
         {
             // Refresh mode index 1 excludes smart refresh, transpose, printable view and cell
             // insertion; it is also the only mode that allows the current-time column.
-            if (comboBoxOnRefresh.SelectedIndex == 1)
+            if (comboBoxOnRefresh.SelectedIndex == (int)GetMap.RefreshMode.Append)
             {
                 chkSmartRefresh.Checked = chkTranspose.Checked = chkPrintableView.Checked = false;
                 chkInsertDeleteCells.Checked = false;
@@ -547,7 +547,7 @@ namespace SalesforceDLForExcel.UI
                 chkCurrentTimeColumn.Checked = false;
             }
 
-            chkCurrentTimeColumn.Enabled = comboBoxOnRefresh.SelectedIndex == 1;
+            chkCurrentTimeColumn.Enabled = comboBoxOnRefresh.SelectedIndex == (int)GetMap.RefreshMode.Append;
         }
 
         /// <summary>

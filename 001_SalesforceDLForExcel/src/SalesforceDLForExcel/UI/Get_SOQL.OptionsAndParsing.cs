@@ -151,7 +151,7 @@ namespace SalesforceDLForExcel.UI
         {
             // Rta mode index 2 excludes smart refresh, so it is turned off and the on-refresh mode
             // reset.
-            if (comboBoxRtaMode.SelectedIndex == 2)
+            if (comboBoxRtaMode.SelectedIndex == (int)GetMap.RtaMode.ImagesInCells)
             {
                 chkSmartRefresh.Checked = false;
                 GetMap.SetDefaultOnRefreshMode(comboBoxOnRefresh);
@@ -162,7 +162,7 @@ namespace SalesforceDLForExcel.UI
         {
             // On-refresh index 1 excludes insert/delete, transpose and smart refresh; the
             // current-time column is only available in this mode.
-            if (comboBoxOnRefresh.SelectedIndex == 1)
+            if (comboBoxOnRefresh.SelectedIndex == (int)GetMap.RefreshMode.Append)
             {
                 chkInsertDeleteCells.Checked = chkTransposeRows.Checked  = chkSmartRefresh.Checked = false;
                 GetMap.SetDefaultRtaMode(comboBoxRtaMode);
@@ -170,7 +170,7 @@ namespace SalesforceDLForExcel.UI
             else
                 chkCurrentTimeColumn.Checked = false;
 
-            chkCurrentTimeColumn.Enabled = comboBoxOnRefresh.SelectedIndex == 1;
+            chkCurrentTimeColumn.Enabled = comboBoxOnRefresh.SelectedIndex == (int)GetMap.RefreshMode.Append;
         }
 
         private bool UpdateQueryText(string text, bool updateEditor = true)
