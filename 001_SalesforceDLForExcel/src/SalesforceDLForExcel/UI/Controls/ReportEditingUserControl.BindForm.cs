@@ -1,4 +1,3 @@
-using CheckBoxComboBoxNamespace;
 using SalesforceDLForExcel.DTO;
 using SalesforceDLForExcel.DTO.StandardObject;
 using System;
