@@ -51,7 +51,7 @@ namespace SalesforceDLForExcel
         {
             try
             {
-                this.lblAPIVersion.Text = "API Version: 67.0";
+                this.lblAPIVersion.Text = "API Version: " + ThisAddIn.APIVersion;
                 this.lblVersion.Text = "Version: " + Assembly.GetExecutingAssembly().GetName().Version;
             }
             catch (Exception)

@@ -1513,10 +1513,10 @@ namespace SalesforceDLForExcel
 
             string serverUrl = result.instance_url.ToString();
 
-            // The SOAP endpoints use the API version fixed in this string, with the org id
+            // The SOAP endpoints use ThisAddIn.APIVersion, with the org id
             // appended.
-            loginResult.serverUrl = serverUrl + "/services/Soap/u/67.0/" + orgId;
-            loginResult.metadataServerUrl = serverUrl + "/services/Soap/m/67.0/" + orgId;
+            loginResult.serverUrl = serverUrl + $"/services/Soap/u/{ThisAddIn.APIVersion}/" + orgId;
+            loginResult.metadataServerUrl = serverUrl + $"/services/Soap/m/{ThisAddIn.APIVersion}/" + orgId;
 
             return loginResult;
         }
@@ -2234,8 +2234,8 @@ namespace SalesforceDLForExcel
                 return new LoginResult
                 {
                     sessionId = this.AccessToken,
-                    serverUrl = instanceUrl + "/services/Soap/u/67.0/" + orgId,
-                    metadataServerUrl = instanceUrl + "/services/Soap/m/67.0/" + orgId,
+                    serverUrl = instanceUrl + $"/services/Soap/u/{ThisAddIn.APIVersion}/" + orgId,
+                    metadataServerUrl = instanceUrl + $"/services/Soap/m/{ThisAddIn.APIVersion}/" + orgId,
                 };
             }
         }

@@ -123,7 +123,7 @@ namespace SalesforceDLForExcel.BulkApi20
 
             Bulk2IngestOptions options = new Bulk2IngestOptions
                                          {
-                                             ApiVersion = "67.0",
+                                             ApiVersion = ThisAddIn.APIVersion,
                                              Proxy = HttpClass.GetProxy()
                                          };
 

@@ -28,7 +28,7 @@ namespace SalesforceDLForExcel.Helpers
         {
             error = null;
             var lenses = new List<CrmaLens>();
-            string url = "/services/data/v67.0/wave/lenses?pageSize=200";
+            string url = $"/services/data/v{ThisAddIn.APIVersion}/wave/lenses?pageSize=200";
             while (!string.IsNullOrEmpty(url))
             {
                 JToken json = CrmAnalyticsUploader.GetJson(url, out error, false);
@@ -57,7 +57,7 @@ namespace SalesforceDLForExcel.Helpers
         // The SAQL of a lens; null and error are filled out when it can't be found or read.
         public static string GetLensSaql(string lensId, out string error)
         {
-            JToken state = CrmAnalyticsUploader.GetJson("/services/data/v67.0/wave/lenses/" + lensId, out error, true);
+            JToken state = CrmAnalyticsUploader.GetJson($"/services/data/v{ThisAddIn.APIVersion}/wave/lenses/" + lensId, out error, true);
             if (state == null)
                 return null;
             JToken saved = state["state"];
@@ -491,14 +491,14 @@ namespace SalesforceDLForExcel.Helpers
         {
             // idOrName is tried as an id first. If that fails, all data sets are listed and
             // matched by name case-insensitively, then read again by id.
-            JToken info = CrmAnalyticsUploader.GetJson("/services/data/v67.0/wave/datasets/" + Uri.EscapeDataString(idOrName), out error, false);
+            JToken info = CrmAnalyticsUploader.GetJson($"/services/data/v{ThisAddIn.APIVersion}/wave/datasets/" + Uri.EscapeDataString(idOrName), out error, false);
             if (info == null)
             {
                 CrmaDataset dataset = CrmAnalyticsUploader.GetDatasets(out string ignored)
                     ?.FirstOrDefault(d => string.Equals(d.Name, idOrName, StringComparison.OrdinalIgnoreCase));
                 if (dataset == null)
                     return null;
-                info = CrmAnalyticsUploader.GetJson("/services/data/v67.0/wave/datasets/" + dataset.Id, out error, false);
+                info = CrmAnalyticsUploader.GetJson($"/services/data/v{ThisAddIn.APIVersion}/wave/datasets/" + dataset.Id, out error, false);
                 if (info == null)
                     return null;
             }

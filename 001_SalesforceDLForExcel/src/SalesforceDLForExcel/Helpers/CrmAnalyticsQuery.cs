@@ -89,7 +89,7 @@ namespace SalesforceDLForExcel.Helpers
 
             if (progress != null) progress("Reading the data set \"" + settings.DatasetLabel + "\"...", 0, 0);
 
-            JToken dataset = CrmAnalyticsUploader.GetJson("/services/data/v67.0/wave/datasets/" + settings.DatasetId, out error);
+            JToken dataset = CrmAnalyticsUploader.GetJson($"/services/data/v{ThisAddIn.APIVersion}/wave/datasets/" + settings.DatasetId, out error);
             if (dataset == null) return null;
             string versionId = (string)dataset["currentVersionId"];
             if (string.IsNullOrEmpty(versionId))
@@ -207,7 +207,7 @@ namespace SalesforceDLForExcel.Helpers
         {
             Logger.WriteLogDebug("SAQL: " + saql);
             string body = new JObject { { "query", saql } }.ToString(Formatting.None);
-            string json = Salesforce.TryApiCall(() => Post("/services/data/v67.0/wave/query", body), out error);
+            string json = Salesforce.TryApiCall(() => Post($"/services/data/v{ThisAddIn.APIVersion}/wave/query", body), out error);
             if (json == null)
             {
                 if (string.IsNullOrEmpty(error)) error = "CRM Analytics query failed, please check the log.";

@@ -166,7 +166,7 @@ namespace SalesforceDLForExcel.Helpers
         public static List<CrmaDataset> GetDatasets(out string error)
         {
             var datasets = new List<CrmaDataset>();
-            foreach (var item in GetPagedItems("/services/data/v67.0/wave/datasets?pageSize=200", "datasets", out error))
+            foreach (var item in GetPagedItems($"/services/data/v{ThisAddIn.APIVersion}/wave/datasets?pageSize=200", "datasets", out error))
             {
                 var folder = item["folder"] as JObject;
                 datasets.Add(new CrmaDataset
@@ -185,7 +185,7 @@ namespace SalesforceDLForExcel.Helpers
         public static List<CrmaApp> GetApps(out string error)
         {
             var apps = new List<CrmaApp>();
-            foreach (var item in GetPagedItems("/services/data/v67.0/wave/folders?pageSize=200", "folders", out error))
+            foreach (var item in GetPagedItems($"/services/data/v{ThisAddIn.APIVersion}/wave/folders?pageSize=200", "folders", out error))
             {
                 var name = (string)item["name"];
                 if (String.IsNullOrEmpty(name)) continue;
@@ -264,7 +264,7 @@ namespace SalesforceDLForExcel.Helpers
         internal static List<CrmaDatasetField> GetXmdFields(string datasetId, out string error)
         {
             var fields = new List<CrmaDatasetField>();
-            var dataset = GetJson("/services/data/v67.0/wave/datasets/" + datasetId, out error);
+            var dataset = GetJson($"/services/data/v{ThisAddIn.APIVersion}/wave/datasets/" + datasetId, out error);
             var versionId = (string)dataset?["currentVersionId"];
             // The version ID is read before the null check, which is safe since the
             // null-conditional gives null when dataset is null.
@@ -274,7 +274,7 @@ namespace SalesforceDLForExcel.Helpers
                 error = "The data set has no data yet.";
                 return null;
             }
-            var xmd = GetJson("/services/data/v67.0/wave/datasets/" + datasetId + "/versions/" + versionId + "/xmds/main", out error);
+            var xmd = GetJson($"/services/data/v{ThisAddIn.APIVersion}/wave/datasets/" + datasetId + "/versions/" + versionId + "/xmds/main", out error);
             if (xmd == null) return null;
 
             // The virtual fields of a date dimension are only used internally
@@ -321,7 +321,7 @@ namespace SalesforceDLForExcel.Helpers
         {
             try
             {
-                var json = GetJson(serverUrl + "/services/data/v67.0/wave", out var error);
+                var json = GetJson(serverUrl + $"/services/data/v{ThisAddIn.APIVersion}/wave", out var error);
                 Logger.WriteLogInfo(json is JObject ? "CRM Analytics is enabled for the org" : "CRM Analytics is not available: " + error);
                 return json is JObject;
             }

@@ -103,7 +103,7 @@ namespace SalesforceDLForExcel.Helpers {
             // Only list views that can be run as SOQL are listed, sorted by object and then by
             // name.
             string soql = "SELECT Id, Name, DeveloperName, SobjectType FROM ListView WHERE IsSoqlCompatible = true ORDER BY SobjectType, Name";
-            string url = "/services/data/v67.0/query?q=" + Uri.EscapeDataString(soql);
+            string url = $"/services/data/v{ThisAddIn.APIVersion}/query?q=" + Uri.EscapeDataString(soql);
             // Follows nextRecordsUrl page by page until the last page, which has no such URL.
             while (!string.IsNullOrEmpty(url)) {
                 JToken json = CrmAnalyticsUploader.GetJson(url, out error, false);
@@ -182,7 +182,7 @@ namespace SalesforceDLForExcel.Helpers {
         /// <param name="view">The list view.</param>
         /// <param name="error">Outputs the error messages.</param>
         public static SfListViewQuery GetQuery(SfListView view, out string error) {
-            JToken json = CrmAnalyticsUploader.GetJson("/services/data/v67.0/sobjects/" + Uri.EscapeDataString(view.ObjectName) + "/listviews/" + view.Id + "/describe", out error, false);
+            JToken json = CrmAnalyticsUploader.GetJson($"/services/data/v{ThisAddIn.APIVersion}/sobjects/" + Uri.EscapeDataString(view.ObjectName) + "/listviews/" + view.Id + "/describe", out error, false);
             if (json == null) {
                 return null;
             }
