@@ -848,17 +848,17 @@ namespace SalesforceDLForExcel
 					else
 					{
 						var ft = "text";
-						ColumnSelections.TryGetValue(index.ToString(), out var isCloumnSelected);
+						ColumnSelections.TryGetValue(index.ToString(), out var isColumnSelected);
 						var f = Salesforce.GetField(fi.ObjName, fi.Field.name, UseToolingAPI);
 						if (f != null)
 						{
-							isCloumnSelected &= CanPushField(f);
+							isColumnSelected &= CanPushField(f);
 							t.ExtendedProperties[$"%field%{fi.ObjName}{fi.Field.name}"] = f;
 							ft = f.type.ToString();
 						}
 
 						t.Rows.Add(
-							isCloumnSelected,
+							isColumnSelected,
 							MappingType.ExcelColumn,
 							colName,
 							fi.Field.name,
@@ -1657,8 +1657,8 @@ namespace SalesforceDLForExcel
 				}
 			});
 
-			var filedsIndexes = fields.Select(x => x.Index.ToString());
-			var itemsToDelete = ColumnSelections.Keys.ToList().Where(item => !filedsIndexes.Contains(item.ToString())).ToList();
+			var fieldIndexes = fields.Select(x => x.Index.ToString());
+			var itemsToDelete = ColumnSelections.Keys.ToList().Where(item => !fieldIndexes.Contains(item.ToString())).ToList();
 			itemsToDelete.ForEach(x =>
 				ColumnSelections.Remove(x));
 		}

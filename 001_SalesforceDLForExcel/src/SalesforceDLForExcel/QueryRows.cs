@@ -94,7 +94,7 @@ namespace SalesforceDLForExcel
                             {
                                 StringBuilder fields = new StringBuilder();
                                 StringBuilder where = new StringBuilder();
-                                Dictionary<string, string> fieldAdresses = new Dictionary<string, string>();
+                                Dictionary<string, string> fieldAddresses = new Dictionary<string, string>();
                                 foreach (var item in flowStep.FieldMappings.Where(item => item.Selected && item.Type == MappingType.ConstantValue))
                                 {
                                     string name = item.FieldInfo.Field.name;
@@ -103,7 +103,7 @@ namespace SalesforceDLForExcel
                                     {
                                         fields.Append(name);
                                         fields.Append(",");
-                                        fieldAdresses[name] = item.CellAddress;
+                                        fieldAddresses[name] = item.CellAddress;
                                     }
                                     else  // the values identify the record
                                     {
@@ -112,7 +112,7 @@ namespace SalesforceDLForExcel
                                 }
                                 if (RetrieveData(flowStep.MainObjectName, fields, where, out DataTable data))
                                 {
-                                    foreach (KeyValuePair<string, string> item in fieldAdresses)
+                                    foreach (KeyValuePair<string, string> item in fieldAddresses)
                                     {
                                         if (data.Columns.Contains(item.Key))
                                         {
