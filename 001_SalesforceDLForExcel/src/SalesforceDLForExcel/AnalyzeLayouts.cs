@@ -111,12 +111,12 @@ namespace SalesforceDLForExcel
                     foreach (object o in lstLayouts.Items) layouts.Add(o as FileInfo);
                     IEnumerable<Field> fieldsNotOnAnyLayout;
                     //fields in layouts
-                    foreach (object[] obj in ParseLayoutFiles(dsr1.fields, layouts, out fieldsNotOnAnyLayout))
+                    foreach (object[] layoutsAndField in ParseLayoutFiles(dsr1.fields, layouts, out fieldsNotOnAnyLayout))
                     {
                         //field layout names
-                        string layoutList = (string)obj[0];
+                        string layoutList = (string)layoutsAndField[0];
                         //actual field object
-                        Field f = (Field)obj[1];
+                        Field f = (Field)layoutsAndField[1];
                         //field pick list values
                         string picklistValues = "";
                         if (f.picklistValues != null)

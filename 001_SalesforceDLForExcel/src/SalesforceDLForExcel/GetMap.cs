@@ -877,11 +877,11 @@ namespace SalesforceDLForExcel
 		{
 			if (columnSelections != null && columnMappings != null && objectName != null && fieldName != null)
 			{
-				foreach (var flag in columnSelections)
+				foreach (var selection in columnSelections)
 				{
-					if (flag.Value)
+					if (selection.Value)
 					{
-						if (columnMappings.TryGetValue(flag.Key, out CompleteFieldInfo info) && info != null && info.ObjName != null && info != null)
+						if (columnMappings.TryGetValue(selection.Key, out CompleteFieldInfo info) && info != null && info.ObjName != null && info != null)
 						{
 							if (info.Field?.name != null &&
 							info.ObjName.Equals(objectName, StringComparison.CurrentCultureIgnoreCase) &&

@@ -91,28 +91,28 @@ namespace SalesforceDLForExcel
             {
                 if (type == typeof(GlobalValueSet))
                 {
-                    var obj2 = obj as GlobalValueSet;
+                    var globalValueSet = obj as GlobalValueSet;
                     // Value sets pass only when they hold at least one value.
-                    return (obj2.customValue != null && obj2.customValue.Length > 0);
+                    return (globalValueSet.customValue != null && globalValueSet.customValue.Length > 0);
                 }
                 if (type == typeof(CustomField))
                 {
-                    var obj2 = obj as CustomField;
+                    var customField = obj as CustomField;
                     // Only picklist and multiselect picklist fields pass, and only with a value
                     // set definition whose value array is non-null, even if empty.
-                    if (obj2.type == FieldType.Picklist || obj2.type == FieldType.MultiselectPicklist)
+                    if (customField.type == FieldType.Picklist || customField.type == FieldType.MultiselectPicklist)
                     {
-                        if (obj2.valueSet != null && obj2.valueSet.valueSetDefinition != null)
+                        if (customField.valueSet != null && customField.valueSet.valueSetDefinition != null)
                         {
-                            return (obj2.valueSet.valueSetDefinition.value != null);
+                            return (customField.valueSet.valueSetDefinition.value != null);
                         }
                     }
                     return false;
                 }
                 if (type == typeof(StandardValueSet))
                 {
-                    var obj2 = obj as StandardValueSet;
-                    return (obj2.standardValue != null && obj2.standardValue.Length > 0);
+                    var standardValueSet = obj as StandardValueSet;
+                    return (standardValueSet.standardValue != null && standardValueSet.standardValue.Length > 0);
                 }
             }
             // Types that match exactly but have no check here are rejected.

@@ -40,10 +40,10 @@ namespace SalesforceDLForExcel
             // StartCells wins when it is non-empty; otherwise the single StartCell is used.
             return Initialize(sheet, !String.IsNullOrEmpty(map.StartCells) ? map.StartCells : map.StartCell);
         }
-        public bool Initialize(Excel.Worksheet sheet, string str)
+        public bool Initialize(Excel.Worksheet sheet, string addresses)
         {
             // Addresses are separated by semicolons, for example "A1;C1;E1" gives three cells.
-            var cells = str.Split(';');
+            var cells = addresses.Split(';');
             var startCells = new StartCell[cells.Length];
             for (int idx = 0; idx < startCells.Length; idx++)
             {
