@@ -102,8 +102,7 @@ namespace SalesforceDLForExcel
 
                     if (!String.IsNullOrEmpty(caption))
                     {
-                        var str2 = String.Empty;
-                        Logger.WriteLogDebug(caption + str2, false);
+                        Logger.WriteLogDebug(caption, false);
                     }
                     lblProgress.Text = caption;
                 }

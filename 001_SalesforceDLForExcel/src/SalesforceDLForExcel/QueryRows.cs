@@ -116,10 +116,9 @@ namespace SalesforceDLForExcel
                                     {
                                         if (data.Columns.Contains(item.Key))
                                         {
-                                            bool b;
                                             // Only the first record is used; RetrieveData limits
                                             // the query to one row by default.
-                                            ExcelClass.GetRange(item.Value, worksheet, out b, out error).Value = data.Rows[0][item.Key];
+                                            ExcelClass.GetRange(item.Value, worksheet, out _, out error).Value = data.Rows[0][item.Key];
                                         }
                                     }
                                 }
