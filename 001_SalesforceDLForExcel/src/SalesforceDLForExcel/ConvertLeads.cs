@@ -565,11 +565,11 @@ namespace SalesforceDLForExcel
                 while (workSheet.Cells[row, column].Value != null)
                 {
                     string headerText = Convert.ToString(workSheet.Cells[row, column].Value);
-                    columnNames.Add((int)column, headerText);
-                    columnNamesForOpp.Add((int)column, headerText);
-                    columnNamesForStatus.Add((int)column, headerText);
+                    columnNames.Add(column, headerText);
+                    columnNamesForOpp.Add(column, headerText);
+                    columnNamesForStatus.Add(column, headerText);
                     columnIdsForContacts.Add(column, headerText);
-                    columnIdsForAccounts.Add((int)column, headerText);
+                    columnIdsForAccounts.Add(column, headerText);
                     column++;
                 }
 
