@@ -61,7 +61,7 @@ namespace SalesforceDLForExcel
                 {
                     DescribeGlobalSObjectResult selectedObject = (DescribeGlobalSObjectResult)cmbObject.SelectedItem;
                     // Describe the selected object
-                    DescribeSObjectResult dsr1 = Salesforce.GetObjectFields(selectedObject.name);
+                    DescribeSObjectResult describeResult = Salesforce.GetObjectFields(selectedObject.name);
 
                     //setup the tables, one for fields NOT in the layout, and one for fields IN the layout
                     DataTable dtNotInLayout = new DataTable("Fields NOT in - " + selectedObject.name);
@@ -111,7 +111,7 @@ namespace SalesforceDLForExcel
                     foreach (object o in lstLayouts.Items) layouts.Add(o as FileInfo);
                     IEnumerable<Field> fieldsNotOnAnyLayout;
                     //fields in layouts
-                    foreach (object[] layoutsAndField in ParseLayoutFiles(dsr1.fields, layouts, out fieldsNotOnAnyLayout))
+                    foreach (object[] layoutsAndField in ParseLayoutFiles(describeResult.fields, layouts, out fieldsNotOnAnyLayout))
                     {
                         //field layout names
                         string layoutList = (string)layoutsAndField[0];
@@ -396,10 +396,10 @@ namespace SalesforceDLForExcel
 
                 // Row 2 is the start so the header row is left out of the sort. The end cell
                 // assumes the used range starts at A1, as it does on a freshly added sheet.
-                Microsoft.Office.Interop.Excel.Range b1 = ws.Cells[2, 1];
-                Microsoft.Office.Interop.Excel.Range b2 = ws.Cells[ws.UsedRange.Rows.Count, ws.UsedRange.Columns.Count];
+                Microsoft.Office.Interop.Excel.Range firstCell = ws.Cells[2, 1];
+                Microsoft.Office.Interop.Excel.Range lastCell = ws.Cells[ws.UsedRange.Rows.Count, ws.UsedRange.Columns.Count];
 
-                ws.Sort.SetRange(ws.Range[b1, b2]);
+                ws.Sort.SetRange(ws.Range[firstCell, lastCell]);
                 ws.Sort.MatchCase = false;
                 ws.Sort.Orientation = Microsoft.Office.Interop.Excel.XlSortOrientation.xlSortColumns;
                 ws.Sort.SortMethod = Microsoft.Office.Interop.Excel.XlSortMethod.xlPinYin;

@@ -351,8 +351,8 @@ namespace SalesforceDLForExcel
 
 		internal void SetTemplate(Template tmpl)
 		{
-			var getMaps = GetSuccessFilePath();
-			var mappings404 = GetErrorFilePath();
+			var successFolder = GetSuccessFilePath();
+			var errorFolder = GetErrorFilePath();
 			var flowSteps = GetGetMappings();
 			var soql = GetReportIdOrQuery();
 
@@ -365,7 +365,7 @@ namespace SalesforceDLForExcel
 
 			// Any existing step, folder or query counts as a template; the user must confirm
 			// before it is replaced.
-			if (getMaps != null || mappings404 != null || flowSteps != null || soql != null)
+			if (successFolder != null || errorFolder != null || flowSteps != null || soql != null)
 			{
 				if (Logger.MessageBoxWarning("This spreadsheet already contains a template, overwrite it?", MessageBoxButtons.YesNo) == DialogResult.Yes)
 				{

@@ -1405,24 +1405,24 @@ namespace SalesforceDLForExcel
 					// trailing 'c', so a name ending in "cc" before the suffix loses more than one
 					// letter.
 					var fldRefName = IsCustomName(fldName) ? fldName.TrimEnd("c".ToCharArray()) + "r" : fldName;
-					var fldAcct = doc2.CreateElement("sf", fldRefName, "urn:sobject.partner.soap.sforce.com");
+					var fldReference = doc2.CreateElement("sf", fldRefName, "urn:sobject.partner.soap.sforce.com");
 					var fldType = doc2.CreateElement("sf", "type", "urn:sobject.partner.soap.sforce.com");
 					fldType.InnerText = fieldParts[1];
 					var fldId = doc2.CreateElement("sf", "Id", "urn:sobject.partner.soap.sforce.com");
 					// The Id is written as explicitly nil so that the external id field alone
 					// identifies the referenced record.
 					fldId.SetAttribute("xsi:nil", "true");
-					var fldName2 = doc2.CreateElement("sf", fieldParts[2], "urn:sobject.partner.soap.sforce.com");
-					fldName2.InnerText = objValue.ToString();
-					fldAcct.AppendChild(fldType);
-					fldAcct.AppendChild(fldId);
-					fldAcct.AppendChild(fldName2);
-					elFields.Add(fldAcct);
+					var fldExternalId = doc2.CreateElement("sf", fieldParts[2], "urn:sobject.partner.soap.sforce.com");
+					fldExternalId.InnerText = objValue.ToString();
+					fldReference.AppendChild(fldType);
+					fldReference.AppendChild(fldId);
+					fldReference.AppendChild(fldExternalId);
+					elFields.Add(fldReference);
 
 					using (var stringWriter = new System.IO.StringWriter())
 					using (var xmlTextWriter = System.Xml.XmlWriter.Create(stringWriter))
 					{
-						fldAcct.WriteTo(xmlTextWriter);
+						fldReference.WriteTo(xmlTextWriter);
 						xmlTextWriter.Flush();
 					}
 				}

@@ -1940,14 +1940,14 @@ namespace SalesforceDLForExcel
                 {
                     foreach (var sObjs in sObjects)
                     {
-                        var objName1 = sObjs.Key;
-                        var objs1 = sObjs.Value;
+                        var relatedObjName = sObjs.Key;
+                        var relatedEntities = sObjs.Value;
                         // Rows are matched by index, so this only runs when the related list is as
                         // long as the main list.
-                        if (entities.Count == objs1.Count && !objName.Equals(objName1, StringComparison.CurrentCultureIgnoreCase) && objMain.TryGetValue(objName1, out dynamic mainField))
+                        if (entities.Count == relatedEntities.Count && !objName.Equals(relatedObjName, StringComparison.CurrentCultureIgnoreCase) && objMain.TryGetValue(relatedObjName, out dynamic mainField))
                         {
-                            dynamic entity1 = objs1[i];
-                            string id = GetXmlValue(entity1, "id");
+                            dynamic relatedEntity = relatedEntities[i];
+                            string id = GetXmlValue(relatedEntity, "id");
                             if (string.IsNullOrWhiteSpace(id))
                             {
                                 string name = GetXmlValue(entity, mainField.name);
@@ -1955,15 +1955,15 @@ namespace SalesforceDLForExcel
                                 {
                                     // The parent Id comes from the reference column when it is
                                     // given in the row.
-                                    SetXmlValue(entity1, "id", name);
+                                    SetXmlValue(relatedEntity, "id", name);
                                 }
                                 else
                                 {
-                                    if (!objMainNeeds.TryGetValue(objectId, out var rows1))
+                                    if (!objMainNeeds.TryGetValue(objectId, out var rowNeeds))
                                     {
-                                        objMainNeeds[objectId] = rows1 = new Tuple<int, Dictionary<string, object>>(i, new Dictionary<string, object>());
+                                        objMainNeeds[objectId] = rowNeeds = new Tuple<int, Dictionary<string, object>>(i, new Dictionary<string, object>());
                                     }
-                                    rows1.Item2.Add(mainField.name, entity1);
+                                    rowNeeds.Item2.Add(mainField.name, relatedEntity);
                                     IntIDsExcl.Add(mainField.name);
                                 }
                             }
