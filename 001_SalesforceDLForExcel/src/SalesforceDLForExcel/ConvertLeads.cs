@@ -410,7 +410,7 @@ namespace SalesforceDLForExcel
                 // Both cancel flags are reset before the worker starts. Otherwise a cancel from an
                 // earlier run would stop this one at once.
                 Salesforce.leadConvertCancelled = Salesforce.deleteCancelled = CancelPressedDuringDeleting = false;
-                Func<LeadConvertResult[]> deleter = new Func<LeadConvertResult[]>(ConvetLeadsInSalesforce);
+                Func<LeadConvertResult[]> deleter = new Func<LeadConvertResult[]>(ConvertLeadsInSalesforce);
                 // done equal to total is passed only to get past the zero-total check. The bar is
                 // in marquee mode, so the value is not meaningful.
                 Salesforce_LongOperation("Converting Leads...", "", 1, 1, false, true);
@@ -423,7 +423,7 @@ namespace SalesforceDLForExcel
         /// This runs on a thread-pool thread. It returns null when preparation fails or any batch
         /// reports a message. Batches already converted are then not written back.
         /// </summary>
-        LeadConvertResult[] ConvetLeadsInSalesforce()
+        LeadConvertResult[] ConvertLeadsInSalesforce()
         {
             LeadConvert[] convList = PrepareForLeadConvert();
             List<LeadConvertResult> returnResults = new List<LeadConvertResult>();

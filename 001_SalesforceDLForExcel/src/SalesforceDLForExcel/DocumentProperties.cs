@@ -139,7 +139,7 @@ namespace SalesforceDLForExcel
 			return false;
 		}
 
-		public void SetAutoRefreshOnStart(bool autoReferesh)
+		public void SetAutoRefreshOnStart(bool autoRefresh)
 		{
 			var workbook = Worksheet.Parent as Workbook;
 			var docProps = (Microsoft.Office.Core.DocumentProperties)workbook.CustomDocumentProperties;
@@ -154,7 +154,7 @@ namespace SalesforceDLForExcel
 						docProp.Delete();
 					}
 				}
-				SaveOnDocumentLevelCaseSensitiveKey(workbook, AUTOREFRESH_ON_START, autoReferesh ? "TRUE" : "FALSE");
+				SaveOnDocumentLevelCaseSensitiveKey(workbook, AUTOREFRESH_ON_START, autoRefresh ? "TRUE" : "FALSE");
 			}
 			catch (Exception x)
 			{

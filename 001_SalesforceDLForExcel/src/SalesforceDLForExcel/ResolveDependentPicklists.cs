@@ -41,7 +41,7 @@ namespace SalesforceDLForExcel
                 GetMap map = ExcelClass.WhichGetMapAmIIn();
                 Range cell = wsActive.Range[map.StartCell, Missing.Value];
                 this.Salesforce_LongOperation("Analyzing the controlling picklist column...", "", 0, 0, false, true);
-                int colIndex = this.GetIndexOfcontrollingColumn(map);
+                int colIndex = this.GetIndexOfControllingColumn(map);
                 string contrPicklistColName = (string)wsActive.Cells[cell.Row, colIndex].Value;
                 PicklistEntry[] contrPicklist = map.ColumnMappings[colIndex.ToString()].Field.picklistValues;
 
@@ -377,7 +377,7 @@ namespace SalesforceDLForExcel
         /// Returns 0 when no header equals the selected name; column 0 is not a valid sheet index,
         /// so a later Cells access with it fails.
         /// </summary>
-        private int GetIndexOfcontrollingColumn(GetMap map)
+        private int GetIndexOfControllingColumn(GetMap map)
         {
             string contrColumnName = GetContrColName();
             Worksheet wsActive = Globals.ThisAddIn.Application.ActiveSheet;

@@ -275,7 +275,7 @@ namespace SalesforceDLForExcel
 
                 if (comboBoxBrowserType.Visible)
                 {
-                    WinInetHelper.SupressCookiePersist();
+                    WinInetHelper.SuppressCookiePersist();
                 }
 
                 // A preset URL hides the server choice and forces custom mode with that URL. The

@@ -22,7 +22,7 @@ namespace SalesforceDLForExcel.Helpers
         private static extern bool InternetSetOption(IntPtr hInternet, int dwOption, IntPtr lpBuffer, int dwBufferLength);
 
         // Suppress cookie jar for this process.
-        public static bool SupressCookiePersist()
+        public static bool SuppressCookiePersist()
         {
             int suppress = 3;
             // A null handle applies the option to the whole process rather than to one connection.
