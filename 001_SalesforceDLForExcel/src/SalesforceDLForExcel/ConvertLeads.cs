@@ -410,12 +410,12 @@ namespace SalesforceDLForExcel
                 // Both cancel flags are reset before the worker starts. Otherwise a cancel from an
                 // earlier run would stop this one at once.
                 Salesforce.leadConvertCancelled = Salesforce.deleteCancelled = CancelPressedDuringDeleting = false;
-                Func<LeadConvertResult[]> deleter = new Func<LeadConvertResult[]>(ConvertLeadsInSalesforce);
+                Func<LeadConvertResult[]> converter = new Func<LeadConvertResult[]>(ConvertLeadsInSalesforce);
                 // done equal to total is passed only to get past the zero-total check. The bar is
                 // in marquee mode, so the value is not meaningful.
                 Salesforce_LongOperation("Converting Leads...", "", 1, 1, false, true);
                 // The completion callback always closes the form.
-                deleter.BeginInvoke(ConvertLeadsCompleted, null);
+                converter.BeginInvoke(ConvertLeadsCompleted, null);
             }
         }
 
