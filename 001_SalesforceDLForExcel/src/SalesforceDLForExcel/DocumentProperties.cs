@@ -205,12 +205,10 @@ namespace SalesforceDLForExcel
                     var docProps = (DocumentProperty)obj;
                     if(docProps.Name.Contains(SCHEDULER_SETTINGS))
                     {
-                        // Substring(20) strips the prefix "%SCHEDULER_SETTINGS%", which is exactly
-                        // 20 characters, so the key that was appended on save comes back; changing
-                        // the constant means changing this offset too.
+                        // Stripping the SCHEDULER_SETTINGS prefix gives back the key appended on save.
                         list.Add(new ScheduledTaskItem()
                         {
-                            Key = docProps.Name.Substring(20),
+                            Key = docProps.Name.Substring(SCHEDULER_SETTINGS.Length),
                             DisplayValue = docProps.Value
                         });
                     }
