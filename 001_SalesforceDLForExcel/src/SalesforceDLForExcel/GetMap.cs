@@ -881,7 +881,7 @@ namespace SalesforceDLForExcel
 				{
 					if (selection.Value)
 					{
-						if (columnMappings.TryGetValue(selection.Key, out CompleteFieldInfo info) && info != null && info.ObjName != null && info != null)
+						if (columnMappings.TryGetValue(selection.Key, out CompleteFieldInfo info) && info != null && info.ObjName != null)
 						{
 							if (info.Field?.name != null &&
 							info.ObjName.Equals(objectName, StringComparison.CurrentCultureIgnoreCase) &&
