@@ -296,7 +296,7 @@ namespace SalesforceDLForExcel
         {
             // Returns the report's describe response as text. It is fetched once per report and
             // passed to the column lookup; null when it could not be fetched.
-            return HttpClass.DoGetRestApi($"/services/data/v67.0/analytics/reports/{id}/describe")?.ToString();
+            return HttpClass.DoGetRestApi($"/services/data/v{ThisAddIn.APIVersion}/analytics/reports/{id}/describe")?.ToString();
 
         }
 

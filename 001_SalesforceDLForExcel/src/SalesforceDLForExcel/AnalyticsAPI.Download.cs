@@ -41,7 +41,7 @@ namespace SalesforceDLForExcel
                     if (
                         DownloadExcelReport(
                             HttpClass.ServerURL +
-                            string.Format("/services/data/v{0}/analytics/reports/{1}", "67.0", repId), excelFile,
+                            string.Format("/services/data/v{0}/analytics/reports/{1}", ThisAddIn.APIVersion, repId), excelFile,
                             out error))
                     {
                         result = excelFile;

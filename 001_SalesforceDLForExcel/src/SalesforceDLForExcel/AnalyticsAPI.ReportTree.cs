@@ -38,7 +38,7 @@ namespace SalesforceDLForExcel
         {
             StringBuilder response = null;
             List<DTO.StandardObject.ReportTypeFolder> reportTypes = new List<DTO.StandardObject.ReportTypeFolder>();
-            string queryUri = "/services/data/v67.0/analytics/reportTypes";
+            string queryUri = $"/services/data/v{ThisAddIn.APIVersion}/analytics/reportTypes";
             if (!ignoreCancelFlag && Helpers.GlobalOperationCancel.IsCancellationRequested)
             {
                 return reportTypes;
@@ -63,7 +63,7 @@ namespace SalesforceDLForExcel
         }
         public static List<DTO.StandardObject.Folder> GetAllReportFolders()
         {
-            string queryUri = "/services/data/v67.0/query/" +
+            string queryUri = $"/services/data/v{ThisAddIn.APIVersion}/query/" +
                 $"?q=SELECT+Id,DeveloperName,Name,NamespacePrefix,ParentId" +
                 $"+FROM+Folder" +
                 $"+WHERE+Type+=+'Report'";
@@ -72,7 +72,7 @@ namespace SalesforceDLForExcel
         }
         public static List<DTO.StandardObject.ReportDescription> GetAllReports(List<string> folders = null)
         {
-            string queryUri = "/services/data/v67.0/query/" +
+            string queryUri = $"/services/data/v{ThisAddIn.APIVersion}/query/" +
                 $"?q=SELECT+Id,DeveloperName,Name,Description,FolderName,NamespacePrefix,Format,OwnerId" +
                 $"+FROM+Report";
             // WHERE FOLDER IN ('Content','Marketing/Reports/Marketing_Channels')
@@ -95,7 +95,7 @@ namespace SalesforceDLForExcel
         }
         public static List<DTO.StandardObject.EntityDefinition> GetEntityDefinitions(List<string> qualifiedApiNames = null)
         {
-            string queryUri = "/services/data/v67.0/query/" +
+            string queryUri = $"/services/data/v{ThisAddIn.APIVersion}/query/" +
                 $"?q=SELECT+QualifiedApiName,DurableId" +
                 $"+FROM+EntityDefinition";
             // An empty or null list queries every entity definition.

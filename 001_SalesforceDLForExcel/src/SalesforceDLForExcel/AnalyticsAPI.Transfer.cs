@@ -200,7 +200,7 @@ namespace SalesforceDLForExcel
                 error = string.Empty;
                 // Files go to the Connect API endpoint for the current user, which expects the
                 // file part named fileData.
-                string url = string.Format("{0}/services/data/v{1}/connect/files/users/me", HttpClass.ServerURL, "67.0");
+                string url = string.Format("{0}/services/data/v{1}/connect/files/users/me", HttpClass.ServerURL, ThisAddIn.APIVersion);
 
                 var values = new NameValueCollection();
                 var files = new NameValueCollection();
@@ -543,7 +543,7 @@ namespace SalesforceDLForExcel
         {
             // A null response from SendGetRequest is left to GetJsonResponse to report through
             // error.
-            return GetJsonResponse(SendGetRequest(HttpClass.ServerURL + "/services/data/v" + "67.0" + "/analytics/reports"), out error);
+            return GetJsonResponse(SendGetRequest(HttpClass.ServerURL + "/services/data/v" + ThisAddIn.APIVersion + "/analytics/reports"), out error);
         }
 
         public static dynamic GetReportDescription(string reportId, bool ignoreCancelFlag = false)
@@ -555,7 +555,7 @@ namespace SalesforceDLForExcel
             if (string.IsNullOrWhiteSpace(reportId))
                 return reportResult;
 
-            string url = string.Format("/services/data/v{0}/analytics/reports/{1}/describe", "67.0", reportId);
+            string url = string.Format("/services/data/v{0}/analytics/reports/{1}/describe", ThisAddIn.APIVersion, reportId);
 
             // ignoreCancelFlag lets a caller fetch a description even after the user has cancelled
             // the current operation.

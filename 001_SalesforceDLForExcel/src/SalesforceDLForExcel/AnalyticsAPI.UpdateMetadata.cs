@@ -39,7 +39,7 @@ namespace SalesforceDLForExcel
             }
 
             // The PATCH is sent as a POST with the _HttpMethod query override.
-            response = HttpClass.DoPostRestApi(string.Format("/services/data/v{0}/analytics/reports/{1}?_HttpMethod=PATCH", "67.0", reportId), body, null, null, "POST");
+            response = HttpClass.DoPostRestApi(string.Format("/services/data/v{0}/analytics/reports/{1}?_HttpMethod=PATCH", ThisAddIn.APIVersion, reportId), body, null, null, "POST");
 
             try
             {
