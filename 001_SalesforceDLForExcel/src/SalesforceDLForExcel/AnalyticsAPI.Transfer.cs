@@ -401,9 +401,9 @@ namespace SalesforceDLForExcel
             {
                 state.Response = state.Request.EndGetResponse(asyncResult) as HttpWebResponse;
                 state.ResponseStream = state.Response.GetResponseStream();
-                // Reading is chained through BeginRead in 10240-byte chunks, so BufferRead must
-                // hold at least 10240 bytes.
-                state.ResponseStream.BeginRead(state.BufferRead, 0, 10240, new AsyncCallback(ReadCallBack), state);
+                // Reading is chained through BeginRead in chunks of RequestState.BUFFER_SIZE bytes,
+                // the size of BufferRead.
+                state.ResponseStream.BeginRead(state.BufferRead, 0, RequestState.BUFFER_SIZE, new AsyncCallback(ReadCallBack), state);
             }
             catch (Exception ex)
             {
@@ -434,7 +434,7 @@ namespace SalesforceDLForExcel
                     char[] chars = new char[Encoding.UTF8.GetMaxCharCount(read)];
                     int charCount = decoder.GetChars(state.BufferRead, 0, read, chars, 0);
                     state.RequestData.Append(chars, 0, charCount);
-                    responseStream.BeginRead(state.BufferRead, 0, 10240, new AsyncCallback(ReadCallBack), state);
+                    responseStream.BeginRead(state.BufferRead, 0, RequestState.BUFFER_SIZE, new AsyncCallback(ReadCallBack), state);
                 }
                 else
                 {
