@@ -124,19 +124,19 @@ namespace SalesforceDLForExcel
             try
             {
                 LongOperation?.Invoke("Communicating with Salesforce", progressStatusText, 0, 100, false, true);
-                StringBuilder o = HttpClass.DoGetRestApi(queryUri);
+                StringBuilder response = HttpClass.DoGetRestApi(queryUri);
                 DTO.RestApiQueryResult qr;
-                if (o != null)
+                if (response != null)
                 {
-                    string resonse = o.ToString();
-                    if (!HttpClass.IsJson(resonse))
+                    string responseText = response.ToString();
+                    if (!HttpClass.IsJson(responseText))
                     {
-                        Logger.WriteLogWithMessageBox(resonse);
+                        Logger.WriteLogWithMessageBox(responseText);
                         // Null, not an empty list, signals a non-JSON reply or no reply at all;
                         // callers must tell this apart from an empty result.
                         return null;
                     }
-                    qr = Newtonsoft.Json.JsonConvert.DeserializeObject<DTO.RestApiQueryResult>(resonse);
+                    qr = Newtonsoft.Json.JsonConvert.DeserializeObject<DTO.RestApiQueryResult>(responseText);
                 }
                 else
                 {
@@ -177,13 +177,13 @@ namespace SalesforceDLForExcel
                         {
                             // Each page after the first is fetched from the nextRecordsUrl the
                             // server returned, so the query text is sent only once.
-                            o = HttpClass.DoGetRestApi(qr.nextRecordsUrl);
-                            if (o != null)
+                            response = HttpClass.DoGetRestApi(qr.nextRecordsUrl);
+                            if (response != null)
                             {
                                 // A follow-up page is not checked with IsJson, so a non-JSON reply
                                 // here throws and ends up in the catch, which keeps the partial
                                 // results.
-                                qr = Newtonsoft.Json.JsonConvert.DeserializeObject<DTO.RestApiQueryResult>(o.ToString());
+                                qr = Newtonsoft.Json.JsonConvert.DeserializeObject<DTO.RestApiQueryResult>(response.ToString());
                             }
                             else
                             {
