@@ -92,8 +92,7 @@ namespace SalesforceDLForExcel
                     StringBuilder resutltBuilder = new StringBuilder();
                     while (retCount > 0)
                     {
-                        String strBuff = new string(buffer, 0, retCount);
-                        resutltBuilder.Append(strBuff);
+                        resutltBuilder.Append(new string(buffer, 0, retCount));
                         retCount = reader.Read(buffer, 0, 256);
                     }
                     
