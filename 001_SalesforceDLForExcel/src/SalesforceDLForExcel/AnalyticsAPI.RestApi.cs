@@ -89,14 +89,14 @@ namespace SalesforceDLForExcel
                     // Reads the body in 256-character chunks until Read returns 0.
                     char[] buffer = new char[256];
                     int retCount = reader.Read(buffer, 0, 256);
-                    StringBuilder resutltBuilder = new StringBuilder();
+                    StringBuilder resultBuilder = new StringBuilder();
                     while (retCount > 0)
                     {
-                        resutltBuilder.Append(new string(buffer, 0, retCount));
+                        resultBuilder.Append(new string(buffer, 0, retCount));
                         retCount = reader.Read(buffer, 0, 256);
                     }
                     
-                    return resutltBuilder.ToString();
+                    return resultBuilder.ToString();
                 }
                 catch (Exception ex)
                 {
