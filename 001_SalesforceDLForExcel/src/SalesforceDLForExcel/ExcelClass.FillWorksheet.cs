@@ -33,7 +33,7 @@ namespace SalesforceDLForExcel
 
             var templateSheet = (Worksheet)templateWB.Worksheets[1];
             var usedRange = templateSheet.UsedRange;
-            usedRange = (Range)GetRidOfHeaderFooterRows(usedRange, processHeader);
+            usedRange = GetRidOfHeaderFooterRows(usedRange, processHeader);
 
             int totalRow = usedRange.Rows.Count;
             int totalCol = usedRange.Columns.Count;
@@ -49,7 +49,7 @@ namespace SalesforceDLForExcel
             try
             {
                 // check whether target range merged
-                Range targetRangeMerged = (Range)ws.Range[ws.Cells[rowStart, colStart], ws.Cells[rowStart + totalRow, colStart + totalCol]];
+                Range targetRangeMerged = ws.Range[ws.Cells[rowStart, colStart], ws.Cells[rowStart + totalRow, colStart + totalCol]];
                 object merged = targetRangeMerged.MergeCells;
                 // MergeCells is DBNull when the range is only partly merged, so a mixed range is
                 // unmerged as well as a fully merged one.
