@@ -51,8 +51,7 @@ namespace SalesforceDLForExcel
 			dynamic dest = Globals.ThisAddIn.Application.Selection;
 			// Selection can be a shape or chart, so the active cell is used when it is not a
 			// Range.
-			Excel.Range rng = dest is Excel.Range ? dest : Globals.ThisAddIn.Application.ActiveCell;
-			return rng;
+			return dest is Excel.Range ? dest : Globals.ThisAddIn.Application.ActiveCell;
 		}
 
 		public static GetMap WhichGetMapAmIIn()
