@@ -318,12 +318,12 @@ namespace SalesforceDLForExcel
 				// Sorting by top row, and by taller area first on a tie, lets one pass drop areas
 				// that are fully covered. An area is dropped when its bottom row is not below the
 				// lowest row kept so far.
-				sortedAreas.Sort(delegate (RangeWrapper emp1, RangeWrapper emp2)
+				sortedAreas.Sort(delegate (RangeWrapper area1, RangeWrapper area2)
 				{
-					int result = emp1.Row.CompareTo(emp2.Row);
+					int result = area1.Row.CompareTo(area2.Row);
 					if (result == 0)
 					{
-						return emp2.RowsCount.CompareTo(emp1.RowsCount);    //Reverse sorting on rows count
+						return area2.RowsCount.CompareTo(area1.RowsCount);    //Reverse sorting on rows count
 					}
 					return result;
 				});
