@@ -341,32 +341,32 @@ namespace SalesforceDLForExcel
                     {
                         //reading of a report object directly
                         bool reportIsComplete;
-                        var obj = map.RunReport(out reportIsComplete, out errorInfo);
+                        var reportResult = map.RunReport(out reportIsComplete, out errorInfo);
 
-                        if (!string.IsNullOrEmpty(errorInfo) || obj == null)
+                        if (!string.IsNullOrEmpty(errorInfo) || reportResult == null)
                         {
                             errorsBuilder.AppendLine(errorInfo);
                             return false;
                         }
 
                         //either a string for formatted data or datatable for object graph
-                        if (obj is string)
+                        if (reportResult is string)
                         {
-                            var str = obj as string;
+                            var reportPath = reportResult as string;
                             if (!reportIsComplete)
                             {
                                 errorsBuilder.AppendLine("Only first 2000 report rows were retrieved.");
                             }
 
                             workSheetContentsModified = ProcessPrintableReport(ws, map.HasHeader,
-                                ws.Range[map.StartCell, Type.Missing], str, map);
+                                ws.Range[map.StartCell, Type.Missing], reportPath, map);
                             // The printable report path writes the sheet itself and leaves
                             // dataTable null, so UpdateExcelSheet below is skipped for it.
                             SalesforceDLForExcel.UI.GetReports.CleanUpTempFolder();
                         }
                         else
                         {
-                            dataTable = obj as DataTable;
+                            dataTable = reportResult as DataTable;
                             if (!reportIsComplete)
                             {
                                 // dataTable may be null here, and the message then shows an empty
