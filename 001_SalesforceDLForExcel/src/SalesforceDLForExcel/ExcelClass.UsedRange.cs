@@ -159,8 +159,8 @@ namespace SalesforceDLForExcel
 
             if (rowCnt > 0)
             {
-                var data1 = data.First();
-                int colCnt = data1.GetLength(1);
+                var firstBlock = data.First();
+                int colCnt = firstBlock.GetLength(1);
                 // hrIndex counts rows across all arrays, starting at 1, so block boundaries fall
                 // every size rows overall.
                 int hrIndex = 1;
