@@ -299,11 +299,11 @@ namespace SalesforceDLForExcel
                 if (cell != null)
                 {
                     var row = this.DataMappedColumns.Rows[e.RowIndex];
-                    string obj = row?.Cells["Object"]?.Value as string;
+                    string objName = row?.Cells["Object"]?.Value as string;
                     string dataType = row?.Cells["Field Type"]?.Value as string;
                     // MatchBy is read-only and hidden when the cell is tagged, has no object, is
                     // not an id or reference field, or has no items.
-                    if (cell.Tag != null || String.IsNullOrEmpty(obj) || ((dataType != "id") && (dataType != "reference")) || cell.Items?.Count == 0)
+                    if (cell.Tag != null || String.IsNullOrEmpty(objName) || ((dataType != "id") && (dataType != "reference")) || cell.Items?.Count == 0)
                     {
                         cell.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                         cell.ReadOnly = true;

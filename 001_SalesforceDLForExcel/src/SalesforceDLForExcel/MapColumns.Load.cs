@@ -27,17 +27,17 @@ namespace SalesforceDLForExcel
                 {
                     SetOperationGoing(true);
 
-                    string obj = ((dynamic)cmbObject.SelectedItem).name;
-                    SetProgressBar(@"Getting all " + obj + " fields...", 1, true);
+                    string objName = ((dynamic)cmbObject.SelectedItem).name;
+                    SetProgressBar(@"Getting all " + objName + " fields...", 1, true);
 
                     dynamic fields;
                     if (!CurrentGetMap.UseToolingAPI)
                     {
-                        fields = Salesforce.GetObjectFields(obj);
+                        fields = Salesforce.GetObjectFields(objName);
                     }
                     else
                     {
-                        fields = Salesforce.GetObjectFieldsTooling(obj);
+                        fields = Salesforce.GetObjectFieldsTooling(objName);
                     }
 
                     if (fields != null)
