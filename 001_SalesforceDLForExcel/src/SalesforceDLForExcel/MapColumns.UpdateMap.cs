@@ -149,11 +149,11 @@ namespace SalesforceDLForExcel
                 for (int i = 0; i < dataMappedColumnsDataSource.Rows.Count; i++)
                 {
                     MappingType mappingType = (MappingType)dataMappedColumnsDataSource.Rows[i]["Mapping Type"];
-                    Object tmp = dataMappedColumnsDataSource.Rows[i]["Field in Salesforce"];
-                    string mappedTo = tmp == DBNull.Value || tmp == null ? String.Empty : tmp.ToString().Trim();
+                    Object cellValue = dataMappedColumnsDataSource.Rows[i]["Field in Salesforce"];
+                    string mappedTo = cellValue == DBNull.Value || cellValue == null ? String.Empty : cellValue.ToString().Trim();
 
-                    tmp = dataMappedColumnsDataSource.Rows[i]["Object"];
-                    string mappedTo_Object = tmp == DBNull.Value || tmp == null ? String.Empty : tmp.ToString().Trim();
+                    cellValue = dataMappedColumnsDataSource.Rows[i]["Object"];
+                    string mappedTo_Object = cellValue == DBNull.Value || cellValue == null ? String.Empty : cellValue.ToString().Trim();
 
                     bool colChecked = (bool)dataMappedColumnsDataSource.Rows[i]["Use"];
                     string mappedIndex = dataMappedColumnsDataSource.Rows[i]["Mapped Column Index"].ToString();
@@ -231,11 +231,11 @@ namespace SalesforceDLForExcel
                     }
                     else
                     {
-                        Object tmp2 = dataMappedColumnsDataSource.Rows[i]["Excel Column / Constant value"];
+                        Object constantValue = dataMappedColumnsDataSource.Rows[i]["Excel Column / Constant value"];
                         // For non-column rows, mappedTo is replaced by the constant or column
                         // text. The OwnerId test below therefore looks at that value for these
                         // rows, not at the field name.
-                        mappedTo = tmp2 == DBNull.Value || tmp2 == null ? String.Empty : tmp2.ToString();
+                        mappedTo = constantValue == DBNull.Value || constantValue == null ? String.Empty : constantValue.ToString();
                         CurrentGetMap.FieldMappings.Add(new FieldMapping { Type = mappingType, Selected = colChecked, Value = mappedTo, FieldInfo = cfi });
                     }
                     if (String.Compare(mappedTo, "OwnerId", true) == 0)
