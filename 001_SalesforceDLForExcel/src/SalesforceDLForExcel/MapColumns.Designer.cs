@@ -43,9 +43,9 @@ namespace SalesforceDLForExcel
             this.chkLabel = new System.Windows.Forms.CheckBox();
             this.cmbObject = new SalesforceDLForExcel.UI.Controls.ComboBoxEx();
             this.dataAvailableColumns = new SalesforceDLForExcel.UI.Controls.DataGridViewControlWithDoubleBufferring();
-            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.chkShowReadOnlyFields = new System.Windows.Forms.CheckBox();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
-            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.btnImportantInfo = new System.Windows.Forms.ToolStripButton();
             this.btnLoadMappings = new System.Windows.Forms.ToolStripButton();
             this.btnSaveMappings = new System.Windows.Forms.ToolStripButton();
             this.lblFields = new System.Windows.Forms.Label();
@@ -118,7 +118,7 @@ namespace SalesforceDLForExcel
             this.panelTop.Controls.Add(this.chkLabel);
             this.panelTop.Controls.Add(this.cmbObject);
             this.panelTop.Controls.Add(this.dataAvailableColumns);
-            this.panelTop.Controls.Add(this.checkBox1);
+            this.panelTop.Controls.Add(this.chkShowReadOnlyFields);
             this.panelTop.Controls.Add(this.toolStrip1);
             this.panelTop.Controls.Add(this.lblFields);
             this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
@@ -428,24 +428,24 @@ namespace SalesforceDLForExcel
             this.dataAvailableColumns.MouseMove += new System.Windows.Forms.MouseEventHandler(this.dataAvailableColumns_MouseMove);
             this.dataAvailableColumns.MouseUp += new System.Windows.Forms.MouseEventHandler(this.dataAvailableColumns_MouseUp);
             // 
-            // checkBox1
+            // chkShowReadOnlyFields
             // 
-            this.checkBox1.AutoSize = true;
-            this.checkBox1.Checked = true;
-            this.checkBox1.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBox1.Location = new System.Drawing.Point(428, 34);
-            this.checkBox1.Name = "checkBox1";
-            this.checkBox1.Size = new System.Drawing.Size(134, 17);
-            this.checkBox1.TabIndex = 11;
-            this.checkBox1.Text = "Show Read-only Fields";
-            this.checkBox1.UseVisualStyleBackColor = true;
-            this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.chkShowReadOnlyFields.AutoSize = true;
+            this.chkShowReadOnlyFields.Checked = true;
+            this.chkShowReadOnlyFields.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.chkShowReadOnlyFields.Location = new System.Drawing.Point(428, 34);
+            this.chkShowReadOnlyFields.Name = "chkShowReadOnlyFields";
+            this.chkShowReadOnlyFields.Size = new System.Drawing.Size(134, 17);
+            this.chkShowReadOnlyFields.TabIndex = 11;
+            this.chkShowReadOnlyFields.Text = "Show Read-only Fields";
+            this.chkShowReadOnlyFields.UseVisualStyleBackColor = true;
+            this.chkShowReadOnlyFields.CheckedChanged += new System.EventHandler(this.chkShowReadOnlyFields_CheckedChanged);
             // 
             // toolStrip1
             // 
             this.toolStrip1.Dock = System.Windows.Forms.DockStyle.None;
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripButton1,
+            this.btnImportantInfo,
             this.btnLoadMappings,
             this.btnSaveMappings});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
@@ -454,15 +454,15 @@ namespace SalesforceDLForExcel
             this.toolStrip1.TabIndex = 0;
             this.toolStrip1.Text = "toolStrip1";
             // 
-            // toolStripButton1
+            // btnImportantInfo
             // 
-            this.toolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButton1.Image = global::SalesforceDLForExcel.Properties.Resources.SalesForce_Warnings_Dialog_16;
-            this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripButton1.Name = "toolStripButton1";
-            this.toolStripButton1.Size = new System.Drawing.Size(23, 22);
-            this.toolStripButton1.Text = "Important Info";
-            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.btnImportantInfo.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.btnImportantInfo.Image = global::SalesforceDLForExcel.Properties.Resources.SalesForce_Warnings_Dialog_16;
+            this.btnImportantInfo.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnImportantInfo.Name = "btnImportantInfo";
+            this.btnImportantInfo.Size = new System.Drawing.Size(23, 22);
+            this.btnImportantInfo.Text = "Important Info";
+            this.btnImportantInfo.Click += new System.EventHandler(this.btnImportantInfo_Click);
             // 
             // btnLoadMappings
             // 

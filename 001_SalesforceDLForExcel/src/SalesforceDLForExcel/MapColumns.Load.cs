@@ -194,7 +194,7 @@ namespace SalesforceDLForExcel
                 if (licenseEdition == LicenseManager.Edition.Player)
                 {
                     this.dataAvailableColumns.Visible
-                    = this.btnReAutoMap.Visible = this.checkBox1.Visible
+                    = this.btnReAutoMap.Visible = this.chkShowReadOnlyFields.Visible
                     = this.toolStrip1.Visible = this.lblFields.Visible = this.lblMappings.Visible = false;
                     this.panelTop.Height = 0;
 

@@ -471,7 +471,7 @@ namespace SalesforceDLForExcel
             }
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void btnImportantInfo_Click(object sender, EventArgs e)
         {
             using (InfoBox infoBox = new InfoBox())
             {
@@ -565,7 +565,7 @@ Please keep in mind, that you can map Id fields (Id, AccountId, ContactId, etc) 
             }
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void chkShowReadOnlyFields_CheckedChanged(object sender, EventArgs e)
         {
             ShowHideReadOnlyRows();
             InitSearchTextBoxAutoComplete();
@@ -581,7 +581,7 @@ Please keep in mind, that you can map Id fields (Id, AccountId, ContactId, etc) 
         }
 
         /// <summary>
-        /// Read-only rows are hidden unless checkBox1 is checked. Binding is suspended around each
+        /// Read-only rows are hidden unless chkShowReadOnlyFields is checked. Binding is suspended around each
         /// change because the grid cannot hide the current row of a bound list.
         /// </summary>
         private void ShowHideReadOnlyRows()
@@ -592,7 +592,7 @@ Please keep in mind, that you can map Id fields (Id, AccountId, ContactId, etc) 
             {
                 if (row.Cells["Read-only"].Value.ToString() == "Yes")
                 {
-                    if (!checkBox1.Checked)
+                    if (!chkShowReadOnlyFields.Checked)
                     {
                         cm.SuspendBinding();
                         row.Visible = false;

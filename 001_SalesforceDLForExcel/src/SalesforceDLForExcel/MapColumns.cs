@@ -97,8 +97,8 @@ namespace SalesforceDLForExcel
         private Panel panelTop;
         private DataGridViewControlWithDoubleBufferring dataAvailableColumns;
         private ToolStrip toolStrip1;
-        private ToolStripButton toolStripButton1;
-        private CheckBox checkBox1;
+        private ToolStripButton btnImportantInfo;
+        private CheckBox chkShowReadOnlyFields;
         private Label lblFields;
         private ComboBoxEx cmbObject;
         private CheckBox chkLabel;
