@@ -20,12 +20,12 @@ namespace org.zalvaria.tools.soql.parser
 			CommonTree commonTree = null;
 			try
 			{
-				int num;
+				int alt;
 				// The alternative is chosen from the next token type: 1 is field, 2 is literal, 3
 				// is function call. Some token types settle it at once, others need the second
 				// token or a trial parse.
-				int num2 = this.input.LA(1);
-				switch (num2)
+				int la1 = this.input.LA(1);
+				switch (la1)
 				{
 				case 4:
 				case 5:
@@ -46,7 +46,7 @@ namespace org.zalvaria.tools.soql.parser
 				case 178:
 				case 179:
 				case 183:
-					num = 1;
+					alt = 1;
 					break;
 				case 78:
 				case 79:
@@ -72,16 +72,16 @@ namespace org.zalvaria.tools.soql.parser
 				case 168:
 				case 190:
 				{
-					int num3 = this.input.LA(2);
+					int la2 = this.input.LA(2);
 					// These token types can begin either a field or a literal, so each is tried as
 					// a speculative parse, field first; when both would match, field wins.
 					if (this.synpred139_SOQL())
 					{
-						num = 1;
+						alt = 1;
 					}
 					else if (this.synpred140_SOQL())
 					{
-						num = 2;
+						alt = 2;
 					}
 					else
 					{
@@ -131,16 +131,16 @@ namespace org.zalvaria.tools.soql.parser
 				case 129:
 				case 130:
 				{
-					int num4 = this.input.LA(2);
+					int la2 = this.input.LA(2);
 					// With these token types, end of input, a comma, a dot or a closing
 					// parenthesis next means a field, while a colon next means a literal.
-					if (num4 == -1 || num4 == COMMA || num4 == DOT || num4 == RPAREN)
+					if (la2 == -1 || la2 == COMMA || la2 == DOT || la2 == RPAREN)
 					{
-						num = 1;
+						alt = 1;
 					}
-					else if (num4 == COLON)
+					else if (la2 == COLON)
 					{
-						num = 2;
+						alt = 2;
 					}
 					else
 					{
@@ -176,16 +176,16 @@ namespace org.zalvaria.tools.soql.parser
 				case 181:
 				case 182:
 				{
-					int num5 = this.input.LA(2);
+					int la2 = this.input.LA(2);
 					// With these token types, an opening parenthesis next means a nested function
 					// call; the follow tokens that mean a field are the same as in the colon case.
-					if (num5 == -1 || num5 == COMMA || num5 == DOT || num5 == RPAREN)
+					if (la2 == -1 || la2 == COMMA || la2 == DOT || la2 == RPAREN)
 					{
-						num = 1;
+						alt = 1;
 					}
-					else if (num5 == LPAREN)
+					else if (la2 == LPAREN)
 					{
-						num = 3;
+						alt = 3;
 					}
 					else
 					{
@@ -214,14 +214,14 @@ namespace org.zalvaria.tools.soql.parser
 				case 102:
 				case 157:
 				{
-					int num6 = this.input.LA(2);
-					if (num6 == -1 || num6 == COMMA || num6 == DOT || num6 == RPAREN)
+					int la2 = this.input.LA(2);
+					if (la2 == -1 || la2 == COMMA || la2 == DOT || la2 == RPAREN)
 					{
-						num = 1;
+						alt = 1;
 					}
-					else if (num6 == LPAREN)
+					else if (la2 == LPAREN)
 					{
-						num = 3;
+						alt = 3;
 					}
 					else
 					{
@@ -246,14 +246,14 @@ namespace org.zalvaria.tools.soql.parser
 				case 38:
 				case 61:
 				{
-					int num7 = this.input.LA(2);
-					if (num7 == -1 || num7 == COMMA || num7 == DOT || num7 == RPAREN)
+					int la2 = this.input.LA(2);
+					if (la2 == -1 || la2 == COMMA || la2 == DOT || la2 == RPAREN)
 					{
-						num = 1;
+						alt = 1;
 					}
-					else if (num7 == LPAREN)
+					else if (la2 == LPAREN)
 					{
-						num = 3;
+						alt = 3;
 					}
 					else
 					{
@@ -281,14 +281,14 @@ namespace org.zalvaria.tools.soql.parser
 				case 64:
 				case 167:
 				{
-					int num8 = this.input.LA(2);
-					if (num8 == -1 || num8 == COMMA || num8 == DOT || num8 == RPAREN)
+					int la2 = this.input.LA(2);
+					if (la2 == -1 || la2 == COMMA || la2 == DOT || la2 == RPAREN)
 					{
-						num = 1;
+						alt = 1;
 					}
-					else if (num8 == LPAREN)
+					else if (la2 == LPAREN)
 					{
-						num = 3;
+						alt = 3;
 					}
 					else
 					{
@@ -319,7 +319,7 @@ namespace org.zalvaria.tools.soql.parser
 				case 156:
 				case 170:
 				case 174:
-					num = 2;
+					alt = 2;
 					break;
 				default:
 					if (this.state.backtracking > 0)
@@ -329,7 +329,7 @@ namespace org.zalvaria.tools.soql.parser
 					}
 					throw new NoViableAltException("", 39, 0, this.input);
 				}
-				switch (num)
+				switch (alt)
 				{
 				case 1:
 				{
