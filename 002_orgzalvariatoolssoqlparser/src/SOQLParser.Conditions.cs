@@ -254,7 +254,7 @@ namespace org.zalvaria.tools.soql.parser
                 {
                     retval.tree = null;
                     // This stream is created by the rewrite template but never read here.
-                    var stream_retval = new global::org.antlr.runtime.tree.RewriteRuleSubtreeStream(this.adaptor, "rule retval", ((object)retval is object) ? retval.getTree() : default(global::org.antlr.runtime.tree.CommonTree));
+                    var stream_retval = new global::org.antlr.runtime.tree.RewriteRuleSubtreeStream(this.adaptor, "rule retval", (retval is object) ? retval.getTree() : default(global::org.antlr.runtime.tree.CommonTree));
                     root_0 = (global::org.antlr.runtime.tree.CommonTree)this.adaptor.nil();
 
                     {

@@ -22,7 +22,7 @@ namespace org.zalvaria.tools.soql.parser
                 CommonTree cubeTree = (CommonTree)adaptor.create(cubeToken);
                 // CUBE becomes the root of this rule's tree, so the group list added below ends up
                 // as its child, not as a sibling.
-                tree = (CommonTree)adaptor.becomeRoot((object)cubeTree, (object)tree);
+                tree = (CommonTree)adaptor.becomeRoot(cubeTree, tree);
             }
 
             match(input, LPAREN, gdg);
@@ -43,7 +43,7 @@ namespace org.zalvaria.tools.soql.parser
 
             if (state.backtracking == 0)
             {
-                adaptor.addChild((object)tree, (object)groupByList.getTree());
+                adaptor.addChild(tree, groupByList.getTree());
             }
 
             match(input, RPAREN, gdi);
@@ -57,8 +57,8 @@ namespace org.zalvaria.tools.soql.parser
             @return.stop = input.LT(-1);
             if (state.backtracking == 0)
             {
-                @return.tree = (CommonTree)adaptor.rulePostProcessing((object)tree);
-                adaptor.setTokenBoundaries((object)@return.tree, @return.start, @return.stop);
+                @return.tree = (CommonTree)adaptor.rulePostProcessing(tree);
+                adaptor.setTokenBoundaries(@return.tree, @return.start, @return.stop);
             }
 
             return @return;
@@ -81,28 +81,28 @@ namespace org.zalvaria.tools.soql.parser
 
             if (state.backtracking == 0)
             {
-                rewriteRuleSubtreeStream.add((object)group_by_plain_clause__return.getTree());
+                rewriteRuleSubtreeStream.add(group_by_plain_clause__return.getTree());
             }
 
             if (state.backtracking == 0)
             {
                 @return.tree = null;
-                RewriteRuleSubtreeStream rewriteRuleSubtreeStream2 = new RewriteRuleSubtreeStream(adaptor, "rule retval", (@return != null) ? ((object)@return.getTree()) : null);
+                RewriteRuleSubtreeStream rewriteRuleSubtreeStream2 = new RewriteRuleSubtreeStream(adaptor, "rule retval", (@return != null) ? @return.getTree() : null);
                 tree = (CommonTree)adaptor.nil();
                 CommonTree commonTree = (CommonTree)adaptor.nil();
                 // The rewrite wraps the parsed clause under an imaginary GROUP_BY_PLAIN_CLAUSE
                 // node that does not match any input token.
-                commonTree = (CommonTree)adaptor.becomeRoot((object)(CommonTree)adaptor.create(GROUP_BY_PLAIN_CLAUSE, "GROUP_BY_PLAIN_CLAUSE"), (object)commonTree);
-                adaptor.addChild((object)commonTree, (object)rewriteRuleSubtreeStream.nextTree());
-                adaptor.addChild((object)tree, (object)commonTree);
+                commonTree = (CommonTree)adaptor.becomeRoot((CommonTree)adaptor.create(GROUP_BY_PLAIN_CLAUSE, "GROUP_BY_PLAIN_CLAUSE"), commonTree);
+                adaptor.addChild(commonTree, rewriteRuleSubtreeStream.nextTree());
+                adaptor.addChild(tree, commonTree);
                 @return.tree = tree;
             }
 
             @return.stop = input.LT(-1);
             if (state.backtracking == 0)
             {
-                @return.tree = (CommonTree)adaptor.rulePostProcessing((object)tree);
-                adaptor.setTokenBoundaries((object)@return.tree, @return.start, @return.stop);
+                @return.tree = (CommonTree)adaptor.rulePostProcessing(tree);
+                adaptor.setTokenBoundaries(@return.tree, @return.start, @return.stop);
             }
 
             return @return;
@@ -124,7 +124,7 @@ namespace org.zalvaria.tools.soql.parser
 
             if (state.backtracking == 0)
             {
-                adaptor.addChild((object)tree, (object)order_by_spec_return.getTree());
+                adaptor.addChild(tree, order_by_spec_return.getTree());
             }
 
             // At least one spec is required before this loop. The loop then runs once per comma,
@@ -159,15 +159,15 @@ namespace org.zalvaria.tools.soql.parser
 
                 if (state.backtracking == 0)
                 {
-                    adaptor.addChild((object)tree, (object)order_by_spec_return.getTree());
+                    adaptor.addChild(tree, order_by_spec_return.getTree());
                 }
             }
 
             @return.stop = input.LT(-1);
             if (state.backtracking == 0)
             {
-                @return.tree = (CommonTree)adaptor.rulePostProcessing((object)tree);
-                adaptor.setTokenBoundaries((object)@return.tree, @return.start, @return.stop);
+                @return.tree = (CommonTree)adaptor.rulePostProcessing(tree);
+                adaptor.setTokenBoundaries(@return.tree, @return.start, @return.stop);
             }
 
             return @return;
@@ -185,7 +185,7 @@ namespace org.zalvaria.tools.soql.parser
                 input.consume();
                 if (state.backtracking == 0)
                 {
-                    adaptor.addChild((object)tree, (object)(CommonTree)adaptor.create(token));
+                    adaptor.addChild(tree, (CommonTree)adaptor.create(token));
                 }
 
                 // A token was consumed, so any earlier error-recovery mode ends here and further
@@ -210,8 +210,8 @@ namespace org.zalvaria.tools.soql.parser
             @return.stop = input.LT(-1);
             if (state.backtracking == 0)
             {
-                @return.tree = (CommonTree)adaptor.rulePostProcessing((object)tree);
-                adaptor.setTokenBoundaries((object)@return.tree, @return.start, @return.stop);
+                @return.tree = (CommonTree)adaptor.rulePostProcessing(tree);
+                adaptor.setTokenBoundaries(@return.tree, @return.start, @return.stop);
             }
 
             return @return;
@@ -234,7 +234,7 @@ namespace org.zalvaria.tools.soql.parser
             {
                 // Any RecognitionException is only written to stderr. The result still comes from
                 // state.failed as read below.
-                java.lang.System.err.println(new java.lang.StringBuilder().append("impossible: ").append((object)ex).toString());
+                java.lang.System.err.println(new java.lang.StringBuilder().append("impossible: ").append(ex).toString());
             }
 
             bool success = !state.failed;
@@ -258,7 +258,7 @@ namespace org.zalvaria.tools.soql.parser
                 input.consume();
                 if (state.backtracking == 0)
                 {
-                    adaptor.addChild((object)tree, (object)(CommonTree)adaptor.create(token));
+                    adaptor.addChild(tree, (CommonTree)adaptor.create(token));
                 }
 
                 state.errorRecovery = false;
@@ -280,8 +280,8 @@ namespace org.zalvaria.tools.soql.parser
             @return.stop = input.LT(-1);
             if (state.backtracking == 0)
             {
-                @return.tree = (CommonTree)adaptor.rulePostProcessing((object)tree);
-                adaptor.setTokenBoundaries((object)@return.tree, @return.start, @return.stop);
+                @return.tree = (CommonTree)adaptor.rulePostProcessing(tree);
+                adaptor.setTokenBoundaries(@return.tree, @return.start, @return.stop);
             }
 
             return @return;
