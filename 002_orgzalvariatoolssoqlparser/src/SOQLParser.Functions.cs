@@ -22,7 +22,7 @@ namespace org.zalvaria.tools.soql.parser
 			// tree; on a mismatch it either flags failure while backtracking or throws.
 			SOQLParser.function_aggregate_return function_aggregate_return = new SOQLParser.function_aggregate_return();
 			function_aggregate_return.start = input.LT(1);
-			CommonTree commonTree = (CommonTree)adaptor.nil();
+			CommonTree root = (CommonTree)adaptor.nil();
 			// Captured before consume so the node is built from the matched token, not the one
 			// after it.
 			Token token = input.LT(1);
@@ -37,7 +37,7 @@ namespace org.zalvaria.tools.soql.parser
 				// abandoned attempts.
 				if (state.backtracking == 0)
 				{
-					adaptor.addChild(commonTree, (CommonTree)adaptor.create(token));
+					adaptor.addChild(root, (CommonTree)adaptor.create(token));
 				}
 				// A successful match ends any error-recovery mode, so later errors are reported
 				// again instead of being suppressed.
@@ -61,7 +61,7 @@ namespace org.zalvaria.tools.soql.parser
 			function_aggregate_return.stop = input.LT(-1);
 			if (state.backtracking == 0)
 			{
-				function_aggregate_return.tree = (CommonTree)adaptor.rulePostProcessing(commonTree);
+				function_aggregate_return.tree = (CommonTree)adaptor.rulePostProcessing(root);
 				adaptor.setTokenBoundaries(function_aggregate_return.tree, function_aggregate_return.start, function_aggregate_return.stop);
 			}
 			return function_aggregate_return;
@@ -75,14 +75,14 @@ namespace org.zalvaria.tools.soql.parser
 			// Same shape as function_aggregate, accepting only DISTANCE or GEOLOCATION.
 			SOQLParser.function_location_return function_location_return = new SOQLParser.function_location_return();
 			function_location_return.start = input.LT(1);
-			CommonTree commonTree = (CommonTree)adaptor.nil();
+			CommonTree root = (CommonTree)adaptor.nil();
 			Token token = input.LT(1);
 			if (input.LA(1) == SOQLParser.DISTANCE || input.LA(1) == SOQLParser.GEOLOCATION)
 			{
 				input.consume();
 				if (state.backtracking == 0)
 				{
-					adaptor.addChild(commonTree, (CommonTree)adaptor.create(token));
+					adaptor.addChild(root, (CommonTree)adaptor.create(token));
 				}
 				state.errorRecovery = false;
 				state.failed = false;
@@ -99,7 +99,7 @@ namespace org.zalvaria.tools.soql.parser
 			function_location_return.stop = input.LT(-1);
 			if (state.backtracking == 0)
 			{
-				function_location_return.tree = (CommonTree)adaptor.rulePostProcessing(commonTree);
+				function_location_return.tree = (CommonTree)adaptor.rulePostProcessing(root);
 				adaptor.setTokenBoundaries(function_location_return.tree, function_location_return.start, function_location_return.stop);
 			}
 			return function_location_return;
@@ -114,14 +114,14 @@ namespace org.zalvaria.tools.soql.parser
 			// matched as a contiguous range of token types.
 			SOQLParser.function_other_return function_other_return = new SOQLParser.function_other_return();
 			function_other_return.start = input.LT(1);
-			CommonTree commonTree = (CommonTree)adaptor.nil();
+			CommonTree root = (CommonTree)adaptor.nil();
 			Token token = input.LT(1);
 			if ((input.LA(1) >= SOQLParser.CONVERT_CURRENCY && input.LA(1) <= SOQLParser.CONVERT_TIME_ZONE) || (input.LA(1) == SOQLParser.FORMAT || input.LA(1) == SOQLParser.GROUPING || input.LA(1) == SOQLParser.TOLABEL))
 			{
 				input.consume();
 				if (state.backtracking == 0)
 				{
-					adaptor.addChild(commonTree, (CommonTree)adaptor.create(token));
+					adaptor.addChild(root, (CommonTree)adaptor.create(token));
 				}
 				state.errorRecovery = false;
 				state.failed = false;
@@ -138,7 +138,7 @@ namespace org.zalvaria.tools.soql.parser
 			function_other_return.stop = input.LT(-1);
 			if (state.backtracking == 0)
 			{
-				function_other_return.tree = (CommonTree)adaptor.rulePostProcessing(commonTree);
+				function_other_return.tree = (CommonTree)adaptor.rulePostProcessing(root);
 				adaptor.setTokenBoundaries(function_other_return.tree, function_other_return.start, function_other_return.stop);
 			}
 			return function_other_return;
