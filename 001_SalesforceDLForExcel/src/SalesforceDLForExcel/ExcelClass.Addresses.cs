@@ -83,7 +83,7 @@ namespace SalesforceDLForExcel
         /// digit because there is no zero letter, e.g. 52 gives 2 and 0, adjusted to 1 and 26, so
         /// "AZ"; 28 gives "AB".
         /// </summary>
-        public static string ColumnAdress(int col)
+        public static string ColumnAddress(int col)
         {
             const int ColumnsInInterval = 26;
             if (col <= ColumnsInInterval)
@@ -99,7 +99,7 @@ namespace SalesforceDLForExcel
                     firstColumn = ColumnsInInterval;
                     secondColumn--;
                 }
-                return ColumnAdress(secondColumn) + ColumnAdress(firstColumn);
+                return ColumnAddress(secondColumn) + ColumnAddress(firstColumn);
             }
         }
          /// <summary>
@@ -227,7 +227,7 @@ namespace SalesforceDLForExcel
         }
         public static string GetCellA1Notation(int row, int col)
         {
-            return string.Format("{0}{1}", ColumnAdress(col), row);
+            return string.Format("{0}{1}", ColumnAddress(col), row);
         }
 
         public static bool IsCellA1Notation(string cellAddress) 

@@ -1933,7 +1933,7 @@ namespace SalesforceDLForExcel
 			}
 			if (isAdjusted)
 			{
-				column = isColumnNumericIndex ? index.ToString() : ExcelClass.ColumnAdress(index);
+				column = isColumnNumericIndex ? index.ToString() : ExcelClass.ColumnAddress(index);
 			}
 			return isAdjusted;
 		}
