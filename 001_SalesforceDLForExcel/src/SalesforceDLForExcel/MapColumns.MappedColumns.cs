@@ -325,7 +325,7 @@ namespace SalesforceDLForExcel
 
                         if (fieldTypeName == "picklist")
                         {
-                            var picklistFieldName = GetRealFielAndObjectdName(fieldName, ref objectName);
+                            var picklistFieldName = GetRealFieldAndObjectName(fieldName, ref objectName);
                             var field = GetField(objectName, picklistFieldName, CurrentGetMap.UseToolingAPI);
                             if (field != null && field.picklistValues != null && field.picklistValues.Length > 0)
                             {

@@ -192,7 +192,7 @@ namespace SalesforceDLForExcel
                         // split. A three-part path then overrides it with the object named in the
                         // path.
                         if (mappedTo_Object == "") { mappedTo_Object = CurrentGetMap.MainObjectName; }
-                        var realFieldName = GetRealFielAndObjectdName(mappedTo, ref mappedTo_Object);
+                        var realFieldName = GetRealFieldAndObjectName(mappedTo, ref mappedTo_Object);
                         cfi = new CompleteFieldInfo(mappedTo_Object, Salesforce.GetField(mappedTo_Object, realFieldName, CurrentGetMap.UseToolingAPI));
                         cfi.Index = Convert.ToInt32(mappedIndex);
                         cfi.MatchBy = matchBy;
@@ -268,7 +268,7 @@ namespace SalesforceDLForExcel
         /// unchanged and objName keeps its value. Example: "x/Account/Ext__c" gives objName
         /// "Account" and returns "Ext__c".
         /// </summary>
-        public static string GetRealFielAndObjectdName(string fieldName, ref string objName)
+        public static string GetRealFieldAndObjectName(string fieldName, ref string objName)
         {
             string realName = fieldName;
             if (fieldName.Contains('/'))

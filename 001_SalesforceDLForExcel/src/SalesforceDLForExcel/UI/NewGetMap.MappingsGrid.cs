@@ -41,7 +41,7 @@ namespace SalesforceDLForExcel.UI
             // check if field is picklist to see if we need to show Use value from list:
             if (fieldTypeDisplay == "picklist")
             {
-                string realName = MapColumns.GetRealFielAndObjectdName(fieldName, ref objectName);
+                string realName = MapColumns.GetRealFieldAndObjectName(fieldName, ref objectName);
                 Field fld = Salesforce.GetField(objectName, realName, CurrentGetMap.UseToolingAPI);
                 if (fld != null && fld.picklistValues != null && fld.picklistValues.Length > 0)
                 {
@@ -544,7 +544,7 @@ namespace SalesforceDLForExcel.UI
                         {
                             objectName = CurrentGetMap.MainObjectName;
                         }
-                        string realName = MapColumns.GetRealFielAndObjectdName(fieldName, ref objectName);
+                        string realName = MapColumns.GetRealFieldAndObjectName(fieldName, ref objectName);
                         cfi = new CompleteFieldInfo(objectName, Salesforce.GetField(objectName, realName, CurrentGetMap.UseToolingAPI), false);
                         cfi.Index = Convert.ToInt32(columnNumber);
                         cfi.MatchBy = matchBy;
