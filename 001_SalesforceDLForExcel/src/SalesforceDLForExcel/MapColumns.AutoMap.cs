@@ -202,7 +202,7 @@ namespace SalesforceDLForExcel {
                     }
                     FillComboMatchBy();
                 }
-                UpdateObjectBacgroundColor();
+                UpdateObjectBackgroundColor();
 
                 DataMappedColumns.ResumeLayout();
             }

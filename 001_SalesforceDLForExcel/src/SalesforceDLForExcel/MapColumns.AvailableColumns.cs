@@ -72,7 +72,7 @@ namespace SalesforceDLForExcel
                     })();
                 }
 
-                UpdateObjectBacgroundColor();
+                UpdateObjectBackgroundColor();
             }
 
             // Owner-change options apply only to updates and upserts of objects that have an

@@ -434,7 +434,7 @@ namespace SalesforceDLForExcel
                 dataMappedColumns["Field Type", targetRowIndex].Value = fieldType;
                 FillComboMatchBy(targetRowIndex);
                 dataMappedColumns.InvalidateRow(targetRowIndex);
-                UpdateObjectBacgroundColor();
+                UpdateObjectBackgroundColor();
             }
             ResetDataMappingGridSorting();
         }
@@ -445,7 +445,7 @@ namespace SalesforceDLForExcel
         /// more objects than colours. Example: with 3 colours, the 4th object reuses the 1st
         /// colour.
         /// </summary>
-        private void UpdateObjectBacgroundColor()
+        private void UpdateObjectBackgroundColor()
         {
             List<DataGridViewRow> coloredRows = new List<DataGridViewRow>();
             List<string> foundObjects = new List<string>();
