@@ -34,7 +34,7 @@ namespace SalesforceDLForExcel
             this.lblStartCell = new System.Windows.Forms.Label();
             this.txtStartCell = new System.Windows.Forms.TextBox();
             this.txtPutIdsTo = new System.Windows.Forms.TextBox();
-            this.lblPuIdsTo = new System.Windows.Forms.Label();
+            this.lblPutIdsTo = new System.Windows.Forms.Label();
             this.lblExtId = new System.Windows.Forms.Label();
             this.cmbExtId = new System.Windows.Forms.ComboBox();
             this.panel3 = new System.Windows.Forms.Panel();
@@ -110,7 +110,7 @@ namespace SalesforceDLForExcel
             this.panelTop.Controls.Add(this.lblStartCell);
             this.panelTop.Controls.Add(this.txtStartCell);
             this.panelTop.Controls.Add(this.txtPutIdsTo);
-            this.panelTop.Controls.Add(this.lblPuIdsTo);
+            this.panelTop.Controls.Add(this.lblPutIdsTo);
             this.panelTop.Controls.Add(this.lblExtId);
             this.panelTop.Controls.Add(this.cmbExtId);
             this.panelTop.Controls.Add(this.panel3);
@@ -316,15 +316,15 @@ namespace SalesforceDLForExcel
             this.toolTip1.SetToolTip(this.txtPutIdsTo, "You can specify multiple columns by separating them with a comma. For example: A,B" +
         ",C");
             // 
-            // lblPuIdsTo
+            // lblPutIdsTo
             // 
-            this.lblPuIdsTo.AutoSize = true;
-            this.lblPuIdsTo.Location = new System.Drawing.Point(576, 35);
-            this.lblPuIdsTo.Name = "lblPuIdsTo";
-            this.lblPuIdsTo.Size = new System.Drawing.Size(103, 13);
-            this.lblPuIdsTo.TabIndex = 12;
-            this.lblPuIdsTo.Text = "Put Ids to column(s):";
-            this.toolTip1.SetToolTip(this.lblPuIdsTo, "You can specify multiple columns by separating them with a comma. For example: A,B" +
+            this.lblPutIdsTo.AutoSize = true;
+            this.lblPutIdsTo.Location = new System.Drawing.Point(576, 35);
+            this.lblPutIdsTo.Name = "lblPutIdsTo";
+            this.lblPutIdsTo.Size = new System.Drawing.Size(103, 13);
+            this.lblPutIdsTo.TabIndex = 12;
+            this.lblPutIdsTo.Text = "Put Ids to column(s):";
+            this.toolTip1.SetToolTip(this.lblPutIdsTo, "You can specify multiple columns by separating them with a comma. For example: A,B" +
         ",C");
             // 
             // lblExtId

@@ -70,7 +70,7 @@ namespace SalesforceDLForExcel
                         // A query operation doesn't use the external id, result column, batch,
                         // delay or blank-value options, so they are hidden and the match-mode and
                         // sheet password controls are shown instead.
-                        lblExtId.Visible = cmbExtId.Visible = chkShowReadOnlyFields.Visible = lblPuIdsTo.Visible = txtPutIdsTo.Visible = lblBatchSize.Visible = numericUpDownBatchSize.Visible = checkBoxUpdateAsynchronously.Visible = labelDelay.Visible = numericUpDownBatchDelay.Visible = labelSec.Visible = checkBoxIgnoreBlankValues.Visible = false;
+                        lblExtId.Visible = cmbExtId.Visible = chkShowReadOnlyFields.Visible = lblPutIdsTo.Visible = txtPutIdsTo.Visible = lblBatchSize.Visible = numericUpDownBatchSize.Visible = checkBoxUpdateAsynchronously.Visible = labelDelay.Visible = numericUpDownBatchDelay.Visible = labelSec.Visible = checkBoxIgnoreBlankValues.Visible = false;
                         radioExactMatch.Visible = radioContains.Visible = labelSheetProtectionPassword.Visible = textBoxSheetProtectionPassword.Visible = true;
                         if (CurrentGetMap.QueryRows_ExactMatch)
                         {

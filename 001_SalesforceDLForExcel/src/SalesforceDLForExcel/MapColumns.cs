@@ -123,7 +123,7 @@ namespace SalesforceDLForExcel
         private ComboBox cmbExtId;
         private Splitter splitterHorizontal;
         private TextBox txtPutIdsTo;
-        private Label lblPuIdsTo;
+        private Label lblPutIdsTo;
         private ToolTip toolTip1;
         private Label lblStartCell;
         private TextBox txtStartCell;
