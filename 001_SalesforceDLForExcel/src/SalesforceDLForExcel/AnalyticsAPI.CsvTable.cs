@@ -35,7 +35,7 @@ namespace SalesforceDLForExcel
             error = String.Empty;
             try
             {
-                String objName = null;
+                String reportMetadata = null;
                 using (StreamReader reader = File.OpenText(reportPath))
                 {
                     string line = "";
@@ -101,12 +101,12 @@ namespace SalesforceDLForExcel
                                     {
                                         // Metadata is fetched once per report, on the first column
                                         // that needs it, and reused for the other columns.
-                                        if (objName == null) objName = GetReportMetadata(reportId);
-                                        string actualDataLabel;
-                                        string array;
+                                        if (reportMetadata == null) reportMetadata = GetReportMetadata(reportId);
+                                        string objectName;
+                                        string fieldLabel;
                                         string fieldName;
                                         PicklistEntry[] picklistEntries;
-                                        bool gotType = GetColumnTypeFromMetadata(reportId, objName, rowValues, i, out actualDataLabel, out fieldName, out array, out fieldType, out picklistEntries);
+                                        bool gotType = GetColumnTypeFromMetadata(reportId, reportMetadata, rowValues, i, out objectName, out fieldName, out fieldLabel, out fieldType, out picklistEntries);
                                         if (!gotType)
                                         {
                                             // When metadata gives no type, the file is read again
@@ -130,7 +130,7 @@ namespace SalesforceDLForExcel
                                             {
                                                 fieldName = rowValues[i];
                                             }
-                                            Field field = !String.IsNullOrEmpty(actualDataLabel) ? Salesforce.GetField(actualDataLabel, fieldName) : null;
+                                            Field field = !String.IsNullOrEmpty(objectName) ? Salesforce.GetField(objectName, fieldName) : null;
                                             if (field == null)
                                             {
                                                 field = new Field()
@@ -149,7 +149,7 @@ namespace SalesforceDLForExcel
                                                     field.picklistValues = picklistEntries;
                                             }
                                             // Index is one-based: the first column gets 1.
-                                            CompleteFieldInfo cfi = new CompleteFieldInfo(actualDataLabel, field, false)
+                                            CompleteFieldInfo cfi = new CompleteFieldInfo(objectName, field, false)
                                             {
                                                 Index = i + 1
                                             };
