@@ -337,22 +337,21 @@ namespace SalesforceDLForExcel
                             line = line.EndsWith("\"\"") ? line.TrimEnd(new[] { '"' }) + "\"" : line.TrimEnd(new[] { '"' });
 
                             var rowValues = line.Split(new[] { "\",\"" }, StringSplitOptions.None);
-                            var arr = rowValues;
 
-                            for (int i = 0; i < arr.Length; i++)
+                            for (int i = 0; i < rowValues.Length; i++)
                             {
-                                arr[i] = arr[i].ToString().Replace("%%quotecharacter%%", "\"");
+                                rowValues[i] = rowValues[i].ToString().Replace("%%quotecharacter%%", "\"");
                             }
                             // A row with fewer fields than colIndex throws here. The catch below
                             // turns that into "no type found".
-                            var val = arr[colIndex];
+                            var val = rowValues[colIndex];
                             if (val != null && !String.IsNullOrEmpty(val.ToString()))
                             {
                                 // A single space counts as blank, so the next row is checked
                                 // instead.
                                 if ((val.ToString() == " ") || (String.IsNullOrEmpty(val.ToString())))
                                 {
-                                    arr[colIndex] = null;
+                                    rowValues[colIndex] = null;
                                 }
                                 else
                                 {
