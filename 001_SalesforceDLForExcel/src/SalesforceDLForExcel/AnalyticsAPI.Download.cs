@@ -104,15 +104,15 @@ namespace SalesforceDLForExcel
                 using (var fstream = File.OpenText(reportPath))
                 {
                     string current;
-                    int lc = 0;
+                    int lineCount = 0;
                     while ((current = fstream.ReadLine()) != null)
                     {
-                        if (lc == 0 && !IsHtml(current))
+                        if (lineCount == 0 && !IsHtml(current))
                         {
                             return false;
                         }
                         response.AppendLine(current);
-                        lc++;
+                        lineCount++;
                     }
                 }
                 return CheckHtmlResponse(response.ToString(), out error);
