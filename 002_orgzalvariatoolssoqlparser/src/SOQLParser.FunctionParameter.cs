@@ -27,50 +27,50 @@ namespace org.zalvaria.tools.soql.parser
 				int la1 = this.input.LA(1);
 				switch (la1)
 				{
-				case 4:
-				case 5:
-				case 10:
-				case 13:
-				case 19:
-				case 28:
-				case 42:
-				case 63:
-				case 71:
-				case 133:
-				case 136:
-				case 144:
-				case 148:
-				case 159:
-				case 169:
-				case 171:
-				case 178:
-				case 179:
-				case 183:
+				case ABOVE:
+				case ABOVE_OR_BELOW:
+				case AT:
+				case BELOW:
+				case CATEGORY:
+				case DATA:
+				case END:
+				case GROUP:
+				case ID:
+				case OFFSET:
+				case ORDER:
+				case REFERENCE:
+				case SCOPE:
+				case THEN:
+				case TRACKING:
+				case TYPEOF:
+				case VIEW:
+				case VIEWSTAT:
+				case WHEN:
 					alt = 1;
 					break;
-				case 78:
-				case 79:
-				case 80:
-				case 81:
-				case 89:
-				case 90:
-				case 91:
-				case 105:
-				case 106:
-				case 107:
-				case 108:
-				case 116:
-				case 117:
-				case 118:
-				case 160:
-				case 161:
-				case 162:
-				case 163:
-				case 164:
-				case 165:
-				case 166:
-				case 168:
-				case 190:
+				case LAST_90_DAYS:
+				case LAST_FISCAL_QUARTER:
+				case LAST_FISCAL_YEAR:
+				case LAST_MONTH:
+				case LAST_QUARTER:
+				case LAST_WEEK:
+				case LAST_YEAR:
+				case NEXT_90_DAYS:
+				case NEXT_FISCAL_QUARTER:
+				case NEXT_FISCAL_YEAR:
+				case NEXT_MONTH:
+				case NEXT_QUARTER:
+				case NEXT_WEEK:
+				case NEXT_YEAR:
+				case THIS_FISCAL_QUARTER:
+				case THIS_FISCAL_YEAR:
+				case THIS_MONTH:
+				case THIS_QUARTER:
+				case THIS_WEEK:
+				case THIS_YEAR:
+				case TODAY:
+				case TOMORROW:
+				case YESTERDAY:
 				{
 					int la2 = this.input.LA(2);
 					// These token types can begin either a field or a literal, so each is tried as
@@ -109,32 +109,32 @@ namespace org.zalvaria.tools.soql.parser
 					}
 					break;
 				}
-				case 82:
-				case 83:
-				case 84:
-				case 85:
-				case 86:
-				case 87:
-				case 88:
-				case 109:
-				case 110:
-				case 111:
-				case 112:
-				case 113:
-				case 114:
-				case 115:
-				case 124:
-				case 125:
-				case 126:
-				case 127:
-				case 128:
-				case 129:
-				case 130:
+				case LAST_N_DAYS:
+				case LAST_N_FISCAL_QUARTERS:
+				case LAST_N_FISCAL_YEARS:
+				case LAST_N_MONTHS:
+				case LAST_N_QUARTERS:
+				case LAST_N_WEEKS:
+				case LAST_N_YEARS:
+				case NEXT_N_DAYS:
+				case NEXT_N_FISCAL_QUARTERS:
+				case NEXT_N_FISCAL_YEARS:
+				case NEXT_N_MONTHS:
+				case NEXT_N_QUARTERS:
+				case NEXT_N_WEEKS:
+				case NEXT_N_YEARS:
+				case N_DAYS_AGO:
+				case N_FISCAL_QUARTERS_AGO:
+				case N_FISCAL_YEARS_AGO:
+				case N_MONTHS_AGO:
+				case N_QUARTERS_AGO:
+				case N_WEEKS_AGO:
+				case N_YEARS_AGO:
 				{
 					int la2 = this.input.LA(2);
 					// With these token types, end of input, a comma, a dot or a closing
 					// parenthesis next means a field, while a colon next means a literal.
-					if (la2 == -1 || la2 == COMMA || la2 == DOT || la2 == RPAREN)
+					if (la2 == EOF || la2 == COMMA || la2 == DOT || la2 == RPAREN)
 					{
 						alt = 1;
 					}
@@ -162,24 +162,24 @@ namespace org.zalvaria.tools.soql.parser
 					}
 					break;
 				}
-				case 16:
-				case 17:
-				case 18:
-				case 33:
-				case 34:
-				case 35:
-				case 36:
-				case 51:
-				case 52:
-				case 53:
-				case 69:
-				case 181:
-				case 182:
+				case CALENDAR_MONTH:
+				case CALENDAR_QUARTER:
+				case CALENDAR_YEAR:
+				case DAY_IN_MONTH:
+				case DAY_IN_WEEK:
+				case DAY_IN_YEAR:
+				case DAY_ONLY:
+				case FISCAL_MONTH:
+				case FISCAL_QUARTER:
+				case FISCAL_YEAR:
+				case HOUR_IN_DAY:
+				case WEEK_IN_MONTH:
+				case WEEK_IN_YEAR:
 				{
 					int la2 = this.input.LA(2);
 					// With these token types, an opening parenthesis next means a nested function
 					// call; the follow tokens that mean a field are the same as in the colon case.
-					if (la2 == -1 || la2 == COMMA || la2 == DOT || la2 == RPAREN)
+					if (la2 == EOF || la2 == COMMA || la2 == DOT || la2 == RPAREN)
 					{
 						alt = 1;
 					}
@@ -207,15 +207,15 @@ namespace org.zalvaria.tools.soql.parser
 					}
 					break;
 				}
-				case 11:
-				case 24:
-				case 25:
-				case 101:
-				case 102:
-				case 157:
+				case AVG:
+				case COUNT:
+				case COUNT_DISTINCT:
+				case MAX:
+				case MIN:
+				case SUM:
 				{
 					int la2 = this.input.LA(2);
-					if (la2 == -1 || la2 == COMMA || la2 == DOT || la2 == RPAREN)
+					if (la2 == EOF || la2 == COMMA || la2 == DOT || la2 == RPAREN)
 					{
 						alt = 1;
 					}
@@ -243,11 +243,11 @@ namespace org.zalvaria.tools.soql.parser
 					}
 					break;
 				}
-				case 38:
-				case 61:
+				case DISTANCE:
+				case GEOLOCATION:
 				{
 					int la2 = this.input.LA(2);
-					if (la2 == -1 || la2 == COMMA || la2 == DOT || la2 == RPAREN)
+					if (la2 == EOF || la2 == COMMA || la2 == DOT || la2 == RPAREN)
 					{
 						alt = 1;
 					}
@@ -275,14 +275,14 @@ namespace org.zalvaria.tools.soql.parser
 					}
 					break;
 				}
-				case 22:
-				case 23:
-				case 55:
-				case 64:
-				case 167:
+				case CONVERT_CURRENCY:
+				case CONVERT_TIME_ZONE:
+				case FORMAT:
+				case GROUPING:
+				case TOLABEL:
 				{
 					int la2 = this.input.LA(2);
-					if (la2 == -1 || la2 == COMMA || la2 == DOT || la2 == RPAREN)
+					if (la2 == EOF || la2 == COMMA || la2 == DOT || la2 == RPAREN)
 					{
 						alt = 1;
 					}
@@ -310,15 +310,15 @@ namespace org.zalvaria.tools.soql.parser
 					}
 					break;
 				}
-				case 31:
-				case 32:
-				case 46:
-				case 121:
-				case 143:
-				case 153:
-				case 156:
-				case 170:
-				case 174:
+				case DATE:
+				case DATETIME:
+				case FALSE:
+				case NULL:
+				case REAL_NUMBER:
+				case SIGNED_INTEGER:
+				case STRING_VALUE:
+				case TRUE:
+				case UNSIGNED_INTEGER:
 					alt = 2;
 					break;
 				default:
