@@ -131,7 +131,7 @@ namespace SalesforceDLForExcel {
             }
         }
 
-        public override void CheckUnchekAllNodes() {
+        public override void CheckUncheckAllNodes() {
             // Flips a shared flag rather than reading the current node state, so the first call
             // checks all top-level nodes and the next unchecks them.
             allChecked = !allChecked;

@@ -48,7 +48,7 @@ namespace SalesforceDLForExcel.UI.Controls
             // Other keys are not passed to base.OnKeyDown, so KeyDown handlers never receive them.
             if (e.KeyData == (Keys.Control | Keys.A))
             {
-                CheckUnchekAllNodes();
+                CheckUncheckAllNodes();
                 return;
             }
         }
@@ -119,7 +119,7 @@ namespace SalesforceDLForExcel.UI.Controls
             CheckNodes(Nodes, false);
         }
 
-        public virtual void CheckUnchekAllNodes()
+        public virtual void CheckUncheckAllNodes()
         {
             allChecked = !allChecked;
             if (allChecked)
