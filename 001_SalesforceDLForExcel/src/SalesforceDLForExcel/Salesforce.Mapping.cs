@@ -147,8 +147,8 @@ namespace SalesforceDLForExcel
                     if (getMap.ColumnMappings.TryGetValue(j.ToString(), out cfi) && cfi != null && cfi.Field != null && cfi.Field.dependentPicklist
                         && dependentFieldsColumnDic.ContainsKey(cfi.Field.controllerName))
                     {
-                        string mapLettersAndColIndex = getMap.Name + "%GMCNS_SEPARATOR%" + dependentFieldsColumnDic[cfi.Field.controllerName];
-                        string mapLettersAndColIndexDep = getMap.Name + "%GMCNS_SEPARATOR%" + i;
+                        string mapLettersAndColIndex = getMap.Name + ThisAddIn.GetMapColumnNumberSeparator + dependentFieldsColumnDic[cfi.Field.controllerName];
+                        string mapLettersAndColIndexDep = getMap.Name + ThisAddIn.GetMapColumnNumberSeparator + i;
                         if (dependentFieldsColumnDic.Keys.Contains(cfi.Field.controllerName))
                         {
                             if (ControllingToDependentFieldDic.ContainsKey(mapLettersAndColIndex))
