@@ -120,7 +120,7 @@ namespace SalesforceDLForExcel
             if (extIdField != "")
                 extIdField = "<externalIdFieldName>" + extIdField + "</externalIdFieldName>";
 
-            string jobRequestUri = "/services/async/67.0/job";
+            string jobRequestUri = "/services/async/" + ThisAddIn.APIVersion + "/job";
             string jobRequestBody =
                 "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" +
                     "<jobInfo xmlns=\"http://www.force.com/2009/06/asyncapi/dataload\">" +
@@ -142,7 +142,7 @@ namespace SalesforceDLForExcel
             
             //Create all batches and store them in a List; there will typically only be one batch, but it is possible to have more than one
             var allCSVs = CreateCSVsFromData(data, batchSize);
-            string batchRequestUri = "/services/async/67.0/job/" + jobId + "/batch";
+            string batchRequestUri = "/services/async/" + ThisAddIn.APIVersion + "/job/" + jobId + "/batch";
             List<StringBuilder> resultsList = new List<StringBuilder>();
 
             for (int i = 0; i < allCSVs.Count; i++)
@@ -188,7 +188,7 @@ namespace SalesforceDLForExcel
                         deleteCancelled = false;
                     }
 
-                    string requestUri = "/services/async/67.0/job/" + jobId + "/batch/" + batchId;
+                    string requestUri = "/services/async/" + ThisAddIn.APIVersion + "/job/" + jobId + "/batch/" + batchId;
 
                     var result = HttpClass.DoGetRestApi(requestUri, null, new Dictionary<string, string> { { token.Key, token.Value } });
 
@@ -237,7 +237,7 @@ namespace SalesforceDLForExcel
 
         private static void CloseBulkJob(KeyValuePair<string, string> token, string jobId)
         {
-            string closeRequestUri = "/services/async/67.0/job/" + jobId;
+            string closeRequestUri = "/services/async/" + ThisAddIn.APIVersion + "/job/" + jobId;
 
             string closeRequestBody =
             "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" +
@@ -249,7 +249,7 @@ namespace SalesforceDLForExcel
 
         private static StringBuilder GetBatchResults(KeyValuePair<string, string> token, string jobId, string batchId)
         {
-            string requestUri = "/services/async/67.0/job/" + jobId + "/batch/" + batchId + "/result";
+            string requestUri = "/services/async/" + ThisAddIn.APIVersion + "/job/" + jobId + "/batch/" + batchId + "/result";
             var results = HttpClass.DoGetRestApi(requestUri, null, new Dictionary<string, string> { { token.Key, token.Value } });
             if (results == null)
                 return null;
@@ -277,7 +277,7 @@ namespace SalesforceDLForExcel
         /// <param name="contentReferenceId">Content Reference Id</param>
         private static Stream GetRtfImage(string sObject, string sObjectId, string fieldName, string contentReferenceId)
         {
-            string requestUri = $"/services/data/v67.0/sobjects/{sObject}/{sObjectId}/richTextImageFields/{fieldName}/{contentReferenceId}";
+            string requestUri = $"/services/data/v{ThisAddIn.APIVersion}/sobjects/{sObject}/{sObjectId}/richTextImageFields/{fieldName}/{contentReferenceId}";
 
             return GetStream(requestUri);
         }

@@ -214,7 +214,7 @@ namespace SalesforceDLForExcel
                 ThisAddIn.sForceServiceTooling.Proxy = HttpClass.GetProxy();
                 string host1 = ThisAddIn.sForceService.Url.Substring(0, ThisAddIn.sForceService.Url.IndexOf("/u/"));
                 string organizationId = ThisAddIn.sForceService.Url.Substring(ThisAddIn.sForceService.Url.LastIndexOf("/") + 1);
-                ThisAddIn.sForceServiceTooling.Url = host1 + "/T/67.0/" + organizationId;
+                ThisAddIn.sForceServiceTooling.Url = host1 + "/T/" + ThisAddIn.APIVersion + "/" + organizationId;
                 ThisAddIn.sForceServiceTooling.SessionHeaderValue = new VeltaVan.SessionHeader();
                 ThisAddIn.sForceServiceTooling.SessionHeaderValue.sessionId = loginRes.sessionId;
                 ThisAddIn.sForceService.UserAgent = ThisAddIn.sForceServiceTooling.UserAgent = HttpClass.UserAgent;

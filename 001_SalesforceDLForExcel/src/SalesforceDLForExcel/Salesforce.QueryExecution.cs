@@ -34,7 +34,7 @@ namespace SalesforceDLForExcel
                 {
                     var client = new BulkApi20.Bulk2QueryClient(HttpClass.ServerURL, ThisAddIn.sForceService.SessionHeaderValue.sessionId, new BulkApi20.Bulk2QueryOptions
                     {
-                        ApiVersion = "67.0",
+                        ApiVersion = ThisAddIn.APIVersion,
                         OrderingMode = BulkApi20.OrderingMode.ParallelOrderedIfAvailable,
                         MaxParallelDownloads = 5,
                         SkipHeaderRow = true,
@@ -378,7 +378,7 @@ namespace SalesforceDLForExcel
             ExecuteAnonymousResult result = null;
 
             // The Apex body is percent-encoded into the query string.
-            var responseBody = HttpClass.DoGetRestApi($@"/services/data/v{"67.0"}/tooling/executeAnonymous/?anonymousBody={Uri.EscapeDataString(apexCode)}");
+            var responseBody = HttpClass.DoGetRestApi($@"/services/data/v{ThisAddIn.APIVersion}/tooling/executeAnonymous/?anonymousBody={Uri.EscapeDataString(apexCode)}");
             string sJson = responseBody?.ToString();
             // A response that is not JSON is returned to the caller as the error text.
             if (!HttpClass.IsJson(sJson))
