@@ -319,7 +319,7 @@ namespace SalesforceDLForExcel
                 {
                     // The sheet name is the marker that the upload sheet exists; the upload button
                     // searches for the same exact name, so both must change together.
-                    if (wsItem.Name == "Load Files to Salesforce")
+                    if (wsItem.Name == ExcelClass.UPLOAD_FILES_SHEET_NAME)
                     {
                         Logger.MessageBoxWarning("Looks like you have already prepared a sheet for loading files to Salesforce. If you have a sheet named 'Load Files to Salesforce' that is being used for other purposes, please rename it to something else.");
                         wsItem.Activate();
@@ -328,7 +328,7 @@ namespace SalesforceDLForExcel
                 }
 
                 _Excel.Worksheet ws = Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets.Add();
-                ws.Name = "Load Files to Salesforce";
+                ws.Name = ExcelClass.UPLOAD_FILES_SHEET_NAME;
 
                 _Excel.Range range = ws.Range["A1", "F2"];
                 // A1:F2 becomes a table whose first row is the header, giving one empty data row
@@ -408,7 +408,7 @@ namespace SalesforceDLForExcel
                 bool found = false;
                 foreach (_Excel.Worksheet wsItem in Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets)
                 {
-                    if (wsItem.Name == "Load Files to Salesforce")
+                    if (wsItem.Name == ExcelClass.UPLOAD_FILES_SHEET_NAME)
                     {
                         found = true;
                         ws = wsItem;

@@ -131,7 +131,7 @@ namespace SalesforceDLForExcel
 
         public void UpdateUploadFilesButton(Microsoft.Office.Interop.Excel.Worksheet ws)
         {
-            this.btnUploadFiles.Enabled = (ws != null) && (ws.Name == "Load Files to Salesforce") && !ThisAddIn.EditCellMode;
+            this.btnUploadFiles.Enabled = (ws != null) && (ws.Name == ExcelClass.UPLOAD_FILES_SHEET_NAME) && !ThisAddIn.EditCellMode;
         }
 
         public bool GetTrackChangesMode(Dictionary<string, GetMap> mps)
