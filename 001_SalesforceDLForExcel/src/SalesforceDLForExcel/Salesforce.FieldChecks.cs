@@ -80,16 +80,16 @@ namespace SalesforceDLForExcel
         StringBuilder sb = new StringBuilder();
         sb.AppendLine("Modified;SF Locale;ISO Locale;Pattern;Example");
 
-        bool flag;
+        bool modified;
         foreach (var sfCode in allSfLocaleCodes)
         {
             string userLocIso;
-            if (GetLocaleIso(sfCode, out userLocIso,out flag))
+            if (GetLocaleIso(sfCode, out userLocIso,out modified))
             {
                 var dtfi = CultureInfo.CreateSpecificCulture(userLocIso).DateTimeFormat;
                 // Semicolon-separated row. "*" marks codes that were rewritten or trimmed, and the
                 // example is quoted because patterns may hold separators.
-                sb.AppendLine((flag ? "*" : " ") + ";" + sfCode + ";" + userLocIso + ";" + dtfi.ShortDatePattern + " " + dtfi.ShortTimePattern + ";\"" + dummyDateTime.ToString(dtfi.ShortDatePattern, dtfi) + " " + dummyDateTime.ToString(dtfi.ShortTimePattern, dtfi) + "\"");
+                sb.AppendLine((modified ? "*" : " ") + ";" + sfCode + ";" + userLocIso + ";" + dtfi.ShortDatePattern + " " + dtfi.ShortTimePattern + ";\"" + dummyDateTime.ToString(dtfi.ShortDatePattern, dtfi) + " " + dummyDateTime.ToString(dtfi.ShortTimePattern, dtfi) + "\"");
             }
             else
             {
