@@ -331,7 +331,7 @@ namespace SalesforceDLForExcel
         { 
             // Stays true when the index is past the end of the list or the result type is not
             // recognised. Such rows count as successes but write no line.
-            bool res2=true;
+            bool success=true;
             string currentDateTime = System.DateTime.Now.ToShortDateString() + " " + System.DateTime.Now.ToLongTimeString();
             if (resInd < res.Count)
             {
@@ -340,14 +340,14 @@ namespace SalesforceDLForExcel
                 // Only upsert results report CREATED or UPDATED.
                 if (opResult is UpsertResult upsert)
                 {
-                    if (res2 = upsert.success)
+                    if (success = upsert.success)
                     {
                         successFile.AppendFormat("{0} {1}; Row:{2}; {5} Id:{3}{4}",
                             currentDateTime, dmlType, r, upsert.id, Environment.NewLine, upsert.created ? "CREATED\t" : "UPDATED\t");
                     }
                     else
                     {
-                        res2 = false;
+                        success = false;
                         foreach (Error er in upsert.errors)
                         {
                             errorFile.AppendFormat("{0} {1}; Row:{2}; Error:{3}{4}",
@@ -367,7 +367,7 @@ namespace SalesforceDLForExcel
                     }
                     else
                     {
-                        res2 = false;
+                        success = false;
                         // A failed result writes one line per error, so a single row can produce
                         // several error lines.
                         foreach (Error er in opr.errors)
@@ -388,7 +388,7 @@ namespace SalesforceDLForExcel
                     }
                     else
                     {
-                        res2 = false;
+                        success = false;
                         foreach (Error er in lc.errors)
                         {
                             errorFile.AppendFormat("{0} {1}; Row:{2}; Error:{3}{4}",
@@ -397,7 +397,7 @@ namespace SalesforceDLForExcel
                     }
                 }
             }
-            return res2;
+            return success;
         }
 
         /// <summary>
