@@ -261,9 +261,9 @@ namespace SalesforceDLForExcel
         internal static double ParseXmlDouble(string number)
         {
             // An unparsable number yields 0, because the TryParse result is ignored.
-            double num = 0;
-            double.TryParse(number, NumberStyles.Any, XmlCultureInfoEnUs, out num);
-            return num;
+            double value = 0;
+            double.TryParse(number, NumberStyles.Any, XmlCultureInfoEnUs, out value);
+            return value;
         }
         internal static double ParseXmlPercent(string number)
         {
