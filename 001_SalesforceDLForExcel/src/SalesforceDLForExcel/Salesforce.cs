@@ -929,20 +929,20 @@ namespace SalesforceDLForExcel
                 {
                     // Looks back a few characters for the '(' of an earlier "(n)" suffix and
                     // strips it, so "Name(1)" becomes "Name(2)" rather than "Name(1)(2)".
-                    int a = input.Length - 3;
-                    for (int j = a; j >= a - 3 && j >= 0; j--)
+                    int suffixStart = input.Length - 3;
+                    for (int j = suffixStart; j >= suffixStart - 3 && j >= 0; j--)
                     {
                         if (input[j] == '(')
                         {
-                            a = j;
+                            suffixStart = j;
                             break;
                         }
                     }
-                    // If no '(' was found, a is still Length - 3. That passes this check, so three
+                    // If no '(' was found, suffixStart is still Length - 3. That passes this check, so three
                     // characters are removed even though no suffix was recognised.
-                    if (a >= 0 && a < input.Length - 2)
+                    if (suffixStart >= 0 && suffixStart < input.Length - 2)
                     {
-                        input = input.Remove(a);
+                        input = input.Remove(suffixStart);
                     }
                     input = input + "(" + i + ")";
                 }
