@@ -20,22 +20,22 @@ namespace SalesforceDLForExcel
             {
                 var record = records[index];
                 int row = address.Row + index;
-                Excel.Range r;
+                Excel.Range cell;
                 int i = 0;
 
                 // Record values are consumed in order of existing located columns only, so each
                 // record must hold one value per existing column.
                 batch.LocatedColumns.Where(column => column.Exists).ToList().ForEach(column =>
                 {
-                    int a = batch.ColumnOffset + column.Index;
-                    r = worksheet.Cells[row, a];
+                    int sheetColumn = batch.ColumnOffset + column.Index;
+                    cell = worksheet.Cells[row, sheetColumn];
 
                     // The cell in the address column gets the raw value; every other cell goes
                     // through the map.
-                    if (cellColumn != a)
-                        SaveValueToCell(batch.Map, r, record[i]);
+                    if (cellColumn != sheetColumn)
+                        SaveValueToCell(batch.Map, cell, record[i]);
                     else
-                        r.Value = record[i];
+                        cell.Value = record[i];
                     ++i;
                 });
 
@@ -56,10 +56,10 @@ namespace SalesforceDLForExcel
         {
             batch.LocatedColumns.ForEach(column =>
             {
-                int a = batch.ColumnOffset + column.Index;
-                Excel.Range cell = worksheet.Cells[row, a];
+                int sheetColumn = batch.ColumnOffset + column.Index;
+                Excel.Range cell = worksheet.Cells[row, sheetColumn];
                 cell.Interior.Color = ColorTranslator.ToOle(Color.Red);
-                if (a != cellColumn)
+                if (sheetColumn != cellColumn)
                     cell.Value = string.Empty;
             });
         }
