@@ -34,14 +34,14 @@ namespace SalesforceDLForExcel
             DescribeSObjectResult objectFields = Salesforce.GetObjectFields(referencedSObjectName);
             if (objectFields != null)
             {
-              foreach (Field field1 in objectFields.fields)
+              foreach (Field referencedField in objectFields.fields)
               {
-                if (field1.externalId)
+                if (referencedField.externalId)
                 {
                   DescribeGlobalSObjectResult referenceSObject = (DescribeGlobalSObjectResult) Salesforce.GetObject(referencedSObjectName, false);
                   if (referenceSObject != null)
                   {
-                    string[] strArray = new string[4]
+                    string[] row = new string[4]
                     {
                       "",
                       null,
@@ -50,13 +50,13 @@ namespace SalesforceDLForExcel
                     };
                     // A trailing "Id" is dropped from the lookup name, so "AccountId" gives the
                     // path "Account/Account/Ext__c"; a name without that suffix is kept whole.
-                    string str = field.name.EndsWith("Id") ? field.name.Substring(0, field.name.Length - 2) : field.name;
-                    strArray[0] = (str + "/" + referencedSObjectName + "/" + field1.name);
-                    strArray[1] = referenceSObject.label + ":" + field1.label;
-                    strArray[2] = Salesforce.GetFieldTypeDisplayString((dynamic) field1);
+                    string relationshipName = field.name.EndsWith("Id") ? field.name.Substring(0, field.name.Length - 2) : field.name;
+                    row[0] = (relationshipName + "/" + referencedSObjectName + "/" + referencedField.name);
+                    row[1] = referenceSObject.label + ":" + referencedField.label;
+                    row[2] = Salesforce.GetFieldTypeDisplayString((dynamic) referencedField);
                     // The fourth column answers "read-only", so it is the inverse of updateable.
-                    strArray[3] = field1.updateable ? "No" : "Yes";
-                    relatedExternalIds.Add(strArray);
+                    row[3] = referencedField.updateable ? "No" : "Yes";
+                    relatedExternalIds.Add(row);
                   }
                 }
               }
