@@ -53,7 +53,7 @@ namespace SalesforceDLForExcel
                     string relationshipName = field.name.EndsWith("Id") ? field.name.Substring(0, field.name.Length - 2) : field.name;
                     row[0] = (relationshipName + "/" + referencedSObjectName + "/" + referencedField.name);
                     row[1] = referenceSObject.label + ":" + referencedField.label;
-                    row[2] = Salesforce.GetFieldTypeDisplayString((dynamic) referencedField);
+                    row[2] = Salesforce.GetFieldTypeDisplayString(referencedField);
                     // The fourth column answers "read-only", so it is the inverse of updateable.
                     row[3] = referencedField.updateable ? "No" : "Yes";
                     relatedExternalIds.Add(row);
