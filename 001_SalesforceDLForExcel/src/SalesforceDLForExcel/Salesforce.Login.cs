@@ -88,21 +88,21 @@ namespace SalesforceDLForExcel
                         {
                             if (i < resLength)
                             { 
-                                var c = sh.Cells[j, col];
-                                var c1 = sh.Cells[j, col + 1];
-                                var c2 = sh.Cells[j, col + 2];
+                                var resultCell = sh.Cells[j, col];
+                                var mergedIdsCell = sh.Cells[j, col + 1];
+                                var relatedIdsCell = sh.Cells[j, col + 2];
                                 if (res[i].success == false)
                                 {
-                                    c.Font.ColorIndex = 3;
-                                    c.Value = res[i].errors[0].message;
+                                    resultCell.Font.ColorIndex = 3;
+                                    resultCell.Value = res[i].errors[0].message;
                                     nErrors++;
                                 }
                                 else
                                 {
-                                    c.Font.ColorIndex = 51;
-                                    c.Value = "Success";
-                                    c1.Value = res[i].mergedRecordIds != null ? string.Join(",", res[i].mergedRecordIds) : "";
-                                    c2.Value = res[i].updatedRelatedIds != null ? string.Join(",", res[i].updatedRelatedIds) : "";
+                                    resultCell.Font.ColorIndex = 51;
+                                    resultCell.Value = "Success";
+                                    mergedIdsCell.Value = res[i].mergedRecordIds != null ? string.Join(",", res[i].mergedRecordIds) : "";
+                                    relatedIdsCell.Value = res[i].updatedRelatedIds != null ? string.Join(",", res[i].updatedRelatedIds) : "";
                                 }
                             }
                             i++;
@@ -212,9 +212,9 @@ namespace SalesforceDLForExcel
                 ThisAddIn.sForceServiceTooling.CallOptionsValue.client = userAgent;
                 ThisAddIn.sForceServiceTooling.Timeout = SalesforceDLForExcel.Properties.Settings.Default.sForceServiceTimeout;
                 ThisAddIn.sForceServiceTooling.Proxy = HttpClass.GetProxy();
-                string host1 = ThisAddIn.sForceService.Url.Substring(0, ThisAddIn.sForceService.Url.IndexOf("/u/"));
+                string soapBaseUrl = ThisAddIn.sForceService.Url.Substring(0, ThisAddIn.sForceService.Url.IndexOf("/u/"));
                 string organizationId = ThisAddIn.sForceService.Url.Substring(ThisAddIn.sForceService.Url.LastIndexOf("/") + 1);
-                ThisAddIn.sForceServiceTooling.Url = host1 + "/T/" + ThisAddIn.APIVersion + "/" + organizationId;
+                ThisAddIn.sForceServiceTooling.Url = soapBaseUrl + "/T/" + ThisAddIn.APIVersion + "/" + organizationId;
                 ThisAddIn.sForceServiceTooling.SessionHeaderValue = new VeltaVan.SessionHeader();
                 ThisAddIn.sForceServiceTooling.SessionHeaderValue.sessionId = loginRes.sessionId;
                 ThisAddIn.sForceService.UserAgent = ThisAddIn.sForceServiceTooling.UserAgent = HttpClass.UserAgent;
