@@ -172,25 +172,25 @@ namespace SalesforceDLForExcel
 
         private string CreateVFElementFromField(string behavior, string objName, string fieldName, bool readOnly)
         {
-            string str = "";
-            string str2 = readOnly ? "outputLabel" : "inputField";
+            string element = "";
+            string tagName = readOnly ? "outputLabel" : "inputField";
             // Only a Required field on an editable page gets required="true". A Required field on
             // a read-only page falls through to the plain label at the end.
             if ((behavior == "Required") && !readOnly)
             {
-                str = str + "<apex:inputField required=\"true\" value=\"{!" + objName + "." + fieldName + "}\"/>\r";
-                return str;
+                element = element + "<apex:inputField required=\"true\" value=\"{!" + objName + "." + fieldName + "}\"/>\r";
+                return element;
             }
             // Edit binds the value: an inputField when editable, an outputLabel when read-only.
             if (behavior == "Edit")
             {
-                str = str + "<apex:" + str2 + " value=\"{!" + objName + "." + fieldName + "}\"/>\r";
-                return str;
+                element = element + "<apex:" + tagName + " value=\"{!" + objName + "." + fieldName + "}\"/>\r";
+                return element;
             }
             // Any other behavior, such as a read-only one, renders just the field name as static
             // text, with no value binding.
-            str = str + "<apex:outputLabel>" + fieldName + "</apex:outputLabel>\r";
-            return str;
+            element = element + "<apex:outputLabel>" + fieldName + "</apex:outputLabel>\r";
+            return element;
         }
 
         /// <summary>
