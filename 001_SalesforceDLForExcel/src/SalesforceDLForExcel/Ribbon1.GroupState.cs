@@ -88,9 +88,7 @@ namespace SalesforceDLForExcel
             {
                 if (this.disableNesting != 0)
                 {
-                    int num = this.disableNesting - 1;
-                    this.disableNesting = num;
-                    if (num <= 0)
+                    if (--this.disableNesting <= 0)
                     {
                         using (List<RibbonControl>.Enumerator enumerator2 = this.disabledControls.GetEnumerator())
                         {
@@ -106,9 +104,7 @@ namespace SalesforceDLForExcel
             }
             else
             {
-                int num2 = this.disableNesting + 1;
-                this.disableNesting = num2;
-                if (num2 <= 1)
+                if (++this.disableNesting <= 1)
                 {
                     this.disabledControls.Clear();
                     foreach (RibbonTab tab in base.Tabs)
