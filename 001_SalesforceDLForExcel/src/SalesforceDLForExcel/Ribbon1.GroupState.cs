@@ -35,17 +35,17 @@ namespace SalesforceDLForExcel
                     {
                         control.Enabled = enabled;
                     }
-                    foreach (RibbonControl control2 in this.rbnGrpGetData.Items)
+                    foreach (RibbonControl control in this.rbnGrpGetData.Items)
                     {
-                        control2.Enabled = enabled;
+                        control.Enabled = enabled;
                     }
-                    foreach (RibbonControl control3 in this.rbnGrpFlows.Items)
+                    foreach (RibbonControl control in this.rbnGrpFlows.Items)
                     {
-                        control3.Enabled = enabled;
+                        control.Enabled = enabled;
                     }
-                    foreach (RibbonControl control4 in this.rbnGrpUtilities.Items)
+                    foreach (RibbonControl control in this.rbnGrpUtilities.Items)
                     {
-                        control4.Enabled = enabled;
+                        control.Enabled = enabled;
                     }
                     this.btnScheduler.Enabled = this.btnConvertIds.Enabled = this.menuSheetTools.Enabled = (activeSheet != null) && !ThisAddIn.EditCellMode;
                     License lic = LicenseManager.GetStoredLicense();
@@ -111,12 +111,12 @@ namespace SalesforceDLForExcel
                     {
                         foreach (RibbonGroup group in tab.Groups)
                         {
-                            foreach (RibbonControl control2 in group.Items.OfType<RibbonControl>())
+                            foreach (RibbonControl control in group.Items.OfType<RibbonControl>())
                             {
-                                if (control2.Enabled)
+                                if (control.Enabled)
                                 {
-                                    this.disabledControls.Add(control2);
-                                    control2.Enabled = false;
+                                    this.disabledControls.Add(control);
+                                    control.Enabled = false;
                                 }
                             }
                         }
