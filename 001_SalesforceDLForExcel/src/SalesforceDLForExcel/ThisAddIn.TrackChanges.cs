@@ -22,7 +22,7 @@ namespace SalesforceDLForExcel
             // when their areas overlap.
             foreach (GetMap trkMap in trk_maps)
             {
-                Range startCell = (Range)target.Worksheet.get_Range((object)trkMap.StartCell);
+                Range startCell = target.Worksheet.get_Range(trkMap.StartCell);
                 int startRow = startCell.Row;
                 int firstColumn = target[1, 1].Column;
                 // Only maps with a data operation other than Merge or ConvertLeads track edits.
@@ -42,7 +42,7 @@ namespace SalesforceDLForExcel
                         object value = target.Value2;
                         // Both sides are compared as strings, so a number and its text form match,
                         // and null matches null.
-                        if ((value == null ? (string)null : value.ToString()) != (prevCellValue == null ? (string)null : prevCellValue.ToString()))
+                        if ((value == null ? null : value.ToString()) != (prevCellValue == null ? null : prevCellValue.ToString()))
                         {
                             foreach (Range _ in target.Rows)
                             {
@@ -89,7 +89,7 @@ namespace SalesforceDLForExcel
           GetMap map)
         {
             bool changed = false;
-            int startColumn = ((Range)((_Worksheet)worksheet).get_Range((object)map.StartCell)).Column;
+            int startColumn = worksheet.get_Range(map.StartCell).Column;
             int firstColumn = range.Column;
             int count = range.Columns.Count;
             int lastDeletedColumn = firstColumn + count - 1;
@@ -147,13 +147,13 @@ namespace SalesforceDLForExcel
             changed |= map.AdjusCheckEmptyColumn(firstColumn, count, false);
             // The condition and refresh-date cells shift only when they sit at or right of the
             // first deleted column.
-            if (!string.IsNullOrEmpty(map.ConditionCell) && firstColumn <= ((Range)((Excel._Worksheet)worksheet).Range[(object)map.ConditionCell]).Column)
+            if (!string.IsNullOrEmpty(map.ConditionCell) && firstColumn <= worksheet.Range[map.ConditionCell].Column)
             {
                 changed |= map.AdjustConditionCell(worksheet, 0, -count);
             }
             // The refresh-date address is validated first, so an address that does not parse is
             // left untouched.
-            if (!string.IsNullOrEmpty(map.LastRefreshDateCellAddress) && ExcelClass.ValidateRangeA1Address(map.LastRefreshDateCellAddress, worksheet, true, (Action<string>)null, (string)null) && firstColumn <= ((Range)((Excel._Worksheet)worksheet).Range[(object)map.LastRefreshDateCellAddress]).Column)
+            if (!string.IsNullOrEmpty(map.LastRefreshDateCellAddress) && ExcelClass.ValidateRangeA1Address(map.LastRefreshDateCellAddress, worksheet, true, null, null) && firstColumn <= worksheet.Range[map.LastRefreshDateCellAddress].Column)
             {
                 changed |= map.AdjustLastRefreshDateCell(worksheet, 0, -count);
             }
@@ -169,7 +169,7 @@ namespace SalesforceDLForExcel
           GetMap map)
         {
             bool changed = false;
-            int startColumn = ((Range)((_Worksheet)worksheet).get_Range((object)map.StartCell)).Column;
+            int startColumn = worksheet.get_Range(map.StartCell).Column;
             int firstColumn = range.Column;
             int count = range.Columns.Count;
             // An insert at or left of the start column moves the whole map right.
@@ -208,11 +208,11 @@ namespace SalesforceDLForExcel
             }
             changed |= map.AdjustDmlOperationResult(firstColumn, count, true);
             changed |= map.AdjusCheckEmptyColumn(firstColumn, count, true);
-            if (!string.IsNullOrEmpty(map.ConditionCell) && firstColumn <= ((Range)((Excel._Worksheet)worksheet).Range[(object)map.ConditionCell]).Column)
+            if (!string.IsNullOrEmpty(map.ConditionCell) && firstColumn <= worksheet.Range[map.ConditionCell].Column)
             {
                 changed |= map.AdjustConditionCell(worksheet, 0, count);
             }
-            if (!string.IsNullOrEmpty(map.LastRefreshDateCellAddress) && ExcelClass.ValidateRangeA1Address(map.LastRefreshDateCellAddress, worksheet, true, (Action<string>)null, (string)null) && firstColumn <= ((Range)((Excel._Worksheet)worksheet).Range[(object)map.LastRefreshDateCellAddress]).Column)
+            if (!string.IsNullOrEmpty(map.LastRefreshDateCellAddress) && ExcelClass.ValidateRangeA1Address(map.LastRefreshDateCellAddress, worksheet, true, null, null) && firstColumn <= worksheet.Range[map.LastRefreshDateCellAddress].Column)
             {
                 changed |= map.AdjustLastRefreshDateCell(worksheet, 0, count);
             }
@@ -228,7 +228,7 @@ namespace SalesforceDLForExcel
           GetMap map)
         {
             bool changed = false;
-            Range startCell = (Range)((_Worksheet)worksheet).get_Range((object)map.StartCell);
+            Range startCell = worksheet.get_Range(map.StartCell);
             int firstRow = range.Row;
             int count = range.Rows.Count;
             int column = range.Column;
@@ -261,11 +261,11 @@ namespace SalesforceDLForExcel
                     map.AddChangedRow(row, column, columns);
                 }
             }
-            if (!string.IsNullOrEmpty(map.ConditionCell) && firstRow <= ((Range)((Excel._Worksheet)worksheet).Range[(object)map.ConditionCell]).Row)
+            if (!string.IsNullOrEmpty(map.ConditionCell) && firstRow <= worksheet.Range[map.ConditionCell].Row)
             {
                 changed |= map.AdjustConditionCell(worksheet, count, 0);
             }
-            if (!string.IsNullOrEmpty(map.LastRefreshDateCellAddress) && ExcelClass.ValidateRangeA1Address(map.LastRefreshDateCellAddress, worksheet, true, (Action<string>)null, (string)null) && firstRow <= ((Range)((Excel._Worksheet)worksheet).Range[(object)map.LastRefreshDateCellAddress]).Row)
+            if (!string.IsNullOrEmpty(map.LastRefreshDateCellAddress) && ExcelClass.ValidateRangeA1Address(map.LastRefreshDateCellAddress, worksheet, true, null, null) && firstRow <= worksheet.Range[map.LastRefreshDateCellAddress].Row)
             {
                 changed |= map.AdjustLastRefreshDateCell(worksheet, count, 0);
             }
@@ -281,7 +281,7 @@ namespace SalesforceDLForExcel
           GetMap map)
         {
             bool changed = false;
-            int startRow = ((Range)((_Worksheet)worksheet).get_Range((object)map.StartCell)).Row;
+            int startRow = worksheet.get_Range(map.StartCell).Row;
             List<int> deletedRows = new List<int>();
             int deletedAboveStart = 0;
             int row = range.Row;
@@ -342,11 +342,11 @@ namespace SalesforceDLForExcel
             }
             // Here the condition and refresh-date cells are compared with the row just below the
             // deleted block.
-            if (!string.IsNullOrEmpty(map.ConditionCell) && row <= ((Range)((Excel._Worksheet)worksheet).Range[(object)map.ConditionCell]).Row)
+            if (!string.IsNullOrEmpty(map.ConditionCell) && row <= worksheet.Range[map.ConditionCell].Row)
             {
                 changed |= map.AdjustConditionCell(worksheet, -rowCount, 0);
             }
-            if (!string.IsNullOrEmpty(map.LastRefreshDateCellAddress) && ExcelClass.ValidateRangeA1Address(map.LastRefreshDateCellAddress, worksheet, true, (Action<string>)null, (string)null) && row <= ((Range)((Excel._Worksheet)worksheet).Range[(object)map.LastRefreshDateCellAddress]).Row)
+            if (!string.IsNullOrEmpty(map.LastRefreshDateCellAddress) && ExcelClass.ValidateRangeA1Address(map.LastRefreshDateCellAddress, worksheet, true, null, null) && row <= worksheet.Range[map.LastRefreshDateCellAddress].Row)
             {
                 changed |= map.AdjustLastRefreshDateCell(worksheet, -rowCount, 0);
             }
