@@ -15,19 +15,16 @@ namespace SalesforceDLForExcel
 		public static void ProcessErrors(GetMap map, IList res, Salesforce.DMLOperation dmlType, Worksheet ws, RowSelection rowNumbers, bool doNotShowErrorDialog = false)
 		{
 			// A null result list does nothing, including no log entry.
-			bool flag = res == null;
-			if (!flag)
+			if (res != null)
 			{
 				// Results go next to the data (after the step's columns) when the workbook asks for it.
 				int resultColumn = ws != null && new DocumentProperties(ws).GetPutResultsNextToData() ? ws.Range[map.StartCell].Column + map.NoOfColumns + 1 : -1;
 				Salesforce.PopulateErrors(map, res, resultColumn, ws, rowNumbers, out int errorRows);
 				if (errorRows > 0 && !doNotShowErrorDialog)
 					Logger.WriteLogWithMessageBox($"{dmlType}: {errorRows} of {rowNumbers.Count} rows failed.", MessageBoxIcon.Warning);
-				bool keepOperationsLog = Settings.Default.KeepOperationsLog;
-				if (keepOperationsLog)
+				if (Settings.Default.KeepOperationsLog)
 				{
-					bool flag3 = ws == null;
-					if (flag3)
+					if (ws == null)
 					{
 						// Logging needs a workbook, so the active sheet stands in when no
 						// worksheet was passed.
@@ -35,24 +32,19 @@ namespace SalesforceDLForExcel
 					}
 					LogToSpreadsheet logToSpreadsheet = new LogToSpreadsheet(ws.Parent as Workbook);
 					string mainObjectName = map.MainObjectName;
-					bool flag4 = dmlType == Salesforce.DMLOperation.Insert;
-					if (flag4)
+					if (dmlType == Salesforce.DMLOperation.Insert)
 					{
-						List<SaveResult> list = Enumerable.ToList<SaveResult>(Enumerable.Cast<SaveResult>(res));
-						logToSpreadsheet.LogRange(logToSpreadsheet.CreateResultsArray(mainObjectName, list, true));
+						logToSpreadsheet.LogRange(logToSpreadsheet.CreateResultsArray(mainObjectName, Enumerable.ToList<SaveResult>(Enumerable.Cast<SaveResult>(res)), true));
 					}
 					else
 					{
-						bool flag5 = dmlType == Salesforce.DMLOperation.Update;
-						if (flag5)
+						if (dmlType == Salesforce.DMLOperation.Update)
 						{
-							List<SaveResult> list2 = Enumerable.ToList<SaveResult>(Enumerable.Cast<SaveResult>(res));
-							logToSpreadsheet.LogRange(logToSpreadsheet.CreateResultsArray(mainObjectName, list2, false));
+							logToSpreadsheet.LogRange(logToSpreadsheet.CreateResultsArray(mainObjectName, Enumerable.ToList<SaveResult>(Enumerable.Cast<SaveResult>(res)), false));
 						}
 						else
 						{
-							List<UpsertResult> list3 = Enumerable.ToList<UpsertResult>(Enumerable.Cast<UpsertResult>(res));
-							logToSpreadsheet.LogRange(logToSpreadsheet.CreateResultsArray(mainObjectName, list3));
+							logToSpreadsheet.LogRange(logToSpreadsheet.CreateResultsArray(mainObjectName, Enumerable.ToList<UpsertResult>(Enumerable.Cast<UpsertResult>(res))));
 						}
 					}
 				}
@@ -76,8 +68,7 @@ namespace SalesforceDLForExcel
 				string text = "";
 				object[,] array2;
 				Range range = null;
-				bool flag = resultStartColumn >= 0;
-				if (flag)
+				if (resultStartColumn >= 0)
 				{
 					range = ws.Range[ws.Cells[rowNumbers.FirstRow, resultStartColumn], ws.Cells[rowNumbers.LastRow, resultStartColumn + 2]];
 					array2 = range.Value;
@@ -100,12 +91,10 @@ namespace SalesforceDLForExcel
 					int num3 = num2 - rowNumbers.FirstRow + 1;
 					// Results are matched to selected rows by position; rows past the end of res
 					// are marked "Cancelled".
-					bool flag4 = i < res.Count;
-					if (flag4)
+					if (i < res.Count)
 					{
 						object obj = res[i];
-						bool flag5 = obj is SaveResult;
-						if (flag5)
+						if (obj is SaveResult)
 						{
 							SaveResult saveResult = obj as SaveResult;
 							flag2 = saveResult.success;
@@ -114,8 +103,7 @@ namespace SalesforceDLForExcel
 						}
 						else
 						{
-							bool flag6 = obj is UpsertResult;
-							if (flag6)
+							if (obj is UpsertResult)
 							{
 								UpsertResult upsertResult = obj as UpsertResult;
 								flag2 = upsertResult.success;
@@ -125,8 +113,7 @@ namespace SalesforceDLForExcel
 								text2 = upsertResult.id;
 							}
 						}
-						bool flag7 = !string.IsNullOrEmpty(text2);
-						if (flag7)
+						if (!string.IsNullOrEmpty(text2))
 						{
 							text = text2;
 						}
@@ -134,23 +121,19 @@ namespace SalesforceDLForExcel
 						{
 							// A row with no id can inherit the last non-empty id seen in this
 							// batch, if the map asks for it.
-							bool useLastValidIdForDMLResultColumn = map.UseLastValidIdForDMLResultColumn;
-							if (useLastValidIdForDMLResultColumn)
+							if (map.UseLastValidIdForDMLResultColumn)
 							{
 								text2 = text;
 							}
 						}
-						bool flag8 = !flag2;
-						if (flag8)
+						if (!flag2)
 						{
 							errorRows++;
 							string text3 = "";
-							Error[] array3 = errors;
-							for (int j = 0; j < array3.Length; j++)
+							for (int j = 0; j < errors.Length; j++)
 							{
-								Error error = array3[j];
-								bool flag9 = text3.Length > 0;
-								if (flag9)
+								Error error = errors[j];
+								if (text3.Length > 0)
 								{
 									text3 += ". ";
 								}
@@ -162,8 +145,7 @@ namespace SalesforceDLForExcel
 						else
 						{
 							list.Add(num2);
-							bool flag10 = obj is UpsertResult;
-							if (flag10)
+							if (obj is UpsertResult)
 							{
 								array2[num3, 1] = (flag3 ? "Created" : "Updated");
 							}
@@ -179,8 +161,7 @@ namespace SalesforceDLForExcel
 					}
 					// In SingleRecord push mode only the status column is filled; id and timestamp
 					// cells keep the values read from the sheet.
-					bool flag11 = map.PushModeValue != GetMap.PushMode.SingleRecord;
-					if (flag11)
+					if (map.PushModeValue != GetMap.PushMode.SingleRecord)
 					{
 						array2[num3, 2] = text2;
 						array2[num3, 3] = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString();
@@ -188,8 +169,7 @@ namespace SalesforceDLForExcel
 					array[i, 0] = text2;
 				}
 				// A single range assignment writes all results back in one Excel call.
-				bool flag12 = range != null;
-				if (flag12)
+				if (range != null)
 				{
 					range.Value = array2;
 				}
