@@ -60,62 +60,62 @@ namespace SalesforceDLForExcel
 		private static int PopulateErrors(GetMap map, IList res, int resultStartColumn, Worksheet ws, RowSelection rowNumbers, out int errorRows)
 		{
 			errorRows = 0;
-			int num = 0;
-			List<int> list = new List<int>();
+			int errorCount = 0;
+			List<int> succeededRows = new List<int>();
 			try
 			{
-				string[,] array = new string[rowNumbers.Count, 1];
-				string text = "";
-				object[,] array2;
-				Range range = null;
+				string[,] ids = new string[rowNumbers.Count, 1];
+				string lastValidId = "";
+				object[,] results;
+				Range resultRange = null;
 				if (resultStartColumn >= 0)
 				{
-					range = ws.Range[ws.Cells[rowNumbers.FirstRow, resultStartColumn], ws.Cells[rowNumbers.LastRow, resultStartColumn + 2]];
-					array2 = range.Value;
+					resultRange = ws.Range[ws.Cells[rowNumbers.FirstRow, resultStartColumn], ws.Cells[rowNumbers.LastRow, resultStartColumn + 2]];
+					results = resultRange.Value;
 				}
 				else
 				{
 					// One-based bounds match the array Excel returns from Range.Value, so both
 					// branches index rows and columns the same way from 1.
-					array2 = (object[,])Array.CreateInstance(typeof(object), new int[] { rowNumbers.LastRow - rowNumbers.FirstRow + 1, 3 }, new int[] { 1, 1 });
+					results = (object[,])Array.CreateInstance(typeof(object), new int[] { rowNumbers.LastRow - rowNumbers.FirstRow + 1, 3 }, new int[] { 1, 1 });
 				}
 				for (int i = 0; i < rowNumbers.Count; i++)
 				{
 					Error[] errors = new Error[0];
-					bool flag2 = false;
-					bool flag3 = false;
-					string text2 = string.Empty;
-					int num2 = rowNumbers[i];
+					bool success = false;
+					bool created = false;
+					string id = string.Empty;
+					int row = rowNumbers[i];
 					// Rows may be non-contiguous, so the array is sized from FirstRow to LastRow
 					// and indexed by row offset. Example: FirstRow 5, row 8 gives index 4.
-					int num3 = num2 - rowNumbers.FirstRow + 1;
+					int index = row - rowNumbers.FirstRow + 1;
 					// Results are matched to selected rows by position; rows past the end of res
 					// are marked "Cancelled".
 					if (i < res.Count)
 					{
-						object obj = res[i];
-						if (obj is SaveResult)
+						object result = res[i];
+						if (result is SaveResult)
 						{
-							SaveResult saveResult = obj as SaveResult;
-							flag2 = saveResult.success;
+							SaveResult saveResult = result as SaveResult;
+							success = saveResult.success;
 							errors = saveResult.errors;
-							text2 = saveResult.id;
+							id = saveResult.id;
 						}
 						else
 						{
-							if (obj is UpsertResult)
+							if (result is UpsertResult)
 							{
-								UpsertResult upsertResult = obj as UpsertResult;
-								flag2 = upsertResult.success;
+								UpsertResult upsertResult = result as UpsertResult;
+								success = upsertResult.success;
 								// An upsert counts as created only when it also succeeded.
-								flag3 = (upsertResult.created && flag2);
+								created = (upsertResult.created && success);
 								errors = upsertResult.errors;
-								text2 = upsertResult.id;
+								id = upsertResult.id;
 							}
 						}
-						if (!string.IsNullOrEmpty(text2))
+						if (!string.IsNullOrEmpty(id))
 						{
-							text = text2;
+							lastValidId = id;
 						}
 						else
 						{
@@ -123,58 +123,58 @@ namespace SalesforceDLForExcel
 							// batch, if the map asks for it.
 							if (map.UseLastValidIdForDMLResultColumn)
 							{
-								text2 = text;
+								id = lastValidId;
 							}
 						}
-						if (!flag2)
+						if (!success)
 						{
 							errorRows++;
-							string text3 = "";
+							string message = "";
 							for (int j = 0; j < errors.Length; j++)
 							{
 								Error error = errors[j];
-								if (text3.Length > 0)
+								if (message.Length > 0)
 								{
-									text3 += ". ";
+									message += ". ";
 								}
-								text3 += Salesforce.BuildErrorMessageForDuplicateError(error);
-								num++;
+								message += Salesforce.BuildErrorMessageForDuplicateError(error);
+								errorCount++;
 							}
-							array2[num3, 1] = text3;
+							results[index, 1] = message;
 						}
 						else
 						{
-							list.Add(num2);
-							if (obj is UpsertResult)
+							succeededRows.Add(row);
+							if (result is UpsertResult)
 							{
-								array2[num3, 1] = (flag3 ? "Created" : "Updated");
+								results[index, 1] = (created ? "Created" : "Updated");
 							}
 							else
 							{
-								array2[num3, 1] = "Success";
+								results[index, 1] = "Success";
 							}
 						}
 					}
 					else
 					{
-						array2[num3, 1] = "Cancelled";
+						results[index, 1] = "Cancelled";
 					}
 					// In SingleRecord push mode only the status column is filled; id and timestamp
 					// cells keep the values read from the sheet.
 					if (map.PushModeValue != GetMap.PushMode.SingleRecord)
 					{
-						array2[num3, 2] = text2;
-						array2[num3, 3] = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString();
+						results[index, 2] = id;
+						results[index, 3] = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString();
 					}
-					array[i, 0] = text2;
+					ids[i, 0] = id;
 				}
 				// A single range assignment writes all results back in one Excel call.
-				if (range != null)
+				if (resultRange != null)
 				{
-					range.Value = array2;
+					resultRange.Value = results;
 				}
-				Salesforce.PopulateIdColumns(map, ws, rowNumbers, array);
-				Salesforce.ProcessChangedRows(map, ws, list);
+				Salesforce.PopulateIdColumns(map, ws, rowNumbers, ids);
+				Salesforce.ProcessChangedRows(map, ws, succeededRows);
 			}
 			catch (Exception ex)
 			{
@@ -183,7 +183,7 @@ namespace SalesforceDLForExcel
 				Logger.WriteExceptionInfo(ex);
 				Logger.WriteLogWithMessageBox(ex.Message, MessageBoxIcon.Hand, MessageBoxButtons.OK);
 			}
-			return num;
+			return errorCount;
 		}
 	}
 }
