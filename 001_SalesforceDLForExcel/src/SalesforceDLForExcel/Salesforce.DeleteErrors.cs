@@ -35,7 +35,7 @@ namespace SalesforceDLForExcel
                     // apart from user edits; the finally block always resets it, even when writing
                     // fails.
                     Salesforce.UpdatingSheet = true;
-                    Excel.Range cell = ws.Range[(object)map.StartCell,
+                    Excel.Range cell = ws.Range[map.StartCell,
               Type.Missing] as Excel.Range;
                     int resultColumn;
                     // With a known column count, results go one column past the data; for
@@ -48,7 +48,7 @@ namespace SalesforceDLForExcel
                         resultColumn = 1;
                         // Without a column count, scan the header row for its first empty cell and
                         // skip one more, keeping a blank gap before the results.
-                        while (Convert.ToBoolean(ws.Cells.get_Item(cell.Row, resultColumn as object).Value != null))
+                        while (Convert.ToBoolean(ws.Cells.get_Item(cell.Row, resultColumn).Value != null))
                             ++resultColumn;
                         ++resultColumn;
                     }
@@ -58,8 +58,8 @@ namespace SalesforceDLForExcel
                     // single result cell.
                     if (map.PushModeValue != GetMap.PushMode.SingleRecord)
                     {
-                        ws.Cells.get_Item(cell.Row, resultColumn as object).Value = (object)"Operation result";
-                        ws.Cells.get_Item(cell.Row, resultColumn as object).Font.Bold = (object)true;
+                        ws.Cells.get_Item(cell.Row, resultColumn).Value = "Operation result";
+                        ws.Cells.get_Item(cell.Row, resultColumn).Font.Bold = true;
                     }
                     
                     int resultIndex = 0;
@@ -94,9 +94,9 @@ namespace SalesforceDLForExcel
                             // In single-record mode every area writes to the one ResultCell, so
                             // each area overwrites the previous message; with no ResultCell
                             // nothing is written but errors are still counted.
-                            Excel.Range range = (Excel.Range)(map.PushModeValue != GetMap.PushMode.SingleRecord ? (dynamic)ws.Range[ws.Cells.get_Item(area.FirstRow, resultColumn as object), ws.Cells.get_Item(area.LastRow, resultColumn as object)] : (string.IsNullOrEmpty(map.ResultCell) ? null : (dynamic)ws.Range[(object)map.ResultCell, Type.Missing]));
+                            Excel.Range range = (Excel.Range)(map.PushModeValue != GetMap.PushMode.SingleRecord ? (dynamic)ws.Range[ws.Cells.get_Item(area.FirstRow, resultColumn), ws.Cells.get_Item(area.LastRow, resultColumn)] : (string.IsNullOrEmpty(map.ResultCell) ? null : (dynamic)ws.Range[map.ResultCell, Type.Missing]));
                             if (range != null)
-                                range.set_Value(XlRangeValueDataType.xlRangeValueDefault, (object)messages);
+                                range.set_Value(XlRangeValueDataType.xlRangeValueDefault, messages);
                         }
                         else
                         {
@@ -111,23 +111,23 @@ namespace SalesforceDLForExcel
                                 if (resultIndex < res.Length)
                                 {
                                     Excel.Range range = (Excel.Range)(map.PushModeValue !=
-                                    GetMap.PushMode.SingleRecord ? ws.Cells.get_Item((object)key, (object)resultColumn) : (string.IsNullOrEmpty(map.ResultCell) ? null : (Excel.Range)ws.Range[(object)map.ResultCell, Type.Missing]));
+                                    GetMap.PushMode.SingleRecord ? ws.Cells.get_Item(key, resultColumn) : (string.IsNullOrEmpty(map.ResultCell) ? null : (Excel.Range)ws.Range[map.ResultCell, Type.Missing]));
                                     if (!res[resultIndex].success)
                                     {
                                         if (range != null)
                                         {
                                             // Color index 3 marks error text in red; 51 marks
                                             // success text in a different color.
-                                            range.Font.ColorIndex = (object)3;
-                                            range.set_Value(Type.Missing, (object)res[resultIndex].errors[0]
+                                            range.Font.ColorIndex = 3;
+                                            range.set_Value(Type.Missing, res[resultIndex].errors[0]
                                               .message);
                                         }
                                         ++errorCount;
                                     }
                                     else if (range != null)
                                     {
-                                        range.Font.ColorIndex = (object)51;
-                                        range.set_Value(Type.Missing, (object)"Deleted");
+                                        range.Font.ColorIndex = 51;
+                                        range.set_Value(Type.Missing, "Deleted");
                                         // The removed list takes the row of the written cell,
                                         // which here is the same as key.
                                         if (map.PushModeValue != GetMap.PushMode.SingleRecord)
@@ -141,7 +141,7 @@ namespace SalesforceDLForExcel
                     // The warning appears once after all areas are written, with the total number
                     // of failed results.
                     if (errorCount > 0)
-                        Logger.WriteLogWithMessageBox(string.Format("There were {0} errors during the operation. The rightmost column of your spreadsheet was updated with their descriptions.", (object)errorCount), MessageBoxIcon.Exclamation, MessageBoxButtons.OK);
+                        Logger.WriteLogWithMessageBox(string.Format("There were {0} errors during the operation. The rightmost column of your spreadsheet was updated with their descriptions.", errorCount), MessageBoxIcon.Exclamation, MessageBoxButtons.OK);
                 }
                 else
                     Salesforce.SaveSuccessAndErrorFiles((IList)res, Salesforce.DMLOperation.Delete, map, documentProperties, areas);
@@ -177,7 +177,7 @@ namespace SalesforceDLForExcel
                 if (documentProperties.GetPutResultsNextToData())
                 {
                     Salesforce.UpdatingSheet = true;
-                    Excel.Range cell = ws.Range[(object)map.StartCell,
+                    Excel.Range cell = ws.Range[map.StartCell,
               Type.Missing] as Excel.Range;
                     int resultColumn;
                     if (map.NoOfColumns != 0)
@@ -185,7 +185,7 @@ namespace SalesforceDLForExcel
                     else
                     {
                         resultColumn = 1;
-                        while (Convert.ToBoolean(ws.Cells.get_Item(cell.Row, resultColumn as object).Value != null))
+                        while (Convert.ToBoolean(ws.Cells.get_Item(cell.Row, resultColumn).Value != null))
                             ++resultColumn;
                         ++resultColumn;
                     }
@@ -193,8 +193,8 @@ namespace SalesforceDLForExcel
 
                     // The header goes into the row of StartCell, assumed to be the header row
                     // above the data.
-                    ws.Cells.get_Item(cell.Row, resultColumn as object).Value = (object)"Operation result";
-                    ws.Cells.get_Item(cell.Row, resultColumn as object).Font.Bold = (object)true;
+                    ws.Cells.get_Item(cell.Row, resultColumn).Value = "Operation result";
+                    ws.Cells.get_Item(cell.Row, resultColumn).Font.Bold = true;
 
                     int resultIndex = 0;
                     foreach (RowSelection area in areas)
@@ -217,7 +217,7 @@ namespace SalesforceDLForExcel
                                     removed.Add(area[index]);
                                 }
                             }
-                            (ws.Range[ws.Cells.get_Item(area.FirstRow, resultColumn as object), ws.Cells.get_Item(area.LastRow, resultColumn as object)] as Range).set_Value(XlRangeValueDataType.xlRangeValueDefault, (object)messages);
+                            (ws.Range[ws.Cells.get_Item(area.FirstRow, resultColumn), ws.Cells.get_Item(area.LastRow, resultColumn)] as Range).set_Value(XlRangeValueDataType.xlRangeValueDefault, messages);
                         }
                         else
                         {
@@ -227,19 +227,19 @@ namespace SalesforceDLForExcel
                                   (double)resultIndex, (double)res.Length, false, false);
                                 if (resultIndex < res.Length)
                                 {
-                                    Excel.Range range = (Excel.Range)ws.Cells.get_Item((object)key,
-                                  (object)resultColumn);
+                                    Excel.Range range = (Excel.Range)ws.Cells.get_Item(key,
+                                  resultColumn);
                                     if (!res[resultIndex].success)
                                     {
-                                        range.Font.ColorIndex = (object)3;
-                                        range.set_Value(Type.Missing, (object)res[resultIndex].errors[0]
+                                        range.Font.ColorIndex = 3;
+                                        range.set_Value(Type.Missing, res[resultIndex].errors[0]
                                           .message);
                                         ++errorCount;
                                     }
                                     else
                                     {
-                                        range.Font.ColorIndex = (object)51;
-                                        range.set_Value(Type.Missing, (object)"Undeleted");
+                                        range.Font.ColorIndex = 51;
+                                        range.set_Value(Type.Missing, "Undeleted");
                                         removed.Add(range.Row);
                                     }
                                 }
@@ -248,7 +248,7 @@ namespace SalesforceDLForExcel
                         }
                     }
                     if (errorCount > 0)
-                        Logger.WriteLogWithMessageBox(string.Format("There were {0} errors during the operation. The rightmost column of your spreadsheet was updated with their descriptions.", (object)errorCount), MessageBoxIcon.Exclamation, MessageBoxButtons.OK);
+                        Logger.WriteLogWithMessageBox(string.Format("There were {0} errors during the operation. The rightmost column of your spreadsheet was updated with their descriptions.", errorCount), MessageBoxIcon.Exclamation, MessageBoxButtons.OK);
                 }
                 else
                     Salesforce.SaveSuccessAndErrorFiles((IList)res, Salesforce.DMLOperation.Undelete, map, documentProperties, areas);
