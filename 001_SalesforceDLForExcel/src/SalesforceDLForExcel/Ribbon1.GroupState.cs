@@ -73,7 +73,7 @@ namespace SalesforceDLForExcel
 
         public void EnableRibbonGroupLogin()
         {
-            bool enabled = ThisAddIn.IsPendindOperation() && !ThisAddIn.EditCellMode && (this.disableNesting == 0);
+            bool enabled = ThisAddIn.NoOperationPending() && !ThisAddIn.EditCellMode && (this.disableNesting == 0);
             Logger.WriteLogDebug(string.Format("UpdateRibbonGroupLogin: enable={0}", enabled), false);
             foreach (RibbonControl control in this.rbnGrpLogin.Items)
             {

@@ -20,7 +20,7 @@ namespace SalesforceDLForExcel
         /// them and writes the related field values across the same row. Areas in other columns
         /// only advance the progress count.
         /// </summary>
-        private void PrepareUpdateIdMappingsForVisibleCells(Excel.Workbook wb, Excel.Worksheet ws, List<GetMap> allMaps, List<Excel.Range> visibleRanges, bool isLootupIdPresent, List<int> updateIdsForVisibleCells)
+        private void PrepareUpdateIdMappingsForVisibleCells(Excel.Workbook wb, Excel.Worksheet ws, List<GetMap> allMaps, List<Excel.Range> visibleRanges, bool isLookupIdPresent, List<int> updateIdsForVisibleCells)
         {
             int totalRecords = visibleRanges.Sum(s => s.Cells.Count);
             int recordCount = 0;

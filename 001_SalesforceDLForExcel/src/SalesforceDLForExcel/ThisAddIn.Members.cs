@@ -276,7 +276,7 @@ namespace SalesforceDLForExcel
             }
         }
 
-        private void SubscribeOnSheeEditMode()
+        private void SubscribeOnSheetEditMode()
         {
             if (editorModeEventPublisher != null)
                 return;

@@ -505,7 +505,7 @@ namespace SalesforceDLForExcel
         private void Application_WindowActivated(Workbook wb, Window wn)
         {
             SalesforceEnablerRibbon.UpdateRibbon(LoggedIn);
-            SubscribeOnSheeEditMode();
+            SubscribeOnSheetEditMode();
         }
 
         private void Application_WindowDeactivate(Workbook wb, Window wn)

@@ -335,10 +335,9 @@ namespace SalesforceDLForExcel
             waitCursor?.Dispose();
         }
 
-        public static bool IsPendindOperation()
+        public static bool NoOperationPending()
         {
-            // A zero timeout only tests the event. It returns true when no operation is pending,
-            // which is the opposite of what the name suggests.
+            // A zero timeout only tests the event, which is set while no operation is pending.
             return eventPending.WaitOne(0);
         }
 
