@@ -418,7 +418,7 @@ namespace SalesforceDLForExcel
             }
         }
 
-        private void spltiBtnUpsert_Click(object sender, RibbonControlEventArgs e)
+        private void splitBtnUpsert_Click(object sender, RibbonControlEventArgs e)
         {
             if (!IsWorkSheetOpen())
                 return;

@@ -463,7 +463,7 @@ namespace SalesforceDLForExcel
             this.rnbBtnDataSources.Label = "Data Sources";
             this.rnbBtnDataSources.Name = "rnbBtnDataSources";
             this.rnbBtnDataSources.ShowImage = true;
-            this.rnbBtnDataSources.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.rnbBtnDataSources_Click);
+            this.rnbBtnDataSources.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.rbnBtnDataSources_Click);
             // 
             // rbnBtnQueryRows
             // 
@@ -559,7 +559,7 @@ namespace SalesforceDLForExcel
             this.spltiBtnUpsert.Label = "Upsert";
             this.spltiBtnUpsert.Name = "spltiBtnUpsert";
             this.spltiBtnUpsert.ShowImage = true;
-            this.spltiBtnUpsert.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.spltiBtnUpsert_Click);
+            this.spltiBtnUpsert.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.splitBtnUpsert_Click);
             // 
             // btnUpsertSelected
             // 

@@ -60,7 +60,7 @@ namespace SalesforceDLForExcel
             }
         }
 
-        private void rnbBtnDataSources_Click(object sender, RibbonControlEventArgs e)
+        private void rbnBtnDataSources_Click(object sender, RibbonControlEventArgs e)
         {
             // When modal dialogs are off, the form is left open without being disposed here, so
             // the user can keep working in Excel.
