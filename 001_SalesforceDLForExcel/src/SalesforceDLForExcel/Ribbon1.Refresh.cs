@@ -93,74 +93,74 @@ namespace SalesforceDLForExcel
                 try
                 {
                     document.Load(info.FullName);
-                    string text = "<apex:page standardController=\"" + obj.name + "\"> \r\t <apex:form>\r\t\t<apex:pageblock>\r\t\t\t";
+                    string page = "<apex:page standardController=\"" + obj.name + "\"> \r\t <apex:form>\r\t\t<apex:pageblock>\r\t\t\t";
                     XmlNamespaceManager nsmgr = new XmlNamespaceManager(document.NameTable);
                     nsmgr.AddNamespace("def", "http://soap.sforce.com/2006/04/metadata");
-                    XmlNodeList list = document.SelectNodes("//def:layoutSections", nsmgr);
-                    foreach (XmlNode node in list)
+                    XmlNodeList sections = document.SelectNodes("//def:layoutSections", nsmgr);
+                    foreach (XmlNode node in sections)
                     {
-                        string innerText = "";
+                        string title = "";
                         if (node.SelectSingleNode("./def:label", nsmgr) != null)
                         {
-                            innerText = node.SelectSingleNode("./def:label", nsmgr).InnerText;
+                            title = node.SelectSingleNode("./def:label", nsmgr).InnerText;
                         }
                         // The columns attribute counts only direct layoutColumns children, while
                         // the loop below also visits nested ones.
-                        XmlNodeList list3 = node.SelectNodes("./def:layoutColumns", nsmgr);
-                        text = text + "<apex:pageBlockSection title=\"" + innerText + "\" columns=\"" + Convert.ToString(list3.Count) + "\">\r";
-                        foreach (XmlNode node2 in node.SelectNodes(".//def:layoutColumns", nsmgr))
+                        XmlNodeList layoutColumns = node.SelectNodes("./def:layoutColumns", nsmgr);
+                        page = page + "<apex:pageBlockSection title=\"" + title + "\" columns=\"" + Convert.ToString(layoutColumns.Count) + "\">\r";
+                        foreach (XmlNode column in node.SelectNodes(".//def:layoutColumns", nsmgr))
                         {
                             // Fields and behaviors are paired by position: the i-th behavior found
                             // under a column is used for the i-th field, so both lists must come
                             // out in the same document order.
-                            XmlNodeList list4 = node2.SelectNodes(".//def:field", nsmgr);
-                            XmlNodeList list5 = node2.SelectNodes(".//def:behavior", nsmgr);
-                            for (int i = 0; i < list4.Count; i++)
+                            XmlNodeList fields = column.SelectNodes(".//def:field", nsmgr);
+                            XmlNodeList behaviors = column.SelectNodes(".//def:behavior", nsmgr);
+                            for (int i = 0; i < fields.Count; i++)
                             {
                                 // Compound address fields are expanded into four component fields
                                 // (street, city, postal code, state), each bound with the compound
                                 // field's behavior.
-                                if (list4[i].InnerText == "BillingAddress")
+                                if (fields[i].InnerText == "BillingAddress")
                                 {
-                                    text = text + "\t\t\t\t" + this.CreateVFElementFromField(list5[i].InnerText, obj.name, "BillingStreet", readOnly);
-                                    text = text + "\t\t\t\t" + this.CreateVFElementFromField(list5[i].InnerText, obj.name, "BillingCity", readOnly);
-                                    text = text + "\t\t\t\t" + this.CreateVFElementFromField(list5[i].InnerText, obj.name, "BillingPostalCode", readOnly);
-                                    text = text + "\t\t\t\t" + this.CreateVFElementFromField(list5[i].InnerText, obj.name, "BillingState", readOnly);
+                                    page = page + "\t\t\t\t" + this.CreateVFElementFromField(behaviors[i].InnerText, obj.name, "BillingStreet", readOnly);
+                                    page = page + "\t\t\t\t" + this.CreateVFElementFromField(behaviors[i].InnerText, obj.name, "BillingCity", readOnly);
+                                    page = page + "\t\t\t\t" + this.CreateVFElementFromField(behaviors[i].InnerText, obj.name, "BillingPostalCode", readOnly);
+                                    page = page + "\t\t\t\t" + this.CreateVFElementFromField(behaviors[i].InnerText, obj.name, "BillingState", readOnly);
                                 }
-                                else if (list4[i].InnerText == "ShippingAddress")
+                                else if (fields[i].InnerText == "ShippingAddress")
                                 {
-                                    text = text + "\t\t\t\t" + this.CreateVFElementFromField(list5[i].InnerText, obj.name, "ShippingStreet", readOnly);
-                                    text = text + "\t\t\t\t" + this.CreateVFElementFromField(list5[i].InnerText, obj.name, "ShippingCity", readOnly);
-                                    text = text + "\t\t\t\t" + this.CreateVFElementFromField(list5[i].InnerText, obj.name, "ShippingPostalCode", readOnly);
-                                    text = text + "\t\t\t\t" + this.CreateVFElementFromField(list5[i].InnerText, obj.name, "ShippingState", readOnly);
+                                    page = page + "\t\t\t\t" + this.CreateVFElementFromField(behaviors[i].InnerText, obj.name, "ShippingStreet", readOnly);
+                                    page = page + "\t\t\t\t" + this.CreateVFElementFromField(behaviors[i].InnerText, obj.name, "ShippingCity", readOnly);
+                                    page = page + "\t\t\t\t" + this.CreateVFElementFromField(behaviors[i].InnerText, obj.name, "ShippingPostalCode", readOnly);
+                                    page = page + "\t\t\t\t" + this.CreateVFElementFromField(behaviors[i].InnerText, obj.name, "ShippingState", readOnly);
                                 }
-                                else if (list4[i].InnerText == "MailingAddress")
+                                else if (fields[i].InnerText == "MailingAddress")
                                 {
-                                    text = text + "\t\t\t\t" + this.CreateVFElementFromField(list5[i].InnerText, obj.name, "MailingStreet", readOnly);
-                                    text = text + "\t\t\t\t" + this.CreateVFElementFromField(list5[i].InnerText, obj.name, "MailingCity", readOnly);
-                                    text = text + "\t\t\t\t" + this.CreateVFElementFromField(list5[i].InnerText, obj.name, "MailingPostalCode", readOnly);
-                                    text = text + "\t\t\t\t" + this.CreateVFElementFromField(list5[i].InnerText, obj.name, "MailingState", readOnly);
+                                    page = page + "\t\t\t\t" + this.CreateVFElementFromField(behaviors[i].InnerText, obj.name, "MailingStreet", readOnly);
+                                    page = page + "\t\t\t\t" + this.CreateVFElementFromField(behaviors[i].InnerText, obj.name, "MailingCity", readOnly);
+                                    page = page + "\t\t\t\t" + this.CreateVFElementFromField(behaviors[i].InnerText, obj.name, "MailingPostalCode", readOnly);
+                                    page = page + "\t\t\t\t" + this.CreateVFElementFromField(behaviors[i].InnerText, obj.name, "MailingState", readOnly);
                                 }
-                                else if (list4[i].InnerText == "OtherAddress")
+                                else if (fields[i].InnerText == "OtherAddress")
                                 {
-                                    text = text + "\t\t\t\t" + this.CreateVFElementFromField(list5[i].InnerText, obj.name, "OtherStreet", readOnly);
-                                    text = text + "\t\t\t\t" + this.CreateVFElementFromField(list5[i].InnerText, obj.name, "OtherCity", readOnly);
-                                    text = text + "\t\t\t\t" + this.CreateVFElementFromField(list5[i].InnerText, obj.name, "OtherPostalCode", readOnly);
-                                    text = text + "\t\t\t\t" + this.CreateVFElementFromField(list5[i].InnerText, obj.name, "OtherState", readOnly);
+                                    page = page + "\t\t\t\t" + this.CreateVFElementFromField(behaviors[i].InnerText, obj.name, "OtherStreet", readOnly);
+                                    page = page + "\t\t\t\t" + this.CreateVFElementFromField(behaviors[i].InnerText, obj.name, "OtherCity", readOnly);
+                                    page = page + "\t\t\t\t" + this.CreateVFElementFromField(behaviors[i].InnerText, obj.name, "OtherPostalCode", readOnly);
+                                    page = page + "\t\t\t\t" + this.CreateVFElementFromField(behaviors[i].InnerText, obj.name, "OtherState", readOnly);
                                 }
                                 else
                                 {
-                                    text = text + "\t\t\t\t" + this.CreateVFElementFromField(list5[i].InnerText, obj.name, list4[i].InnerText, readOnly);
+                                    page = page + "\t\t\t\t" + this.CreateVFElementFromField(behaviors[i].InnerText, obj.name, fields[i].InnerText, readOnly);
                                 }
                             }
                         }
-                        text = text + "\t\t\t</apex:pageBlockSection>\r\t\t\t";
+                        page = page + "\t\t\t</apex:pageBlockSection>\r\t\t\t";
                     }
-                    text = text + "\r\t\t</apex:pageblock> \r\t</apex:form> \r</apex:page>";
+                    page = page + "\r\t\t</apex:pageblock> \r\t</apex:form> \r</apex:page>";
                     this.saveFileDialog1.Filter = "VisualForce Page|*.page";
                     if (this.saveFileDialog1.ShowDialog(ThisAddIn.GetExcelWindow()) != DialogResult.Cancel)
                     {
-                        File.WriteAllText(this.saveFileDialog1.FileName, text);
+                        File.WriteAllText(this.saveFileDialog1.FileName, page);
                     }
                 }
                 catch (Exception exception)
