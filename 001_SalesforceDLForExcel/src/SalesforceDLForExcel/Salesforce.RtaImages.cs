@@ -31,17 +31,17 @@ namespace SalesforceDLForExcel
             var docprops = new DocumentProperties(sheet);
             // Entries for every object in this batch are removed before any are added back, so a
             // later item of the same object cannot wipe an earlier one.
-            var obj = docprops.GetSheetRtaStorage() ?? new SheetObjectStoragedRta();
+            var sheetRta = docprops.GetSheetRtaStorage() ?? new SheetObjectStoragedRta();
             foreach (var item in listRta.Keys)
             {
-                obj.Remove(item.FieldInfo.ObjName);
+                sheetRta.Remove(item.FieldInfo.ObjName);
             }
 
             // Fields with the most image references are handled first. Multiplying the count by -1
             // makes the ascending sort run descending.
             foreach (var item in listRta.Keys.OrderBy(item => item.ImgRefIds.Count * -1))
             {
-                obj.Add(item.FieldInfo.ObjName, item.ObjectId, item.FieldInfo.Field.name,
+                sheetRta.Add(item.FieldInfo.ObjName, item.ObjectId, item.FieldInfo.Field.name,
                     new RtaFieldData(item.Rta));
                 var files = new List<string>();
                 // Images and ImgRefIds are read by the same index, so ImgRefIds must hold at least
@@ -81,13 +81,13 @@ namespace SalesforceDLForExcel
                     double totalWidth = 0, maxHeight = 0;
                     // With transposeRows the tuple is read as (row, column); otherwise it is read
                     // as (column, row).
-                    Range range1 = sheet.Cells[transposeRows ? index.Item1 : index.Item2,
+                    Range cell = sheet.Cells[transposeRows ? index.Item1 : index.Item2,
                         transposeRows ? index.Item2 : index.Item1];
-                    float left = (float)(double)range1.Left, top = (float)(double)range1.Top;
+                    float left = (float)(double)cell.Left, top = (float)(double)cell.Top;
                     // A single image goes into the cell itself when InsertPictureInCell succeeds.
                     // Otherwise, and always when there are several images, floating shapes are
                     // used.
-                    if (files.Count == 1 && ExcelClass.InsertPictureInCell(range1, files[0]))
+                    if (files.Count == 1 && ExcelClass.InsertPictureInCell(cell, files[0]))
                     {
                         continue;
                     }
@@ -121,10 +121,10 @@ namespace SalesforceDLForExcel
                             }
                             else
                             {
-                                bool limit = AdjustCellSize(range1, myimage.Width, myimage.Height);
+                                bool limit = AdjustCellSize(cell, myimage.Width, myimage.Height);
                                 if (limit)
                                 {
-                                    FitShapeToCell(range1, 1, myimage);
+                                    FitShapeToCell(cell, 1, myimage);
                                 }
                             }
 
@@ -141,7 +141,7 @@ namespace SalesforceDLForExcel
                     // they sit side by side from the cell's left edge.
                     if (shapes.Count > 0)
                     {
-                        bool limit = AdjustCellSize(range1, totalWidth, maxHeight);
+                        bool limit = AdjustCellSize(cell, totalWidth, maxHeight);
                         float tl = 0, mh = 0;
                         foreach (var img in shapes)
                         {
@@ -150,7 +150,7 @@ namespace SalesforceDLForExcel
                                 // Each shape gets an equal share of the cell width. The shrink
                                 // happens before Width is read, so the offsets use the fitted
                                 // sizes.
-                                FitShapeToCell(range1, shapes.Count, img);
+                                FitShapeToCell(cell, shapes.Count, img);
                             }
                             img.Left += tl;
                             tl += img.Width;
@@ -159,9 +159,9 @@ namespace SalesforceDLForExcel
 
                         // After shrinking, the row is reduced to the tallest fitted shape so no
                         // empty space is left below the images.
-                        if (limit && sheet.Rows[range1.Row].RowHeight > mh)
+                        if (limit && sheet.Rows[cell.Row].RowHeight > mh)
                         {
-                            sheet.Rows[range1.Row].RowHeight = mh;
+                            sheet.Rows[cell.Row].RowHeight = mh;
                         }
                     }
                 }
@@ -176,7 +176,7 @@ namespace SalesforceDLForExcel
                 }
             }
 
-            docprops.SetSheetRtaStorage(obj);
+            docprops.SetSheetRtaStorage(sheetRta);
             // Restores the selection captured at the start, which adding shapes can change.
             range.Select();
 
@@ -259,7 +259,7 @@ namespace SalesforceDLForExcel
                 var text = item.Rta;
                 foreach (var index in listRta[item])
                 {
-                    Range range1 = sheet.Cells[transposeRows ? index.Item1 : index.Item2,
+                    Range cell = sheet.Cells[transposeRows ? index.Item1 : index.Item2,
                         transposeRows ? index.Item2 : index.Item1];
 
                     for (int i = 0; i < item.Images.Count; i++)
@@ -267,7 +267,7 @@ namespace SalesforceDLForExcel
                         text = text.Replace(item.Images[i], "<img src=\"file://" + files[i] + "\"></img>");
                     }
 
-                    range1.Value2 = text;
+                    cell.Value2 = text;
                 }
             }
 
