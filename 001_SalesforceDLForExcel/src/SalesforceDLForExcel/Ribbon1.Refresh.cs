@@ -238,12 +238,12 @@ namespace SalesforceDLForExcel
         private void StartRefresh(Workbook wb, bool allSheets)
         {
             Logger.WriteLogDebug(string.Format("StartRefresh: all={0} started", allSheets), false);
-            string str = this.RefreshData(wb, allSheets, false);
+            string errors = this.RefreshData(wb, allSheets, false);
             // Errors are shown here only for a single-sheet refresh. For all sheets, the text
             // (with its header) is left to the caller.
-            if ((str != null) && !allSheets)
+            if ((errors != null) && !allSheets)
             {
-                Logger.WriteLogWithMessageBox(str, MessageBoxIcon.Exclamation, MessageBoxButtons.OK);
+                Logger.WriteLogWithMessageBox(errors, MessageBoxIcon.Exclamation, MessageBoxButtons.OK);
             }
             Logger.WriteLogDebug("StartRefresh: finished", false);
         }
@@ -254,8 +254,8 @@ namespace SalesforceDLForExcel
         /// </summary>
         internal string RefreshData(Workbook wb, bool allSheets, bool fromVBA)
         {
-            string str;
-            Workbook wb1;
+            string errors;
+            Workbook workbook;
             Microsoft.Office.Interop.Excel.Worksheet currentWs;
             List<Microsoft.Office.Interop.Excel.Worksheet> worksheets;
             try
@@ -269,7 +269,7 @@ namespace SalesforceDLForExcel
                     Properties.Settings.Default.LastQueries = new Dictionary<string, string>();
                 }
                 worksheets = new List<Microsoft.Office.Interop.Excel.Worksheet>();
-                wb1 = null;
+                workbook = null;
                 currentWs = null;
                 // Workbook access, sheet collection and event detaching run on the Windows Forms
                 // context. The change and selection events are detached so the writes made by the
@@ -277,12 +277,12 @@ namespace SalesforceDLForExcel
                 Globals.ThisAddIn.TheWindowsFormsSynchronizationContext.Send(delegate (object d) {
                     // With no workbook given, the active workbook at the moment of the call is
                     // used. A single-sheet refresh of a chart sheet leaves the list empty.
-                    wb1 = wb ?? Globals.ThisAddIn.Application.ActiveWorkbook;
-                    currentWs = wb1.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
-                    Logger.WriteLogDebug("RefreshData: started for workbook '" + wb1.Name + "'", false);
+                    workbook = wb ?? Globals.ThisAddIn.Application.ActiveWorkbook;
+                    currentWs = workbook.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
+                    Logger.WriteLogDebug("RefreshData: started for workbook '" + workbook.Name + "'", false);
                     if (allSheets)
                     {
-                        foreach (Microsoft.Office.Interop.Excel.Worksheet worksheet in wb1.Worksheets)
+                        foreach (Microsoft.Office.Interop.Excel.Worksheet worksheet in workbook.Worksheets)
                         {
                             worksheets.Add(worksheet);
                         }
@@ -318,12 +318,12 @@ namespace SalesforceDLForExcel
                             {
                                 // Maps run in ExecutionIndex order, so a lower index finishes
                                 // before a later map reads the sheet.
-                                List<GetMap> list = (from item in mapping.Values
+                                List<GetMap> maps = (from item in mapping.Values
                                     orderby item.ExecutionIndex
                                     select item).ToList<GetMap>();
-                                bool flag = false;
+                                bool refreshed = false;
                                 StartCellList usedColumnsAndMetadata = new StartCellList();
-                                foreach (GetMap map in list)
+                                foreach (GetMap map in maps)
                                 {
                                     if (GlobalOperationCancel.IsCancellationRequested)
                                     {
@@ -332,16 +332,16 @@ namespace SalesforceDLForExcel
                                     if (ExcelClass.RefreshMap(ws, map, errorsBuilder, out table))
                                     {
                                         usedColumnsAndMetadata.AddRange(map.GetUsedColumns(ws, table));
-                                        flag = true;
+                                        refreshed = true;
                                     }
                                 }
                                 // Changed-row markers are reset only if at least one map
                                 // refreshed. They are reset for every map on the sheet against the
                                 // combined used columns, and a mapping is saved only when its
                                 // reset reports a change.
-                                if (flag)
+                                if (refreshed)
                                 {
-                                    list.ForEach(delegate (GetMap map) {
+                                    maps.ForEach(delegate (GetMap map) {
                                         if (map.ResetChangedRows(ws, usedColumnsAndMetadata))
                                         {
                                             dp.SaveGetMapping(map, true);
@@ -460,7 +460,7 @@ namespace SalesforceDLForExcel
                 {
                     // Pivot tables refresh after all sheet data, so they read the new values.
                     // Their errors are added to the same error text.
-                    this.RefreshPivotTables(wb1, errorsBuilder);
+                    this.RefreshPivotTables(workbook, errorsBuilder);
                 }
                 // The explanatory header is added only for Refresh All and only when there is at
                 // least one error.
@@ -471,19 +471,19 @@ namespace SalesforceDLForExcel
                 // Re-evaluates change tracking for the originally active sheet, since refreshed
                 // mappings may have changed its mode.
                 this.UpdateTrackChangesButton(currentWs, false, null);
-                str = !string.IsNullOrEmpty(errorsBuilder.ToString()) ? errorsBuilder.ToString() : null;
+                errors = !string.IsNullOrEmpty(errorsBuilder.ToString()) ? errorsBuilder.ToString() : null;
             }
             catch (Exception exception2)
             {
                 Salesforce.CheckSessionExpired(exception2, true);
-                str = null;
+                errors = null;
             }
             finally
             {
                 Salesforce.UpdatingSheet = false;
                 Logger.WriteLogDebug("RefreshData: finished", false);
             }
-            return str;
+            return errors;
         }
 
         /// <summary>
@@ -496,27 +496,27 @@ namespace SalesforceDLForExcel
             Logger.WriteLogDebug(operation, false);
             this.FireLongOperation2(operation);
             this.FireLongOperation("", "", 100, 100, false, true);
-            List<PivotTable> list = new List<PivotTable>();
+            List<PivotTable> tables = new List<PivotTable>();
             // All pivot tables are gathered first and refreshed afterwards, so refreshing one does
             // not disturb the enumeration of the sheets.
             foreach (Microsoft.Office.Interop.Excel.Worksheet worksheet in wb.Worksheets)
             {
                 PivotTables pivotTables = worksheet.PivotTables(Type.Missing);
-                int num = pivotTables.Count;
-                if (num > 0)
+                int count = pivotTables.Count;
+                if (count > 0)
                 {
                     // The Excel PivotTables collection is 1-based, so items run from 1 through
                     // Count inclusive.
-                    for (int i = 1; i <= num; i++)
+                    for (int i = 1; i <= count; i++)
                     {
                         PivotTable item = pivotTables.Item(i);
-                        list.Add(item);
+                        tables.Add(item);
                     }
                 }
             }
             try
             {
-                foreach (PivotTable table2 in list)
+                foreach (PivotTable table in tables)
                 {
                     // Cancellation returns at once, leaving the remaining pivot tables unrefreshed
                     // and recording no error.
@@ -524,22 +524,22 @@ namespace SalesforceDLForExcel
                     {
                         return;
                     }
-                    operation = string.Format("Refreshing pivot table \"{0}\"", table2.Name);
+                    operation = string.Format("Refreshing pivot table \"{0}\"", table.Name);
                     Logger.WriteLogDebug(operation, false);
                     this.FireLongOperation(operation, "", 100, 100, false, true);
-                    table2.RefreshTable();
+                    table.RefreshTable();
                 }
             }
             catch (Exception exception)
             {
-                string text = string.Format("Unable to refresh one of the pivot tables in the spreadsheet. Please try refreshing it manually.\n{0}", exception.Message);
+                string message = string.Format("Unable to refresh one of the pivot tables in the spreadsheet. Please try refreshing it manually.\n{0}", exception.Message);
                 if (errorsBuilder != null)
                 {
-                    errorsBuilder.AppendLine(text);
+                    errorsBuilder.AppendLine(message);
                 }
                 else
                 {
-                    Logger.WriteLogWithMessageBox(text, MessageBoxIcon.Hand, MessageBoxButtons.OK);
+                    Logger.WriteLogWithMessageBox(message, MessageBoxIcon.Hand, MessageBoxButtons.OK);
                 }
                 Logger.WriteExceptionInfo(exception);
             }
