@@ -1886,7 +1886,7 @@ namespace SalesforceDLForExcel
 			return isAdjusted;
 		}
 
-		public bool AdjusCheckEmptyColumn(int rangeCol, int newCols, bool inserted)
+		public bool AdjustCheckEmptyColumn(int rangeCol, int newCols, bool inserted)
 		{
 			bool isAdjusted = false;
 			if (!string.IsNullOrEmpty(CheckEmptyColumn))

@@ -144,7 +144,7 @@ namespace SalesforceDLForExcel
             // Result and check-empty columns are adjusted regardless of which branch ran, and any
             // change sets the save flag.
             changed |= map.AdjustDmlOperationResult(firstColumn, count, false);
-            changed |= map.AdjusCheckEmptyColumn(firstColumn, count, false);
+            changed |= map.AdjustCheckEmptyColumn(firstColumn, count, false);
             // The condition and refresh-date cells shift only when they sit at or right of the
             // first deleted column.
             if (!string.IsNullOrEmpty(map.ConditionCell) && firstColumn <= worksheet.Range[map.ConditionCell].Column)
@@ -207,7 +207,7 @@ namespace SalesforceDLForExcel
                 changed = true;
             }
             changed |= map.AdjustDmlOperationResult(firstColumn, count, true);
-            changed |= map.AdjusCheckEmptyColumn(firstColumn, count, true);
+            changed |= map.AdjustCheckEmptyColumn(firstColumn, count, true);
             if (!string.IsNullOrEmpty(map.ConditionCell) && firstColumn <= worksheet.Range[map.ConditionCell].Column)
             {
                 changed |= map.AdjustConditionCell(worksheet, 0, count);
