@@ -26,38 +26,38 @@ namespace org.zalvaria.tools.soql.parser
 				// to exactly one alternative, so no further lookahead is needed.
 				switch (input.LA(1))
 				{
-				case 16:
-				case 17:
-				case 18:
-				case 33:
-				case 34:
-				case 35:
-				case 36:
-				case 51:
-				case 52:
-				case 53:
-				case 69:
-				case 181:
-				case 182:
+				case CALENDAR_MONTH:
+				case CALENDAR_QUARTER:
+				case CALENDAR_YEAR:
+				case DAY_IN_MONTH:
+				case DAY_IN_WEEK:
+				case DAY_IN_YEAR:
+				case DAY_ONLY:
+				case FISCAL_MONTH:
+				case FISCAL_QUARTER:
+				case FISCAL_YEAR:
+				case HOUR_IN_DAY:
+				case WEEK_IN_MONTH:
+				case WEEK_IN_YEAR:
 					num = 1;
 					break;
-				case 11:
-				case 24:
-				case 25:
-				case 101:
-				case 102:
-				case 157:
+				case AVG:
+				case COUNT:
+				case COUNT_DISTINCT:
+				case MAX:
+				case MIN:
+				case SUM:
 					num = 2;
 					break;
-				case 38:
-				case 61:
+				case DISTANCE:
+				case GEOLOCATION:
 					num = 3;
 					break;
-				case 22:
-				case 23:
-				case 55:
-				case 64:
-				case 167:
+				case CONVERT_CURRENCY:
+				case CONVERT_TIME_ZONE:
+				case FORMAT:
+				case GROUPING:
+				case TOLABEL:
 					num = 4;
 					break;
 				default:
@@ -168,105 +168,105 @@ namespace org.zalvaria.tools.soql.parser
 				// function-name sets must stay disjoint or one alternative would shadow another.
 				switch (input.LA(1))
 				{
-				case 4:
-				case 5:
-				case 10:
-				case 13:
-				case 19:
-				case 28:
-				case 42:
-				case 63:
-				case 133:
-				case 136:
-				case 144:
-				case 148:
-				case 159:
-				case 169:
-				case 171:
-				case 178:
-				case 179:
-				case 183:
+				case ABOVE:
+				case ABOVE_OR_BELOW:
+				case AT:
+				case BELOW:
+				case CATEGORY:
+				case DATA:
+				case END:
+				case GROUP:
+				case OFFSET:
+				case ORDER:
+				case REFERENCE:
+				case SCOPE:
+				case THEN:
+				case TRACKING:
+				case TYPEOF:
+				case VIEW:
+				case VIEWSTAT:
+				case WHEN:
 					num = 2;
 					break;
-				case 11:
-				case 16:
-				case 17:
-				case 18:
-				case 22:
-				case 23:
-				case 24:
-				case 25:
-				case 33:
-				case 34:
-				case 35:
-				case 36:
-				case 38:
-				case 51:
-				case 52:
-				case 53:
-				case 55:
-				case 61:
-				case 64:
-				case 69:
-				case 101:
-				case 102:
-				case 157:
-				case 167:
-				case 181:
-				case 182:
+				case AVG:
+				case CALENDAR_MONTH:
+				case CALENDAR_QUARTER:
+				case CALENDAR_YEAR:
+				case CONVERT_CURRENCY:
+				case CONVERT_TIME_ZONE:
+				case COUNT:
+				case COUNT_DISTINCT:
+				case DAY_IN_MONTH:
+				case DAY_IN_WEEK:
+				case DAY_IN_YEAR:
+				case DAY_ONLY:
+				case DISTANCE:
+				case FISCAL_MONTH:
+				case FISCAL_QUARTER:
+				case FISCAL_YEAR:
+				case FORMAT:
+				case GEOLOCATION:
+				case GROUPING:
+				case HOUR_IN_DAY:
+				case MAX:
+				case MIN:
+				case SUM:
+				case TOLABEL:
+				case WEEK_IN_MONTH:
+				case WEEK_IN_YEAR:
 					num = 5;
 					break;
-				case 71:
-					// Token type 71 is matched directly as a leaf node rather than through a
+				case ID:
+					// The ID token is matched directly as a leaf node rather than through a
 					// sub-rule.
 					num = 1;
 					break;
-				case 78:
-				case 79:
-				case 80:
-				case 81:
-				case 89:
-				case 90:
-				case 91:
-				case 105:
-				case 106:
-				case 107:
-				case 108:
-				case 116:
-				case 117:
-				case 118:
-				case 160:
-				case 161:
-				case 162:
-				case 163:
-				case 164:
-				case 165:
-				case 166:
-				case 168:
-				case 190:
+				case LAST_90_DAYS:
+				case LAST_FISCAL_QUARTER:
+				case LAST_FISCAL_YEAR:
+				case LAST_MONTH:
+				case LAST_QUARTER:
+				case LAST_WEEK:
+				case LAST_YEAR:
+				case NEXT_90_DAYS:
+				case NEXT_FISCAL_QUARTER:
+				case NEXT_FISCAL_YEAR:
+				case NEXT_MONTH:
+				case NEXT_QUARTER:
+				case NEXT_WEEK:
+				case NEXT_YEAR:
+				case THIS_FISCAL_QUARTER:
+				case THIS_FISCAL_YEAR:
+				case THIS_MONTH:
+				case THIS_QUARTER:
+				case THIS_WEEK:
+				case THIS_YEAR:
+				case TODAY:
+				case TOMORROW:
+				case YESTERDAY:
 					num = 3;
 					break;
-				case 82:
-				case 83:
-				case 84:
-				case 85:
-				case 86:
-				case 87:
-				case 88:
-				case 109:
-				case 110:
-				case 111:
-				case 112:
-				case 113:
-				case 114:
-				case 115:
-				case 124:
-				case 125:
-				case 126:
-				case 127:
-				case 128:
-				case 129:
-				case 130:
+				case LAST_N_DAYS:
+				case LAST_N_FISCAL_QUARTERS:
+				case LAST_N_FISCAL_YEARS:
+				case LAST_N_MONTHS:
+				case LAST_N_QUARTERS:
+				case LAST_N_WEEKS:
+				case LAST_N_YEARS:
+				case NEXT_N_DAYS:
+				case NEXT_N_FISCAL_QUARTERS:
+				case NEXT_N_FISCAL_YEARS:
+				case NEXT_N_MONTHS:
+				case NEXT_N_QUARTERS:
+				case NEXT_N_WEEKS:
+				case NEXT_N_YEARS:
+				case N_DAYS_AGO:
+				case N_FISCAL_QUARTERS_AGO:
+				case N_FISCAL_YEARS_AGO:
+				case N_MONTHS_AGO:
+				case N_QUARTERS_AGO:
+				case N_WEEKS_AGO:
+				case N_YEARS_AGO:
 					num = 4;
 					break;
 				default:
@@ -284,7 +284,7 @@ namespace org.zalvaria.tools.soql.parser
 					commonTree = (CommonTree)adaptor.nil();
 					// match consumes the token and, on mismatch while backtracking, sets
 					// state.failed instead of throwing.
-					Token token = (Token)match(input, 71, SOQLParser.fua);
+					Token token = (Token)match(input, ID, SOQLParser.fua);
 					if (state.failed)
 					{
 						return @object;
