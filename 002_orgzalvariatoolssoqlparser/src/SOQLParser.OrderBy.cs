@@ -17,87 +17,87 @@ namespace org.zalvaria.tools.soql.parser
 				{
 					// Tokens in this list can only start a field, so one token of lookahead is
 					// enough.
-					case 4:
-					case 5:
-					case 10:
-					case 13:
-					case 19:
-					case 28:
-					case 42:
-					case 63:
-					case 71:
-					case 78:
-					case 79:
-					case 80:
-					case 81:
-					case 82:
-					case 83:
-					case 84:
-					case 85:
-					case 86:
-					case 87:
-					case 88:
-					case 89:
-					case 90:
-					case 91:
-					case 105:
-					case 106:
-					case 107:
-					case 108:
-					case 109:
-					case 110:
-					case 111:
-					case 112:
-					case 113:
-					case 114:
-					case 115:
-					case 116:
-					case 117:
-					case 118:
-					case 124:
-					case 125:
-					case 126:
-					case 127:
-					case 128:
-					case 129:
-					case 130:
-					case 133:
-					case 136:
-					case 144:
-					case 148:
-					case 159:
-					case 160:
-					case 161:
-					case 162:
-					case 163:
-					case 164:
-					case 165:
-					case 166:
-					case 168:
-					case 169:
-					case 171:
-					case 178:
-					case 179:
-					case 183:
-					case 190:
+					case ABOVE:
+					case ABOVE_OR_BELOW:
+					case AT:
+					case BELOW:
+					case CATEGORY:
+					case DATA:
+					case END:
+					case GROUP:
+					case ID:
+					case LAST_90_DAYS:
+					case LAST_FISCAL_QUARTER:
+					case LAST_FISCAL_YEAR:
+					case LAST_MONTH:
+					case LAST_N_DAYS:
+					case LAST_N_FISCAL_QUARTERS:
+					case LAST_N_FISCAL_YEARS:
+					case LAST_N_MONTHS:
+					case LAST_N_QUARTERS:
+					case LAST_N_WEEKS:
+					case LAST_N_YEARS:
+					case LAST_QUARTER:
+					case LAST_WEEK:
+					case LAST_YEAR:
+					case NEXT_90_DAYS:
+					case NEXT_FISCAL_QUARTER:
+					case NEXT_FISCAL_YEAR:
+					case NEXT_MONTH:
+					case NEXT_N_DAYS:
+					case NEXT_N_FISCAL_QUARTERS:
+					case NEXT_N_FISCAL_YEARS:
+					case NEXT_N_MONTHS:
+					case NEXT_N_QUARTERS:
+					case NEXT_N_WEEKS:
+					case NEXT_N_YEARS:
+					case NEXT_QUARTER:
+					case NEXT_WEEK:
+					case NEXT_YEAR:
+					case N_DAYS_AGO:
+					case N_FISCAL_QUARTERS_AGO:
+					case N_FISCAL_YEARS_AGO:
+					case N_MONTHS_AGO:
+					case N_QUARTERS_AGO:
+					case N_WEEKS_AGO:
+					case N_YEARS_AGO:
+					case OFFSET:
+					case ORDER:
+					case REFERENCE:
+					case SCOPE:
+					case THEN:
+					case THIS_FISCAL_QUARTER:
+					case THIS_FISCAL_YEAR:
+					case THIS_MONTH:
+					case THIS_QUARTER:
+					case THIS_WEEK:
+					case THIS_YEAR:
+					case TODAY:
+					case TOMORROW:
+					case TRACKING:
+					case TYPEOF:
+					case VIEW:
+					case VIEWSTAT:
+					case WHEN:
+					case YESTERDAY:
 						{
 							alt25 = 1;
 							break;
 						}
 
-					case 16:
-					case 17:
-					case 18:
-					case 33:
-					case 34:
-					case 35:
-					case 36:
-					case 51:
-					case 52:
-					case 53:
-					case 69:
-					case 181:
-					case 182:
+					case CALENDAR_MONTH:
+					case CALENDAR_QUARTER:
+					case CALENDAR_YEAR:
+					case DAY_IN_MONTH:
+					case DAY_IN_WEEK:
+					case DAY_IN_YEAR:
+					case DAY_ONLY:
+					case FISCAL_MONTH:
+					case FISCAL_QUARTER:
+					case FISCAL_YEAR:
+					case HOUR_IN_DAY:
+					case WEEK_IN_MONTH:
+					case WEEK_IN_YEAR:
 						{
 							// Tokens in this group can begin either a field or a function call, so
 							// the token after them decides: one that can follow a finished sort
@@ -105,7 +105,7 @@ namespace org.zalvaria.tools.soql.parser
 							// FOR, UPDATE, closing parenthesis) means a field, and an opening
 							// parenthesis means a call.
 							int LA25_16 = input.LA(2);
-							if (LA25_16 == -1 || LA25_16 == 8 || LA25_16 == COMMA || LA25_16 == DESC || LA25_16 == DOT || LA25_16 == FOR || LA25_16 == LIMIT || LA25_16 == NULLS || LA25_16 == OFFSET || LA25_16 == RPAREN || LA25_16 == UPDATE)
+							if (LA25_16 == EOF || LA25_16 == ASC || LA25_16 == COMMA || LA25_16 == DESC || LA25_16 == DOT || LA25_16 == FOR || LA25_16 == LIMIT || LA25_16 == NULLS || LA25_16 == OFFSET || LA25_16 == RPAREN || LA25_16 == UPDATE)
 							{
 								alt25 = 1;
 							}
@@ -145,15 +145,15 @@ namespace org.zalvaria.tools.soql.parser
 							break;
 						}
 
-					case 11:
-					case 24:
-					case 25:
-					case 101:
-					case 102:
-					case 157:
+					case AVG:
+					case COUNT:
+					case COUNT_DISTINCT:
+					case MAX:
+					case MIN:
+					case SUM:
 						{
 							int LA25_17 = input.LA(2);
-							if (LA25_17 == -1 || LA25_17 == 8 || LA25_17 == COMMA || LA25_17 == DESC || LA25_17 == DOT || LA25_17 == FOR || LA25_17 == LIMIT || LA25_17 == NULLS || LA25_17 == OFFSET || LA25_17 == RPAREN || LA25_17 == UPDATE)
+							if (LA25_17 == EOF || LA25_17 == ASC || LA25_17 == COMMA || LA25_17 == DESC || LA25_17 == DOT || LA25_17 == FOR || LA25_17 == LIMIT || LA25_17 == NULLS || LA25_17 == OFFSET || LA25_17 == RPAREN || LA25_17 == UPDATE)
 							{
 								alt25 = 1;
 							}
@@ -183,11 +183,11 @@ namespace org.zalvaria.tools.soql.parser
 							break;
 						}
 
-					case 38:
-					case 61:
+					case DISTANCE:
+					case GEOLOCATION:
 						{
 							int LA25_18 = input.LA(2);
-							if (LA25_18 == -1 || LA25_18 == 8 || LA25_18 == COMMA || LA25_18 == DESC || LA25_18 == DOT || LA25_18 == FOR || LA25_18 == LIMIT || LA25_18 == NULLS || LA25_18 == OFFSET || LA25_18 == RPAREN || LA25_18 == UPDATE)
+							if (LA25_18 == EOF || LA25_18 == ASC || LA25_18 == COMMA || LA25_18 == DESC || LA25_18 == DOT || LA25_18 == FOR || LA25_18 == LIMIT || LA25_18 == NULLS || LA25_18 == OFFSET || LA25_18 == RPAREN || LA25_18 == UPDATE)
 							{
 								alt25 = 1;
 							}
@@ -217,14 +217,14 @@ namespace org.zalvaria.tools.soql.parser
 							break;
 						}
 
-					case 22:
-					case 23:
-					case 55:
-					case 64:
-					case 167:
+					case CONVERT_CURRENCY:
+					case CONVERT_TIME_ZONE:
+					case FORMAT:
+					case GROUPING:
+					case TOLABEL:
 						{
 							int LA25_19 = input.LA(2);
-							if (LA25_19 == -1 || LA25_19 == 8 || LA25_19 == COMMA || LA25_19 == DESC || LA25_19 == DOT || LA25_19 == FOR || LA25_19 == LIMIT || LA25_19 == NULLS || LA25_19 == OFFSET || LA25_19 == RPAREN || LA25_19 == UPDATE)
+							if (LA25_19 == EOF || LA25_19 == ASC || LA25_19 == COMMA || LA25_19 == DESC || LA25_19 == DOT || LA25_19 == FOR || LA25_19 == LIMIT || LA25_19 == NULLS || LA25_19 == OFFSET || LA25_19 == RPAREN || LA25_19 == UPDATE)
 							{
 								alt25 = 1;
 							}
@@ -324,7 +324,7 @@ namespace org.zalvaria.tools.soql.parser
 		}
 
 		/// <summary>
-		/// Matches a single direction keyword, either DESC or the token with type 8, and wraps it
+		/// Matches a single direction keyword, either ASC or DESC, and wraps it
 		/// in a tree node.
 		/// </summary>
 		public SOQLParser.order_by_direction_clause_return order_by_direction_clause()
@@ -339,7 +339,7 @@ namespace org.zalvaria.tools.soql.parser
 				set_ = input.LT(1);
 				// The token is captured before the check so that, once consumed, it can still
 				// become the node.
-				if (input.LA(1) == 8 || input.LA(1) == DESC)
+				if (input.LA(1) == ASC || input.LA(1) == DESC)
 				{
 					input.consume();
 					if (state.backtracking == 0)
