@@ -144,17 +144,26 @@ public partial class SOQLParser : global::org.antlr.runtime.Parser
 		int prefixAlt = 2;
 		switch (input.LA(1))
 		{
-			case 4: case 5: case 10: case 11: case 13: case 16: case 17: case 18: case 19:
-			case 22: case 23: case 24: case 25: case 28: case 33: case 34: case 35: case 36:
-			case 38: case 42: case 51: case 52: case 53: case 55: case 61: case GROUP: case 64:
-			case 69: case 71: case 78: case 79: case 80: case 81: case 82: case 83: case 84:
-			case 85: case 86: case 87: case 88: case 89: case 90: case 91: case 101: case 102:
-			case 105: case 106: case 107: case 108: case 109: case 110: case 111: case 112:
-			case 113: case 114: case 115: case 116: case 117: case 118: case 124: case 125:
-			case 126: case 127: case 128: case 129: case 130: case OFFSET: case ORDER:
-			case 144: case 148: case 157: case THEN: case 160: case 161: case 162: case 163:
-			case 164: case 165: case 166: case 167: case 168: case 169: case 171: case 178:
-			case 179: case 181: case 182: case 183: case 190:
+			case ABOVE: case ABOVE_OR_BELOW: case AT: case AVG: case BELOW: case CALENDAR_MONTH:
+			case CALENDAR_QUARTER: case CALENDAR_YEAR: case CATEGORY: case CONVERT_CURRENCY:
+			case CONVERT_TIME_ZONE: case COUNT: case COUNT_DISTINCT: case DATA: case DAY_IN_MONTH:
+			case DAY_IN_WEEK: case DAY_IN_YEAR: case DAY_ONLY: case DISTANCE: case END:
+			case FISCAL_MONTH: case FISCAL_QUARTER: case FISCAL_YEAR: case FORMAT: case GEOLOCATION:
+			case GROUP: case GROUPING: case HOUR_IN_DAY: case ID: case LAST_90_DAYS:
+			case LAST_FISCAL_QUARTER: case LAST_FISCAL_YEAR: case LAST_MONTH: case LAST_N_DAYS:
+			case LAST_N_FISCAL_QUARTERS: case LAST_N_FISCAL_YEARS: case LAST_N_MONTHS:
+			case LAST_N_QUARTERS: case LAST_N_WEEKS: case LAST_N_YEARS: case LAST_QUARTER:
+			case LAST_WEEK: case LAST_YEAR: case MAX: case MIN: case NEXT_90_DAYS:
+			case NEXT_FISCAL_QUARTER: case NEXT_FISCAL_YEAR: case NEXT_MONTH: case NEXT_N_DAYS:
+			case NEXT_N_FISCAL_QUARTERS: case NEXT_N_FISCAL_YEARS: case NEXT_N_MONTHS:
+			case NEXT_N_QUARTERS: case NEXT_N_WEEKS: case NEXT_N_YEARS: case NEXT_QUARTER:
+			case NEXT_WEEK: case NEXT_YEAR: case N_DAYS_AGO: case N_FISCAL_QUARTERS_AGO:
+			case N_FISCAL_YEARS_AGO: case N_MONTHS_AGO: case N_QUARTERS_AGO: case N_WEEKS_AGO:
+			case N_YEARS_AGO: case OFFSET: case ORDER: case REFERENCE: case SCOPE: case SUM:
+			case THEN: case THIS_FISCAL_QUARTER: case THIS_FISCAL_YEAR: case THIS_MONTH:
+			case THIS_QUARTER: case THIS_WEEK: case THIS_YEAR: case TODAY: case TOLABEL:
+			case TOMORROW: case TRACKING: case TYPEOF: case VIEW: case VIEWSTAT: case WEEK_IN_MONTH:
+			case WEEK_IN_YEAR: case WHEN: case YESTERDAY:
 				// A name-like token starts a prefix only when a DOT follows it; without the DOT it
 				// is the object name itself, so one token of lookahead beyond the current one is
 				// needed.
@@ -191,19 +200,28 @@ public partial class SOQLParser : global::org.antlr.runtime.Parser
 		int aliasAlt = 2;
 		switch (input.LA(1))
 		{
-			// Unlike the prefix set, this set includes 7 but not GROUP, ORDER or OFFSET, so GROUP
+			// Unlike the prefix set, this set includes AS but not GROUP, ORDER or OFFSET, so GROUP
 			// after an object name is never read as an alias.
-			case 4: case 5: case 7: case 10: case 11: case 13: case 16: case 17: case 18:
-			case 19: case 22: case 23: case 24: case 25: case 28: case 33: case 34: case 35:
-			case 36: case 38: case 42: case 51: case 52: case 53: case 55: case 61: case 64:
-			case 69: case 71: case 78: case 79: case 80: case 81: case 82: case 83: case 84:
-			case 85: case 86: case 87: case 88: case 89: case 90: case 91: case 101: case 102:
-			case 105: case 106: case 107: case 108: case 109: case 110: case 111: case 112:
-			case 113: case 114: case 115: case 116: case 117: case 118: case 124: case 125:
-			case 126: case 127: case 128: case 129: case 130: case 144: case 148: case 157:
-			case THEN: case 160: case 161: case 162: case 163: case 164: case 165: case 166:
-			case 167: case 168: case 169: case 171: case 178: case 179: case 181: case 182:
-			case 183: case 190:
+			case ABOVE: case ABOVE_OR_BELOW: case AS: case AT: case AVG: case BELOW:
+			case CALENDAR_MONTH: case CALENDAR_QUARTER: case CALENDAR_YEAR: case CATEGORY:
+			case CONVERT_CURRENCY: case CONVERT_TIME_ZONE: case COUNT: case COUNT_DISTINCT:
+			case DATA: case DAY_IN_MONTH: case DAY_IN_WEEK: case DAY_IN_YEAR: case DAY_ONLY:
+			case DISTANCE: case END: case FISCAL_MONTH: case FISCAL_QUARTER: case FISCAL_YEAR:
+			case FORMAT: case GEOLOCATION: case GROUPING: case HOUR_IN_DAY: case ID:
+			case LAST_90_DAYS: case LAST_FISCAL_QUARTER: case LAST_FISCAL_YEAR: case LAST_MONTH:
+			case LAST_N_DAYS: case LAST_N_FISCAL_QUARTERS: case LAST_N_FISCAL_YEARS:
+			case LAST_N_MONTHS: case LAST_N_QUARTERS: case LAST_N_WEEKS: case LAST_N_YEARS:
+			case LAST_QUARTER: case LAST_WEEK: case LAST_YEAR: case MAX: case MIN:
+			case NEXT_90_DAYS: case NEXT_FISCAL_QUARTER: case NEXT_FISCAL_YEAR: case NEXT_MONTH:
+			case NEXT_N_DAYS: case NEXT_N_FISCAL_QUARTERS: case NEXT_N_FISCAL_YEARS:
+			case NEXT_N_MONTHS: case NEXT_N_QUARTERS: case NEXT_N_WEEKS: case NEXT_N_YEARS:
+			case NEXT_QUARTER: case NEXT_WEEK: case NEXT_YEAR: case N_DAYS_AGO:
+			case N_FISCAL_QUARTERS_AGO: case N_FISCAL_YEARS_AGO: case N_MONTHS_AGO:
+			case N_QUARTERS_AGO: case N_WEEKS_AGO: case N_YEARS_AGO: case REFERENCE: case SCOPE:
+			case SUM: case THEN: case THIS_FISCAL_QUARTER: case THIS_FISCAL_YEAR: case THIS_MONTH:
+			case THIS_QUARTER: case THIS_WEEK: case THIS_YEAR: case TODAY: case TOLABEL:
+			case TOMORROW: case TRACKING: case TYPEOF: case VIEW: case VIEWSTAT: case WEEK_IN_MONTH:
+			case WEEK_IN_YEAR: case WHEN: case YESTERDAY:
 				aliasAlt = 1;
 				break;
 			// ORDER and OFFSET can be keywords or an alias, so the token after them decides: they
@@ -214,7 +232,7 @@ public partial class SOQLParser : global::org.antlr.runtime.Parser
 			case OFFSET:
 				{
 					int next = input.LA(2);
-					if (next == -1 || next == COMMA || next == FOR || next == GROUP || next == LIMIT
+					if (next == EOF || next == COMMA || next == FOR || next == GROUP || next == LIMIT
 						|| next == OFFSET || next == ORDER || next == RPAREN
 						|| (next >= UPDATE && next <= USING) || next == WHERE || next == WITH)
 					{
