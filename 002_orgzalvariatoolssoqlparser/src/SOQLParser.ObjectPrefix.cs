@@ -39,7 +39,7 @@ public partial class SOQLParser : Parser
     	    	    
     	    	    switch (LA11_0)
     	    	    {
-    	    	    	case 71:
+    	    	    	case ID:
     	    	    	{
     	    	    	    // Two tokens of lookahead are needed because a name not followed by
     	    	    	    // DOT belongs to the caller (the final field name), so the loop must
@@ -53,8 +53,9 @@ public partial class SOQLParser : Parser
     	    	    	}
     	    	    	// Each case group is a set of token types that object_name can start with;
     	    	    	// every group applies the same DOT check.
-    	    	    	case 4: case 5: case 10: case 13: case 19: case 28: case 42: case 133: case 136:
-    	    	    	case 144: case 148: case 159: case 169: case 171: case 178: case 179: case 183:
+    	    	    	case ABOVE: case ABOVE_OR_BELOW: case AT: case BELOW: case CATEGORY:
+    	    	    	case DATA: case END: case OFFSET: case ORDER: case REFERENCE: case SCOPE:
+    	    	    	case THEN: case TRACKING: case TYPEOF: case VIEW: case VIEWSTAT: case WHEN:
     	    	    	{
     	    	    	    int LA11_2 = input.LA(2);
     	    	    	    if ( (LA11_2 == DOT) )
@@ -63,7 +64,7 @@ public partial class SOQLParser : Parser
     	    	    	    }
     	    	    	    break;
     	    	    	}
-    	    	    	case 63:
+    	    	    	case GROUP:
     	    	    	{
     	    	    	    int LA11_3 = input.LA(2);
     	    	    	    if ( (LA11_3 == DOT) )
@@ -72,9 +73,13 @@ public partial class SOQLParser : Parser
     	    	    	    }
     	    	    	    break;
     	    	    	}
-    	    	    	case 78: case 79: case 80: case 81: case 89: case 90: case 91: case 105:
-    	    	    	case 106: case 107: case 108: case 116: case 117: case 118: case 160: case 161:
-    	    	    	case 162: case 163: case 164: case 165: case 166: case 168: case 190:
+    	    	    	case LAST_90_DAYS: case LAST_FISCAL_QUARTER: case LAST_FISCAL_YEAR:
+    	    	    	case LAST_MONTH: case LAST_QUARTER: case LAST_WEEK: case LAST_YEAR:
+    	    	    	case NEXT_90_DAYS: case NEXT_FISCAL_QUARTER: case NEXT_FISCAL_YEAR:
+    	    	    	case NEXT_MONTH: case NEXT_QUARTER: case NEXT_WEEK: case NEXT_YEAR:
+    	    	    	case THIS_FISCAL_QUARTER: case THIS_FISCAL_YEAR: case THIS_MONTH:
+    	    	    	case THIS_QUARTER: case THIS_WEEK: case THIS_YEAR: case TODAY:
+    	    	    	case TOMORROW: case YESTERDAY:
     	    	    	{
     	    	    	    int LA11_4 = input.LA(2);
     	    	    	    if ( (LA11_4 == DOT) )
@@ -83,9 +88,13 @@ public partial class SOQLParser : Parser
     	    	    	    }
     	    	    	    break;
     	    	    	}
-    	    	    	case 82: case 83: case 84: case 85: case 86: case 87: case 88: case 109:
-    	    	    	case 110: case 111: case 112: case 113: case 114: case 115: case 124: case 125:
-    	    	    	case 126: case 127: case 128: case 129: case 130:
+    	    	    	case LAST_N_DAYS: case LAST_N_FISCAL_QUARTERS: case LAST_N_FISCAL_YEARS:
+    	    	    	case LAST_N_MONTHS: case LAST_N_QUARTERS: case LAST_N_WEEKS:
+    	    	    	case LAST_N_YEARS: case NEXT_N_DAYS: case NEXT_N_FISCAL_QUARTERS:
+    	    	    	case NEXT_N_FISCAL_YEARS: case NEXT_N_MONTHS: case NEXT_N_QUARTERS:
+    	    	    	case NEXT_N_WEEKS: case NEXT_N_YEARS: case N_DAYS_AGO:
+    	    	    	case N_FISCAL_QUARTERS_AGO: case N_FISCAL_YEARS_AGO: case N_MONTHS_AGO:
+    	    	    	case N_QUARTERS_AGO: case N_WEEKS_AGO: case N_YEARS_AGO:
     	    	    	{
     	    	    	    int LA11_5 = input.LA(2);
     	    	    	    if ( (LA11_5 == DOT) )
@@ -94,8 +103,10 @@ public partial class SOQLParser : Parser
     	    	    	    }
     	    	    	    break;
     	    	    	}
-    	    	    	case 16: case 17: case 18: case 33: case 34: case 35: case 36: case 51:
-    	    	    	case 52: case 53: case 69: case 181: case 182:
+    	    	    	case CALENDAR_MONTH: case CALENDAR_QUARTER: case CALENDAR_YEAR:
+    	    	    	case DAY_IN_MONTH: case DAY_IN_WEEK: case DAY_IN_YEAR: case DAY_ONLY:
+    	    	    	case FISCAL_MONTH: case FISCAL_QUARTER: case FISCAL_YEAR: case HOUR_IN_DAY:
+    	    	    	case WEEK_IN_MONTH: case WEEK_IN_YEAR:
     	    	    	{
     	    	    	    int LA11_6 = input.LA(2);
     	    	    	    if ( (LA11_6 == DOT) )
@@ -104,7 +115,7 @@ public partial class SOQLParser : Parser
     	    	    	    }
     	    	    	    break;
     	    	    	}
-    	    	    	case 11: case 24: case 25: case 101: case 102: case 157:
+    	    	    	case AVG: case COUNT: case COUNT_DISTINCT: case MAX: case MIN: case SUM:
     	    	    	{
     	    	    	    int LA11_7 = input.LA(2);
     	    	    	    if ( (LA11_7 == DOT) )
@@ -113,7 +124,7 @@ public partial class SOQLParser : Parser
     	    	    	    }
     	    	    	    break;
     	    	    	}
-    	    	    	case 38: case 61:
+    	    	    	case DISTANCE: case GEOLOCATION:
     	    	    	{
     	    	    	    int LA11_8 = input.LA(2);
     	    	    	    if ( (LA11_8 == DOT) )
@@ -122,7 +133,8 @@ public partial class SOQLParser : Parser
     	    	    	    }
     	    	    	    break;
     	    	    	}
-    	    	    	case 22: case 23: case 55: case 64: case 167:
+    	    	    	case CONVERT_CURRENCY: case CONVERT_TIME_ZONE: case FORMAT: case GROUPING:
+    	    	    	case TOLABEL:
     	    	    	{
     	    	    	    int LA11_9 = input.LA(2);
     	    	    	    if ( (LA11_9 == DOT) )
