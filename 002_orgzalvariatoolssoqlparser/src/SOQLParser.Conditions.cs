@@ -94,7 +94,7 @@ namespace org.zalvaria.tools.soql.parser
                         {
                             alt7 = 1;
                         }
-                        else if ((((LA7_1 >= DATE) && (LA7_1 <= DATETIME)) || (LA7_1 == FALSE) || ((LA7_1 >= LAST_90_DAYS) && (LA7_1 <= LAST_YEAR)) || ((LA7_1 >= NEXT_90_DAYS) && (LA7_1 <= NEXT_YEAR)) || (LA7_1 == NULL) || ((LA7_1 >= N_DAYS_AGO) && (LA7_1 <= N_YEARS_AGO)) || (LA7_1 == 143) || (LA7_1 == 153) || (LA7_1 == STRING_VALUE) || ((LA7_1 >= THIS_FISCAL_QUARTER) && (LA7_1 <= TODAY)) || (LA7_1 == 168) || (LA7_1 == 170) || (LA7_1 == 174) || (LA7_1 == YESTERDAY)))
+                        else if ((((LA7_1 >= DATE) && (LA7_1 <= DATETIME)) || (LA7_1 == FALSE) || ((LA7_1 >= LAST_90_DAYS) && (LA7_1 <= LAST_YEAR)) || ((LA7_1 >= NEXT_90_DAYS) && (LA7_1 <= NEXT_YEAR)) || (LA7_1 == NULL) || ((LA7_1 >= N_DAYS_AGO) && (LA7_1 <= N_YEARS_AGO)) || (LA7_1 == REAL_NUMBER) || (LA7_1 == SIGNED_INTEGER) || (LA7_1 == STRING_VALUE) || ((LA7_1 >= THIS_FISCAL_QUARTER) && (LA7_1 <= TODAY)) || (LA7_1 == TOMORROW) || (LA7_1 == TRUE) || (LA7_1 == UNSIGNED_INTEGER) || (LA7_1 == YESTERDAY)))
                         {
                             alt7 = 2;
                         }
