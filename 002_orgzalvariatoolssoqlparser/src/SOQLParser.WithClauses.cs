@@ -276,10 +276,10 @@ namespace org.zalvaria.tools.soql.parser
 			while (true)
 			{
 				int alternative = 2;
-				// Token type 6 separates one specification from the next. The loop runs only while
+				// AND separates one specification from the next. The loop runs only while
 				// the next token is that separator, so a list ends at the first other token and a
 				// separator must be followed by another specification.
-				if (input.LA(1) == 6)
+				if (input.LA(1) == AND)
 				{
 					alternative = 1;
 				}
@@ -288,7 +288,7 @@ namespace org.zalvaria.tools.soql.parser
 					break;
 				}
 
-				this.match(input, 6, gcm);
+				this.match(input, AND, gcm);
 				if (this.state.failed)
 				{
 					return retval;
