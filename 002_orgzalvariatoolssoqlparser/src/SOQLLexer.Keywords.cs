@@ -52,7 +52,7 @@ namespace org.zalvaria.tools.soql.parser
 		// $ANTLR start "ABOVE"
 		public void mABOVE() // throws RecognitionException
 		{
-			int type = 4;
+			int type = ABOVE;
 			int channel = 0;
 
 			{
@@ -71,7 +71,7 @@ namespace org.zalvaria.tools.soql.parser
 		// $ANTLR start "ABOVE_OR_BELOW"
 		public void mABOVE_OR_BELOW() // throws RecognitionException
 		{
-			int type = 5;
+			int type = ABOVE_OR_BELOW;
 			int channel = 0;
 
 			{
