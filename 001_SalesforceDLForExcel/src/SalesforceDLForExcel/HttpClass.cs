@@ -87,12 +87,6 @@ namespace SalesforceDLForExcel
                 webRequest.Method = method;
                 webRequest.ContentType = contentType ?? "application/json";
                 webRequest.Timeout = Settings.Default.sForceServiceTimeout;
-                if(body != null)
-                {
-                    var buffer = new UTF8Encoding().GetBytes(body);
-                    using (var stream = webRequest.GetRequestStream())
-                        stream.Write(buffer, 0, buffer.Length);
-                }
                 // With no tokens given, the current session id is sent as a Bearer token, which
                 // needs an active session; an empty dictionary passed in sends no extra headers.
                 if (tokens == null)
@@ -108,6 +102,12 @@ namespace SalesforceDLForExcel
                     // they are skipped.
                     if (!token.Equals(default(KeyValuePair<string, string>)))
                         webRequest.Headers[token.Key] = token.Value;
+                }
+                if(body != null)
+                {
+                    var buffer = new UTF8Encoding().GetBytes(body);
+                    using (var stream = webRequest.GetRequestStream())
+                        stream.Write(buffer, 0, buffer.Length);
                 }
                 var response = webRequest.GetResponse();
                 return GetResponseString(response).ToString();
