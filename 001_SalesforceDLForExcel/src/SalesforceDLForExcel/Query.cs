@@ -342,7 +342,7 @@ namespace SalesforceDLForExcel
 
                 if (SoqlQuery == null && !Parse())
                 {
-                    LastError = error;
+                    error = LastError;
                     return queryFields;
                 }
 
