@@ -288,4 +288,15 @@ public class LoginSoqlTests
     }
 
     private static Control Find(Form form, string name) => form.Controls.Find(name, true).Single();
+
+    [Fact]
+    public void PulledIdsKeepTheWordFromInAFilterValue()
+    {
+        fixture.EnsureLoggedIn();
+        string name = "Gift from Bob " + Guid.NewGuid().ToString("N").Substring(0, 6);
+        string id = (string)fixture.ServerRest("POST", "sobjects/Project__c", new Newtonsoft.Json.Linq.JObject { ["Name"] = name })["id"];
+        var sheet = fixture.RunQueryDialog($"select Name from Project__c where Name = '{name}'", form => fixture.Host.Invoke(() => ((CheckBox)Find(form, "chkPullIds")).Checked = true));
+        Func<int, int, object> cell = (row, col) => fixture.Host.Invoke(() => ((Excel.Range)sheet.Cells[row, col]).Value2);
+        Assert.Equal(new object[] { "Id", "Name", id, name }, new[] { cell(1, 1), cell(1, 2), cell(2, 1), cell(2, 2) });
+    }
 }

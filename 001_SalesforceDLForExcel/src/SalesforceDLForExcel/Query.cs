@@ -193,16 +193,12 @@ namespace SalesforceDLForExcel
 
         public static string AddIdFieldToInitialQuery(string initialQuery)
         {
-            var modifiedInitialQuery = Regex.Replace(Regex.Replace(initialQuery, "select", "SELECT", RegexOptions.IgnoreCase), "from", "FROM", RegexOptions.IgnoreCase);
-            // The query is split on every uppercase FROM after the keywords are normalised, so a
-            // field name containing "from" would also be split. Everything after the first FROM is
-            // joined back together unchanged.
-            var breakApartQuery = modifiedInitialQuery.Split(new string[] { "FROM" }, StringSplitOptions.None);
-            var extractSelectPart = breakApartQuery[0].Split(new
-                string[] { "SELECT" }, StringSplitOptions.None);
+            // Only the field list between the first SELECT keyword and the next SELECT or FROM
+            // keyword (whole words in any case) is changed; the rest of the text is kept as written.
+            var extractSelectPart = Regex.Match(initialQuery, @"\bSELECT\b\s*(.*?)\s*\b(?:SELECT|FROM)\b", RegexOptions.IgnoreCase | RegexOptions.Singleline).Groups[1];
             // Note: - We are not handling nested queries
             // If there are more than one "IDs" in the list, its okay since SFDC allows us to have duplicates in the list.
-            var extractAllFields = extractSelectPart[1].Split(',').Where(item => item.Trim().ToLower() != "id")
+            var extractAllFields = extractSelectPart.Value.Split(',').Where(item => item.Trim().ToLower() != "id")
                 .ToList();
             // An existing "Id as X" alias is moved to the front instead of adding a bare Id.
             var aliasField = extractAllFields.FirstOrDefault(item => item.ToLower().Contains("id as"));
@@ -211,9 +207,8 @@ namespace SalesforceDLForExcel
                 extractAllFields.Remove(aliasField);
             }
             extractAllFields.Insert(0, !string.IsNullOrEmpty(aliasField) ? aliasField : "Id");
-            extractSelectPart[1] = string.Join(",", extractAllFields).TrimEnd(',');
-            breakApartQuery[0] = string.Join("SELECT ", extractSelectPart);
-            return string.Join(" FROM ", breakApartQuery);
+            return initialQuery.Substring(0, extractSelectPart.Index) + string.Join(",", extractAllFields).TrimEnd(',')
+                + initialQuery.Substring(extractSelectPart.Index + extractSelectPart.Length);
         }
 
         public List<CompleteFieldInfo> Fields
