@@ -235,10 +235,10 @@ namespace SalesforceDLForExcel
                         retVal = retVal.Concat(ParseObjectProperties(propertyValue, propertyPathValue)).ToDictionary(x => x.Key, x => x.Value);
                     } else
                     {
-                        if(property.PropertyType.Equals(typeof(List<int>)))
+                        if(property.PropertyType.Equals(typeof(List<int>)) && propertyValue != null)
                         {
                             // A List<int> value is stored as a comma-joined string, e.g. 1,2,3
-                            // becomes "1,2,3"; a null list throws here.
+                            // becomes "1,2,3"; a null list is kept as null.
                             propertyValue = string.Join(",", ((List<int>)propertyValue).ToArray());
                         }
                         // ToolingObject is the object that owns the property, not the root, so
