@@ -451,4 +451,18 @@ public class MetadataTests
         Assert.Contains(Cells(sheet)[row], c => c != null && c.Contains("No such column 'No_Such__c'"));
         Assert.Contains("StageName", ((Md.ListView)ReadOnServer("ListView", "Opportunity.MyOpportunities")).columns);
     }
+
+    [Fact]
+    public void CustomMetadataRecordWithSomeValuesDownloadsIntoItsColumns()
+    {
+        // A record made elsewhere, through the API, with a value for one of the type's fields only.
+        var records = new System.Collections.Generic.Dictionary<string, Tuple<string, RowInfo>> { ["Support_Tier.Platinum"] = Tuple.Create("Platinum", new RowInfo(0) { ["Channel__c"] = "Chat" }) };
+        new MetadataAPI(false).CreateCustomMetadata(records, null, new System.ComponentModel.DoWorkEventArgs(null));
+        var sheet = NewSheet();
+        Run(() => new DownloadCustomMetadataDialog(Ribbon1.metadataInfoCMT.ContentType), "downloadButton");
+        var cells = Cells(sheet);
+        int row = RowOf(cells, 8, "Name", "Platinum");
+        Assert.Equal(("Chat", ""), (cells[row][Array.IndexOf(cells[8], "Channel__c")], cells[row][Array.IndexOf(cells[8], "Response_Hours__c")]));
+    }
+
 }

@@ -169,6 +169,9 @@ namespace SalesforceDLForExcel.UI
                             name,
                             md.label
                         };
+                    // One entry per column: a value goes into its field's column by name, one with
+                    // no column is left out, and a column the record has no value for stays empty.
+                    rowValues.AddRange(new object[dt.Columns.Count - 2]);
                     if (md.values != null && md.values.Any())
                     {
                         foreach (CustomMetadataValue cmv in md.values)
@@ -216,13 +219,12 @@ namespace SalesforceDLForExcel.UI
                             {
                                 value = cmv.value != null ? cmv.value.ToString() : null;
                             }
-                            rowValues.Add(value);
+                            int column = dt.Columns.IndexOf(cmv.field);
+                            if (column > 1)
+                                rowValues[column] = value;
                         }
                     }
-                    // ItemArray fills columns by position, so values must follow the order of
-                    // metaData.fields after Name and Label; a record whose values come in another
-                    // order or count lands in the wrong columns or throws, which the catch below
-                    // reports.
+                    // ItemArray fills columns by position; a null entry leaves its column empty.
                     row.ItemArray = rowValues.ToArray();
                     dt.Rows.Add(row);
                 }
