@@ -179,7 +179,7 @@ namespace SalesforceDLForExcel.UI
                             object value = null;
                             // Fields are matched by full name to choose how the value is stored; a
                             // value with no matching field is kept as text.
-                            CustomField cfield = metaData.fields.FirstOrDefault(o => o.fullName != null && o.fullName == cmv.field);
+                            CustomField cfield = metaData.fields?.FirstOrDefault(o => o.fullName != null && o.fullName == cmv.field);
                             if (cfield != null)
                             {
                                 switch (cfield.type)

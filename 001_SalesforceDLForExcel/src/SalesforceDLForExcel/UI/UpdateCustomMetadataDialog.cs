@@ -256,8 +256,8 @@ namespace SalesforceDLForExcel.UI
                 mdInfo = new Metadata[0];
             List<CustomMetadata> cusMetadataRecords = new List<CustomMetadata>();
             // Stays an empty type with no fields when the org returns no CustomObject;
-            // GetValueFromCell is then never reached for new rows, and for changed rows it would
-            // meet a null field list.
+            // GetValueFromCell is then never reached for new rows, and for changed rows it finds
+            // no field and passes the cell text through.
             CustomObject cusMetadataType = new CustomObject();
             this.ReflectLongOperation("Parsing custom metadata records...", 100, 100);
             foreach (Metadata md in mdInfo)
@@ -414,7 +414,7 @@ namespace SalesforceDLForExcel.UI
         private object GetValueFromCell(SalesforceDLForExcel.SFDCMetadata.CustomObject cusMetadataType, string fieldName, string fieldValue)
         {
             object rs = null;
-            var field = cusMetadataType.fields.FirstOrDefault(o => o.fullName != null && o.fullName == fieldName);
+            var field = cusMetadataType.fields?.FirstOrDefault(o => o.fullName != null && o.fullName == fieldName);
             if (field != null)
             {
                 if (field.requiredSpecified && field.required && string.IsNullOrEmpty(fieldValue))
