@@ -465,4 +465,16 @@ public class MetadataTests
         Assert.Equal(("Chat", ""), (cells[row][Array.IndexOf(cells[8], "Channel__c")], cells[row][Array.IndexOf(cells[8], "Response_Hours__c")]));
     }
 
+    [Fact]
+    public void CustomMetadataDownloadWithNoTypeSelectedSaysSo()
+    {
+        // Nothing is selected when the org has no custom metadata type, or a name not in the list is typed.
+        string message = null;
+        Run(() => new DownloadCustomMetadataDialog(Ribbon1.metadataInfoCMT.ContentType), "downloadButton", form =>
+        {
+            Field<ComboBox>(form, "customMetadataTypesComboBox").SelectedIndex = -1;
+            ((FormWithProgressBarBase)form).LongOperation += (text, _, _, _, _, _) => message = text;
+        }, _ => message != null);
+        Assert.Equal("No custom metadata records found.", message);
+    }
 }

@@ -72,7 +72,7 @@ namespace SalesforceDLForExcel.UI
         {
             this.createNewSheet = openNewSheetCheckBox.Checked;
             _customMetadataType = this.customMetadataTypesComboBox.SelectedValue as string;
-            if (_metaDataProvider.MetaDataItems.ContainsKey("CustomMetadata"))
+            if (_customMetadataType != null && _metaDataProvider.MetaDataItems.ContainsKey("CustomMetadata"))
             {
                 // Record names are "Type.Record" without the "__mdt" suffix, so the prefix is
                 // built from the bare type name.
