@@ -453,7 +453,7 @@ public class MetadataTests
     }
 
     [Fact]
-    public void CustomMetadataRecordWithSomeValuesDownloadsIntoItsColumns()
+    public void CustomMetadataRecordWithSomeValuesDownloadsAndUpdatesByField()
     {
         // A record made elsewhere, through the API, with a value for one of the type's fields only.
         var records = new System.Collections.Generic.Dictionary<string, Tuple<string, RowInfo>> { ["Support_Tier.Platinum"] = Tuple.Create("Platinum", new RowInfo(0) { ["Channel__c"] = "Chat" }) };
@@ -463,6 +463,12 @@ public class MetadataTests
         var cells = Cells(sheet);
         int row = RowOf(cells, 8, "Name", "Platinum");
         Assert.Equal(("Chat", ""), (cells[row][Array.IndexOf(cells[8], "Channel__c")], cells[row][Array.IndexOf(cells[8], "Response_Hours__c")]));
+        // The field it has no value for takes an edit.
+        fixture.Host.Invoke(() => sheet.Cells[row, Array.IndexOf(cells[8], "Response_Hours__c")].Value2 = 8);
+        Select(sheet, row);
+        Run(() => new UpdateCustomMetadataDialog());
+        var record = (Md.CustomMetadata)ReadOnServer("CustomMetadata", "Support_Tier.Platinum");
+        Assert.Equal("8", Convert.ToString(record.values.FirstOrDefault(v => v.field == "Response_Hours__c")?.value));
     }
 
     [Fact]

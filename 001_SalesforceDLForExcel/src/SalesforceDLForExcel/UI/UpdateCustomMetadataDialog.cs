@@ -308,6 +308,11 @@ namespace SalesforceDLForExcel.UI
                                 }
                                 else
                                 {
+                                    // A filled cell of a field the record has no value for yet adds an
+                                    // empty value first, so the loop below takes the edit.
+                                    if (!string.IsNullOrEmpty(cell.Value as string) && cusMetadataType.fields?.Any(f => f.fullName == cell.Key) == true
+                                        && record.values?.Any(v => v.field == cell.Key) != true)
+                                        record.values = (record.values ?? new CustomMetadataValue[0]).Append(new CustomMetadataValue { field = cell.Key }).ToArray();
                                     if (record.values != null)
                                     {
                                         foreach (var item in record.values)
