@@ -374,6 +374,24 @@ public class PushTests : IDisposable
         Assert.All(ids, id => Assert.False((bool)Record(id)["IsDeleted"]));
     }
 
+    [Fact]
+    public void UntickingHasHeadersAfterVisitingTheStartCellMapsTheColumnLetters()
+    {
+        var ws = Sheet("A2:B2", new object[] { "Name", "Budget" }, new object[] { Unique("Hdr"), 1 });
+        var form = Open(Salesforce.DMLOperation.Insert, false);
+        // The user clicks into the start cell, leaves it as it is and unticks "has headers".
+        var columns = fixture.Host.Invoke(() =>
+        {
+            Field<TextBox>(form, "txtStartCell").Focus();
+            var headers = Field<CheckBox>(form, "chkHasHeaders");
+            headers.Focus();
+            headers.Checked = false;
+            return form.DataMappedColumns.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["Excel Column / Constant value"].Value)).ToArray();
+        });
+        Close(form);
+        Assert.Equal(new[] { "A", "B" }, columns);
+    }
+
     private void RunDeleteData(Worksheet ws, GetMap map, bool undelete)
     {
         fixture.Host.Invoke(() =>

@@ -43,9 +43,9 @@ namespace SalesforceDLForExcel
                     return;
                 }
                 inStartCell_Leave = true;
-                // The range, columns and external-ID list are rebuilt only when the text differs
-                // from the value saved in txtStartCell_Enter.
-                if (oldStartCell != txtStartCell.Text)
+                // The range, columns and external-ID list are rebuilt when the text differs from
+                // the value saved in txtStartCell_Enter, or when the has-headers box changed.
+                if (oldStartCell != txtStartCell.Text || sender == chkHasHeaders)
                 {
                     var workSheet = Globals.ThisAddIn.Application.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
                     // Reading the range throws on an address Excel can't parse. This happens
