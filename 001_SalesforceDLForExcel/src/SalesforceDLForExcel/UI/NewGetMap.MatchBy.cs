@@ -121,38 +121,47 @@ namespace SalesforceDLForExcel.UI
 
         private void ReadMatchByFields(DataGridViewRow row, string objName, string fieldName, string ft)
         {
-            List<string> listItems = new List<string>();
-            // An id field is matched by fields of its own object; a reference field by fields of
-            // each object it points to, or of none when the field is missing or points nowhere.
-            string[] objects = new string[1] { objName };
-            if (ft == "reference")
+            try
             {
-                Field field = Salesforce.GetObjectFields(objects[0]).fields.FirstOrDefault(item => item.name.Equals(fieldName ?? "", StringComparison.OrdinalIgnoreCase));
-                objects = (field?.type == fieldType.reference && field.referenceTo != null && field.referenceTo.Length != 0) ? field.referenceTo : new string[0];
-            }
-            // objectsLeft is shared by all workers and feeds the progress text; it is not
-            // decremented for objects skipped after closing starts.
-            Interlocked.Add(ref objectsLeft, objects.Length);
-            for (int i = 0; i < objects.Length; i++)
-            {
-                if (closing)
+                List<string> listItems = new List<string>();
+                // An id field is matched by fields of its own object; a reference field by fields of
+                // each object it points to, or of none when the field is missing or points nowhere.
+                string[] objects = new string[1] { objName };
+                if (ft == "reference")
                 {
-                    break;
+                    Field field = Salesforce.GetObjectFields(objects[0]).fields.FirstOrDefault(item => item.name.Equals(fieldName ?? "", StringComparison.OrdinalIgnoreCase));
+                    objects = (field?.type == fieldType.reference && field.referenceTo != null && field.referenceTo.Length != 0) ? field.referenceTo : new string[0];
                 }
-                string objectName = objects[i];
-                SetProgressBar($"Reading {objectsLeft} objects: \"{objectName}\"", 100, true);
-                IEnumerable<object> fields = ((dynamic)CurrentGetMap.GetObjectFields(objectName)).fields;
-                foreach (dynamic fld in fields.Where(IsTextField).OrderBy(GetFieldName))
+                // objectsLeft is shared by all workers and feeds the progress text; it is not
+                // decremented for objects skipped after closing starts.
+                Interlocked.Add(ref objectsLeft, objects.Length);
+                for (int i = 0; i < objects.Length; i++)
                 {
-                    // Names are prefixed with their object only when more than one object is
-                    // offered, e.g. "Account.Name" versus "Name".
-                    listItems.Add((objects.Length != 1) ? $"{objectName}.{fld.name}" : fld.name);
+                    if (closing)
+                    {
+                        break;
+                    }
+                    string objectName = objects[i];
+                    SetProgressBar($"Reading {objectsLeft} objects: \"{objectName}\"", 100, true);
+                    IEnumerable<object> fields = ((dynamic)CurrentGetMap.GetObjectFields(objectName)).fields;
+                    foreach (dynamic fld in fields.Where(IsTextField).OrderBy(GetFieldName))
+                    {
+                        // Names are prefixed with their object only when more than one object is
+                        // offered, e.g. "Account.Name" versus "Name".
+                        listItems.Add((objects.Length != 1) ? $"{objectName}.{fld.name}" : fld.name);
+                    }
+                    Interlocked.Decrement(ref objectsLeft);
                 }
-                Interlocked.Decrement(ref objectsLeft);
+                if (!closing)
+                {
+                    BeginInvoke(new MethodInvoker(() => FillMatchByCell(row, objName, fieldName, ft, listItems, objects)));
+                }
             }
-            if (!closing)
+            catch (Exception ex)
             {
-                BeginInvoke(new MethodInvoker(() => FillMatchByCell(row, objName, fieldName, ft, listItems, objects)));
+                // A failed read leaves the cell without items; the error is logged and the
+                // count below still goes down.
+                Logger.WriteExceptionInfo(ex);
             }
             // Only the last worker to finish clears the operation state.
             if (Interlocked.Decrement(ref threads) == 0)
