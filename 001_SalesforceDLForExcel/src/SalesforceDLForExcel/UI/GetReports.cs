@@ -287,7 +287,8 @@ namespace SalesforceDLForExcel.UI {
 				CurrentGetMap.ReportSettings = null;
 			CurrentGetMap.ReportName = ReportName;
 			CurrentGetMap.StartCell = txtFirstCellAddress.Text;
-			if (needToCreateMap)
+			// A map that an earlier, failed save created has no name yet either.
+			if (needToCreateMap || CurrentGetMap.Name == null)
 				CurrentGetMap.Name = GetNewMapName();
 			// The previous column count is kept so a refresh can tell whether the report's width
 			// has changed.
@@ -323,9 +324,9 @@ namespace SalesforceDLForExcel.UI {
 				ReportId = ((dynamic)reports[0]).id;
 				ReportName = ((dynamic)reports[0]).name;
 				// The map is saved before the DoNotRun check, so template setup still returns a
-				// filled CurrentGetMap. The bool result is ignored here, so an invalid
-				// last-refresh cell does not stop the run.
-				SaveFormSettings();
+				// filled CurrentGetMap. A save that fails, e.g. on an invalid last-refresh cell,
+				// stops here and the dialog stays open.
+				if (!SaveFormSettings()) return;
 				if (DoNotRun) {
 					this.DialogResult = DialogResult.OK;
 					Close();
