@@ -9,14 +9,13 @@ namespace SalesforceDLForExcel.Helpers
         public bool TryGetValue<T>(string objectName, string objectId, string fieldName, out T fieldValue)
         {
             fieldValue = default(T);
-            // Exact type match only: a stored subtype of T is left as default(T).
+            // Exact type match only: a stored subtype of T is left as default(T) and gives false.
             if (base.TryGetValue(objectName, objectId, fieldName, out Object untypedValue) && untypedValue.GetType() == typeof(T))
             {
                 fieldValue = (T)untypedValue;
+                return true;
             }
-            // Returns true even when nothing was found, so callers must check fieldValue rather
-            // than the result.
-            return true;
+            return false;
         }
         public bool TryGetValueString(string objectName, string objectId, string fieldName, out string fieldValue)
         {
