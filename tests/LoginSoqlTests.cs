@@ -287,6 +287,26 @@ public class LoginSoqlTests
         Assert.NotEqual("Unable to parse main query object name.", query.LastError);
     }
 
+    [Fact]
+    public void RefreshOfAFilteredPasswordProtectedSheetUnprotectsItFirst()
+    {
+        // Without a table the filter is the sheet's own AutoFilter.
+        var sheet = fixture.RunQueryDialog(Soql, form => fixture.Host.Invoke(() =>
+        {
+            ((CheckBox)Find(form, "chkCreateTable")).Checked = false;
+            Find(form, "textBoxSheetProtectionPassword").Text = "secret";
+        }));
+        fixture.Host.Invoke(() =>
+        {
+            ((Excel.Range)sheet.Cells[2, 1]).Value2 = null;
+            sheet.Range["A1"].AutoFilter(2, "<>Nobody");
+            sheet.Protect("secret");
+        });
+        Assert.Empty(fixture.BoxesOf(() => ThisAddIn.SalesforceEnablerRibbon.RefreshData(null, false, false)));
+        Assert.Equal("sales@example.com", fixture.Host.Invoke(() => ((Excel.Range)sheet.Cells[2, 1]).Value2));
+        Assert.True(fixture.Host.Invoke(() => sheet.ProtectContents && sheet.AutoFilterMode));
+    }
+
     private static Control Find(Form form, string name) => form.Controls.Find(name, true).Single();
 
     [Fact]

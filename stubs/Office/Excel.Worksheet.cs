@@ -147,7 +147,12 @@ namespace Microsoft.Office.Interop.Excel
         public bool AutoFilterMode
         {
             get => SheetAutoFilter != null;
-            set { if (!value) SheetAutoFilter = null; }
+            set
+            {
+                // As in Excel, a protected sheet's AutoFilter cannot be turned off from code.
+                if (!value && SheetAutoFilter != null && ProtectContents) throw A1.Error("AutoFilterMode property of Worksheet class cannot be set");
+                if (!value) SheetAutoFilter = null;
+            }
         }
 
         public bool FilterMode => SheetAutoFilter?.FilterMode ?? false;

@@ -41,6 +41,17 @@ namespace SalesforceDLForExcel
         }
         public bool RemoveFilters()
         {
+            if (isProtected && !string.IsNullOrWhiteSpace(SheetPassword))
+            {
+                try
+                {
+                    workSheet.Unprotect(SheetPassword);
+                }
+                catch (Exception ex)
+                {
+                    Logger.WriteExceptionInfo(ex);
+                }
+            }
             if (ExcelClass.IsDataFiltered(workSheet))
             {
                 // This drops the sheet-level AutoFilter. Table filters are handled separately, and
@@ -53,17 +64,6 @@ namespace SalesforceDLForExcel
             else
             {
                 filtered = false;
-            }
-            if (isProtected && !string.IsNullOrWhiteSpace(SheetPassword))
-            {
-                try
-                {
-                    workSheet.Unprotect(SheetPassword);
-                }
-                catch (Exception ex)
-                {
-                    Logger.WriteExceptionInfo(ex);
-                }
             }
             return filtered;
         }
