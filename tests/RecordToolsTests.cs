@@ -225,6 +225,14 @@ public class RecordToolsTests
 
         fixture.Host.Invoke(() => ws.Range["C2", "D3"].Select());
         Assert.Contains(fixture.BoxesOf(() => fixture.Host.Click("btnLookupMultiple")), b => b.StartsWith("Your selection must be within one column"));
+
+        // A name cleared on a protected sheet whose Id cells stay locked: the Id cannot be cleared, yet a later
+        // name cleared once the sheet is unprotected still clears its Id.
+        fixture.Host.Invoke(() => { ws.Range["D2", "E4"].Locked = false; ws.Protect("secret"); ws.Range["D2"].Value2 = null; });
+        fixture.Host.Invoke(() => ThisAddIn.WaitForProcessChangedCellsFinished());
+        fixture.Host.Invoke(() => { ws.Unprotect("secret"); ws.Range["D3"].Value2 = null; });
+        fixture.Host.Invoke(() => ThisAddIn.WaitForProcessChangedCellsFinished());
+        Assert.Equal("", Column(ws, 3, 3)[2]);
     }
 
     // ---- helpers ----

@@ -288,6 +288,10 @@ namespace Microsoft.Office.Interop.Excel
                 for (int i = 0; i < arr.Length; i++) row.SetValue(arr.GetValue(arr.GetLowerBound(0) + i), 1, i + 1);
                 value = row;
             }
+            // As in Excel, nothing is written when a locked cell of a protected sheet is in the range.
+            if (Sheet.ProtectContents && AreaList.Select(ClampToUsed).Any(b => Enumerable.Range(b.Row1, b.Rows)
+                    .Any(r => Enumerable.Range(b.Col1, b.Cols).Any(c => !Equals(Sheet.GetProp(r, c, "Locked"), false)))))
+                throw A1.Error("The cell or chart you're trying to change is on a protected sheet.");
             foreach (var a in AreaList)
             {
                 var box = ClampToUsed(a);

@@ -162,12 +162,18 @@ namespace SalesforceDLForExcel
                                             // flag suppresses that while the id cell and the
                                             // mapped name cells are cleared.
                                             DoNotFireOnChangeEvent = true;
-                                            XL.Range r = worksheet.Cells[cellRow, pair.IdField.Index + addToColumnIndex];
-                                            map.UpdateMapTable(r);
-                                            pair.MappedFields.ForEach(mapField =>
-                                                worksheet.Cells[cellRow, mapField.Index + addToColumnIndex]
-                                                    .Value = "");
-                                            DoNotFireOnChangeEvent = false;
+                                            try
+                                            {
+                                                XL.Range r = worksheet.Cells[cellRow, pair.IdField.Index + addToColumnIndex];
+                                                map.UpdateMapTable(r);
+                                                pair.MappedFields.ForEach(mapField =>
+                                                    worksheet.Cells[cellRow, mapField.Index + addToColumnIndex]
+                                                        .Value = "");
+                                            }
+                                            finally
+                                            {
+                                                DoNotFireOnChangeEvent = false;
+                                            }
                                         }
                                     }
                                 }
