@@ -163,6 +163,8 @@ public class LoginSoqlTests
                 fixture.Host.Invoke(() =>
                 {
                     var dropDown = (ToolStripDropDown)typeof(DropDownControls.ComboTreeBox).GetField("_dropDown", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fields);
+                    // Opening the tree keeps the height it opened with, so the next open shows the same.
+                    Assert.Equal(dropDown.Height, fields.DropDownHeight);
                     var nodes = (TreeView)((ToolStripControlHost)dropDown.Items[0]).Control;
                     var node = nodes.Nodes.Cast<TreeNode>().Single(n => n.Text == row[0]);
                     typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)

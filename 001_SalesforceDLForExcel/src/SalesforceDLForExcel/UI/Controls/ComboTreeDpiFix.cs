@@ -80,6 +80,7 @@ namespace SalesforceDLForExcel.UI.Controls
             miUpdate?.Invoke(drop, null);
 
             // 6) Re-apply after open (belt & suspenders)
+            int appliedHeight = editor.DropDownHeight;
             var evOpened = drop.GetType().GetEvent("Opened",
                 BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
             if (evOpened != null)
@@ -88,17 +89,15 @@ namespace SalesforceDLForExcel.UI.Controls
                 {
                     try
                     {
-                        // Each open adds another row of height on top of the current value, so the
-                        // height grows every time the dropdown is opened.
-                        int target8 = editor.DropDownHeight + targetRowHeight;
-                        if (target8 > editor.DropDownHeight)
-                            editor.DropDownHeight = target8;
+                        // Each open sets the height chosen above again, so it stays the same
+                        // however often the dropdown is opened.
+                        editor.DropDownHeight = appliedHeight;
                     }
                     catch { }
                     miUpdate?.Invoke(drop, null);
                 };
                 // The handler is never removed; calling Apply twice on the same editor adds a
-                // second handler and doubles the growth per open.
+                // second handler, and the one added last sets its height last.
                 evOpened.AddEventHandler(drop, handler);
             }
         }
