@@ -295,11 +295,11 @@ namespace SalesforceDLForExcel.UI.Controls
             logicExpression = logicExpression.ToUpper();
             if (!string.IsNullOrWhiteSpace(logicExpression))
             {
-                // Operators are replaced only when they have a single space on each side. A token
-                // that still contains spaces or other text passes through unchanged, and duplicate
-                // numbers are kept.
-                logicExpression = logicExpression.Replace(" OR ", ",");
-                logicExpression = logicExpression.Replace(" AND ", ",");
+                // Operators are replaced with any whitespace around them, as the validator accepts
+                // them, and each token is trimmed of the whitespace left next to parentheses.
+                // Duplicate numbers are kept.
+                logicExpression = Regex.Replace(logicExpression, @"\s+OR\s+", ",");
+                logicExpression = Regex.Replace(logicExpression, @"\s+AND\s+", ",");
                 logicExpression = logicExpression.Replace("(", "");
                 logicExpression = logicExpression.Replace(")", "");
                 if (!string.IsNullOrWhiteSpace(logicExpression))
@@ -307,7 +307,7 @@ namespace SalesforceDLForExcel.UI.Controls
                     var splitArrys = logicExpression.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                     if (splitArrys != null)
                     {
-                        filterConditions.AddRange(splitArrys);
+                        filterConditions.AddRange(splitArrys.Select(o => o.Trim()));
                     }
                 }
             }
