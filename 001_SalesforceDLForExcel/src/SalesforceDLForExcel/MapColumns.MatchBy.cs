@@ -107,75 +107,84 @@ namespace SalesforceDLForExcel
             Interlocked.Increment(ref threads);
             System.Action<DataGridViewRow, string, string, string> method = delegate (DataGridViewRow row1, string objName1, string fieldName1, string ft1)
             {
-                Logger.WriteLogDebug("FillComboMatchByRow " + objName1 + "." + fieldName1);
-                List<string> listItems = new List<string>();
+                try
+                {
+                    Logger.WriteLogDebug("FillComboMatchByRow " + objName1 + "." + fieldName1);
+                    List<string> listItems = new List<string>();
 
-                string[] objects = new string[] { objName1 };
-                // handle lookup fields
-                if (ft1 == "reference")
-                {
-                    Field f = Salesforce.GetObjectFields(objects[0]).fields.FirstOrDefault(item => item.name.Equals(fieldName ?? "", StringComparison.OrdinalIgnoreCase));
-                    // For a lookup, the worker reads the objects that the field references instead
-                    // of the field's owner. If the field is not found or has no references, no
-                    // objects are read and the combo stays read-only.
-                    objects = (f?.type == fieldType.reference & f?.referenceTo?.Length > 0) ? f.referenceTo : new string[0];
-                }
-                _ = Interlocked.Add(ref objectsLeft, objects.Length);
-                for (int i = 0; i < objects.Length && !closing && !OperationCancel; i++)
-                {
-                    string objectName = objects[i];
-                    SetProgressBar($"Reading {objectsLeft} objects: \"{objectName}\"", 100, true);
-                    foreach (dynamic fld in ((IEnumerable<dynamic>)((dynamic)CurrentGetMap.GetObjectFields(objectName)).fields).Where(fld => (fld.type.ToString() == fieldType.@string.ToString() || fld.type.ToString() == fieldType.email.ToString() || fld.type.ToString() == fieldType.phone.ToString())).OrderBy(fld => fld.name.ToString()))
+                    string[] objects = new string[] { objName1 };
+                    // handle lookup fields
+                    if (ft1 == "reference")
                     {
-                        // A single object gives bare field names. Several referenced objects give
-                        // "Object.field" names so that equal names can be told apart.
-                        listItems.Add(objects.Length == 1 ? fld.name : $"{objectName}.{fld.name}");
+                        Field f = Salesforce.GetObjectFields(objects[0]).fields.FirstOrDefault(item => item.name.Equals(fieldName ?? "", StringComparison.OrdinalIgnoreCase));
+                        // For a lookup, the worker reads the objects that the field references instead
+                        // of the field's owner. If the field is not found or has no references, no
+                        // objects are read and the combo stays read-only.
+                        objects = (f?.type == fieldType.reference & f?.referenceTo?.Length > 0) ? f.referenceTo : new string[0];
                     }
-
-                    _ = Interlocked.Decrement(ref objectsLeft);
-                }
-                if (!closing && !OperationCancel)
-                {
-                    // Results are applied on the UI thread. Nothing is applied after closing or
-                    // cancelling.
-                    BeginInvoke(new MethodInvoker(() =>
+                    _ = Interlocked.Add(ref objectsLeft, objects.Length);
+                    for (int i = 0; i < objects.Length && !closing && !OperationCancel; i++)
                     {
-                        if (row1.Index != -1 && row.Cells.Count > 0)
+                        string objectName = objects[i];
+                        SetProgressBar($"Reading {objectsLeft} objects: \"{objectName}\"", 100, true);
+                        foreach (dynamic fld in ((IEnumerable<dynamic>)((dynamic)CurrentGetMap.GetObjectFields(objectName)).fields).Where(fld => (fld.type.ToString() == fieldType.@string.ToString() || fld.type.ToString() == fieldType.email.ToString() || fld.type.ToString() == fieldType.phone.ToString())).OrderBy(fld => fld.name.ToString()))
                         {
-                            DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell)row1.Cells["MatchBy"];
-                            // The row may have been edited or reused while the worker ran. The
-                            // items are applied only if the object, field and type still match the
-                            // captured values.
-                            if (objName1 == row1.Cells["Object"]?.Value as string && fieldName1 == row1.Cells["Field in Salesforce"]?.Value as string && ft1 == row1.Cells["Field Type"]?.Value as string)
-                            {
-                                if (listItems.Count > 0)
-                                {
-                                    cell.Items.Add(LOOKUP_MATCHBY_NONE);
-                                    listItems.ForEach(item => cell.Items.Add(item));
-                                    string val = cell.Tag as string;
-                                    if (val == null || !cell.Items.Contains(val))
-                                    {
-                                        string defMatchBy = Salesforce.GetDefaultLookupFieldName(objects[0]);
-                                        defMatchBy = objects.Length == 1 ? defMatchBy : objects[0] + "." + defMatchBy;
-                                        // Falls back to the object's default lookup field, using
-                                        // the same name form as the items, and otherwise to
-                                        // LOOKUP_MATCHBY_NONE at index 0.
-                                        val = cell.Items.Contains(defMatchBy) ? defMatchBy : cell.Items[0].ToString();
-                                    }
-                                    cell.Value = val;
-                                    cell.ReadOnly = false;
-                                }
-                                else
-                                {
-                                    cell.Value = null;
-                                    cell.ReadOnly = true;
-                                }
-                            }
-                            // Tag is cleared in every case, so a later refill does not restore an
-                            // old value.
-                            cell.Tag = null;
+                            // A single object gives bare field names. Several referenced objects give
+                            // "Object.field" names so that equal names can be told apart.
+                            listItems.Add(objects.Length == 1 ? fld.name : $"{objectName}.{fld.name}");
                         }
-                    }));
+
+                        _ = Interlocked.Decrement(ref objectsLeft);
+                    }
+                    if (!closing && !OperationCancel)
+                    {
+                        // Results are applied on the UI thread. Nothing is applied after closing or
+                        // cancelling.
+                        BeginInvoke(new MethodInvoker(() =>
+                        {
+                            if (row1.Index != -1 && row.Cells.Count > 0)
+                            {
+                                DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell)row1.Cells["MatchBy"];
+                                // The row may have been edited or reused while the worker ran. The
+                                // items are applied only if the object, field and type still match the
+                                // captured values.
+                                if (objName1 == row1.Cells["Object"]?.Value as string && fieldName1 == row1.Cells["Field in Salesforce"]?.Value as string && ft1 == row1.Cells["Field Type"]?.Value as string)
+                                {
+                                    if (listItems.Count > 0)
+                                    {
+                                        cell.Items.Add(LOOKUP_MATCHBY_NONE);
+                                        listItems.ForEach(item => cell.Items.Add(item));
+                                        string val = cell.Tag as string;
+                                        if (val == null || !cell.Items.Contains(val))
+                                        {
+                                            string defMatchBy = Salesforce.GetDefaultLookupFieldName(objects[0]);
+                                            defMatchBy = objects.Length == 1 ? defMatchBy : objects[0] + "." + defMatchBy;
+                                            // Falls back to the object's default lookup field, using
+                                            // the same name form as the items, and otherwise to
+                                            // LOOKUP_MATCHBY_NONE at index 0.
+                                            val = cell.Items.Contains(defMatchBy) ? defMatchBy : cell.Items[0].ToString();
+                                        }
+                                        cell.Value = val;
+                                        cell.ReadOnly = false;
+                                    }
+                                    else
+                                    {
+                                        cell.Value = null;
+                                        cell.ReadOnly = true;
+                                    }
+                                }
+                                // Tag is cleared in every case, so a later refill does not restore an
+                                // old value.
+                                cell.Tag = null;
+                            }
+                        }));
+                    }
+                }
+                catch (Exception ex)
+                {
+                    // A failed read leaves the combo without items; the error is logged and the count
+                    // below still goes down.
+                    Logger.WriteExceptionInfo(ex);
                 }
                 // Only the last pending worker resets the progress bar and ends the operation.
                 if (Interlocked.Decrement(ref threads) == 0)
