@@ -60,10 +60,11 @@ namespace ExcelHost
             var started = new ManualResetEventSlim();
             var thread = new Thread(() =>
             {
-                var context = new WindowsFormsSynchronizationContext();
-                SynchronizationContext.SetSynchronizationContext(context);
                 try
                 {
+                    // Inside the try: without a display this throws, and Start rethrows it rather than wait forever.
+                    var context = new WindowsFormsSynchronizationContext();
+                    SynchronizationContext.SetSynchronizationContext(context);
                     session = Create();
                     session.context = context;
                     session.thread = Thread.CurrentThread;
